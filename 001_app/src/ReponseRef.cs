@@ -1,0 +1,4 @@
+/// <summary>
+/// Sealed, no instance members; OrderAccount starts as null.
+/// </summary>
+internal sealed class ReponseRef { internal static ReponseRef OrderAccount; }

@@ -1,0 +1,6 @@
+using wlt;
+
+/// <summary>
+/// LoginUtils is a static self-typed field, null by default.
+/// </summary>
+internal sealed class RuleIterator { internal static RuleIterator LoginUtils; }

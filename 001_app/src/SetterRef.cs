@@ -1,0 +1,4 @@
+/// <summary>
+/// Sealed, no instance members; LogoutProperty starts as null.
+/// </summary>
+internal sealed class SetterRef { internal static SetterRef LogoutProperty; }

@@ -1,0 +1,4 @@
+/// <summary>
+/// Sealed, no instance members; FindConfig starts as null.
+/// </summary>
+internal sealed class TestsConfig { internal static TestsConfig FindConfig; }

@@ -1,0 +1,4 @@
+/// <summary>
+/// Sealed, no instance members; ExcludeUtils starts as null.
+/// </summary>
+internal sealed class UtilsIterator { internal static UtilsIterator ExcludeUtils; }

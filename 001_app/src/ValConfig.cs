@@ -1,0 +1,4 @@
+/// <summary>
+/// Sealed, no instance members; RemoveRef starts as null.
+/// </summary>
+internal sealed class ValConfig { internal static ValConfig RemoveRef; }

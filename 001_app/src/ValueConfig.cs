@@ -1,0 +1,6 @@
+using wlt;
+
+/// <summary>
+/// GetUtils is internal and mutable; it starts as null.
+/// </summary>
+internal sealed class ValueConfig { internal static ValueConfig GetUtils; }

@@ -1,0 +1,142 @@
+using log4net;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using zallera.app;
+using draviren;
+
+namespace app
+{
+    /// <summary>
+    /// Checks each category in _ComparatorVisitor against each tag value, and reports status for
+    /// every pair that has no URL rule and no tag mapping.
+    /// </summary>
+    public class DSCCatLinkHelper
+    {
+        /// <summary>
+        /// 获取类型集合
+        /// </summary>
+        /// <returns></returns>
+        public JArray GetCatArr()
+        {
+            return _ComparatorVisitor;
+        }
+        /// <summary>
+        /// Must be called before do_main or AddLocalLog, because _ThreadVisitor is invoked without
+        /// a null check.
+        /// </summary>
+        public void Setting(Action<string,string> first)
+        {
+            _ThreadVisitor = first;
+        }
+
+        /// <summary>
+        /// Every element of the category array must be a JObject or the foreach cast throws. Status
+        /// can be reported once per category and value pair.
+        /// </summary>
+        public void do_main(List<string> i)
+        {
+            foreach (JObject catClass in _ComparatorVisitor)
+            {
+
+                SelectVisitor(i,catClass);
+            }
+        }
+
+
+
+
+
+        private JArray _ComparatorVisitor;//连接过去，声明类型，文字内容
+        private Action<string,string> _ThreadVisitor;
+        #region 修改状态
+
+
+
+        /// <summary>
+        /// 选中找到相应层次类别添加到数据库对应位置
+        /// </summary>
+        /// <param name="res"></param>
+        /// <param name="visitor"></param>
+        private void SelectVisitor(List<string> res, JObject visitor)
+        {
+            foreach (string s in res)
+            {
+                ValidateVisitor(s, visitor);
+            }
+        }
+
+        private void ValidateVisitor(string value, JObject col)
+        {
+            // Both filters quote their values, so any apostrophe has to be doubled first.
+            DataRow[] rows = RuleHelper.GetInstance().rulcat_url_pack.Select("rulcaturlcatid='" + EscapeFilterValue(QCCatHelper.OrderConsumer.PartitionVisitor(col)) + "'");
+                DataRow[] ss = RuleHelper.GetInstance().cat_tag_map.Select("tag_value='" + EscapeFilterValue(value) + "' and tagcat_cat_link_id='" + EscapeFilterValue(col["id"]) + "'");
+
+
+            //找规则是否存在跳过规则URL域名是否存在，存在跳过
+            if (rows.Length == 0 && ss.Length==0)
+            {
+
+                // Reached only when the category has no URL rule and this value has no mapping for
+                // the category id.
+                InvokeVisitor();
+
+
+            }
+        }
+
+        /// <summary>
+        /// Doubles single quotes so a value cannot end the DataTable.Select string literal. A null
+        /// becomes an empty string.
+        /// </summary>
+        private static string EscapeFilterValue(object value)
+        {
+            return Convert.ToString(value).Replace("'", "''");
+        }
+
+
+        #endregion
+
+        #region 日志操作
+        /// <summary>
+        /// 界面显示反馈,日志记录
+        /// </summary>
+        private void InvokeVisitor()
+        {
+            _ThreadVisitor("更新实时状态...", "GREEN");
+            FormHelper.GetInstance().synccat_rulename = RuleHelper.GetInstance().m_RulName;
+            FormHelper.GetInstance().synccat_label1 = "产品线分类业务:" + RuleHelper.GetInstance().m_CatAppName + " ";
+            _ThreadVisitor("------当前产品线分类业务:" + RuleHelper.GetInstance().m_CatAppName, "GREEN");
+            FormHelper.GetInstance().synccat_label2 = "目标地址:" + RuleHelper.GetInstance().m_mallapiurl + " ";
+            _ThreadVisitor("------目标地址:" + RuleHelper.GetInstance().m_mallapiurl, "GREEN");
+            
+        }
+        private void SearchVisitor(string first,JObject connection)
+        {
+            _ThreadVisitor(first + ":" + connection["title"]+"\n", "BLACK");
+        }
+
+
+        /// <summary>
+        /// 日志缓存
+        /// </summary>
+        /// <param name="init"></param>
+        /// <param name="connection"></param>
+        public void AddLocalLog(string init, string connection = "BLACK")
+        {
+            // Screen first, then the local log, with the same color key.
+            _ThreadVisitor(init, connection);
+            LocalLogHelper.GetInstance().AddLocalLog(init, connection);
+        }
+        #endregion
+
+
+
+
+
+    }
+
+
+}

@@ -1,0 +1,12 @@
+using System.Runtime.CompilerServices;
+
+class Module1
+{
+    /// <summary>
+    /// Only forwards to PolicyManager.FillPrinter and has no logic of its own.
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)] internal static void FindError()
+    {
+        pKhmCs5wq1UTJYICmX.Managers.PolicyManager.FillPrinter();
+    }
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Sealed holder class with one static field.
+/// </summary>
+internal sealed class ReponseInitializer {
+	/// <summary>
+	/// Null until assigned.
+	/// </summary>
+	internal static ReponseInitializer ForgotRepository;
+}

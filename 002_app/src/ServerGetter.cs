@@ -1,0 +1,9 @@
+/// <summary>
+/// Sealed class carrying one static self-typed field.
+/// </summary>
+internal sealed class ServerGetter {
+	/// <summary>
+	/// Null until assigned.
+	/// </summary>
+	internal static ServerGetter RevertPrototype;
+}

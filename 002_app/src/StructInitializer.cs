@@ -1,0 +1,9 @@
+/// <summary>
+/// Sealed holder with no instance members.
+/// </summary>
+internal sealed class StructInitializer {
+	/// <summary>
+	/// Static slot that defaults to null.
+	/// </summary>
+	internal static StructInitializer AssetPrototype;
+}

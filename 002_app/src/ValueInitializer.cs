@@ -1,0 +1,9 @@
+/// <summary>
+/// Sealed holder with no instance members.
+/// </summary>
+internal sealed class ValueInitializer {
+	/// <summary>
+	/// Null until assigned.
+	/// </summary>
+	internal static ValueInitializer MapGetter;
+}

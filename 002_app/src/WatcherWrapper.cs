@@ -1,0 +1,9 @@
+/// <summary>
+/// Sealed holder with a single self-typed field.
+/// </summary>
+internal sealed class WatcherWrapper {
+	/// <summary>
+	/// Null until assigned.
+	/// </summary>
+	internal static WatcherWrapper ViewWrapper;
+}

@@ -1,0 +1,99 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+using wltimg;
+using wltparse;
+
+namespace app {
+    public partial class A1688LinkSpider_Keyword_Input : Spider_Input_Base {
+        /// <summary>
+        /// Input panel that merges the typed keywords, the filter settings and the spreadsheet
+        /// source into one task specification.
+        /// </summary>
+        private MemoEdit mtxt_Keyword;
+        private A1688LinkFilterSetting filterSettingsUC;
+        private wltui.BstTableLayoutControl excelLayout;
+
+        public A1688LinkSpider_Keyword_Input( InputSetting value )
+            : base( value ) {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Spreadsheet controls are disabled and hidden with a transparent colour first, then
+        /// restored only in keyword mode (filtertype 1).
+        /// </summary>
+        void OnFilterTypeChanged( object sender, EventArgs e ) {
+            // 仅在关键词模式下启用表格导入相关控件
+            foreach (Control item in excelLayout.Controls) {
+                item.Enabled = false;
+                item.ForeColor = Color.Transparent;
+            }
+            // Calls GetConf, which builds a whole settings object just to read the mode.
+            if (( int )filterSettingsUC.GetConf()[ "filtertype" ] == 1)
+                foreach (Control item in excelLayout.Controls) {
+                    item.Enabled = true;
+                    item.ForeColor = Color.White;
+                }
+        }
+
+        public override string GetTaskTitle() {
+            JObject input = new JObject();
+            GetConf( input );
+            switch ( ( int )( input[ "filtertype" ] ) ) {
+                case 0 :
+                    // Counts the lines in the memo box, although the prompt asks for
+                    // comma-separated keywords.
+                    return "[A1688-关键词过滤]" + mtxt_Keyword.Lines.Length + "个";
+                case 1 :
+                    return "[A1688-有词不限过滤]" + input[ "keyword" ] + " -[含有]";
+                case 2 :
+                    return "[A1688-商品链接过滤]三个值待定";
+                default :
+                    return "[A1688-*-Result]";
+            }
+        }
+
+        /// <summary>
+        /// Returns true only when keyword text was entered, and keyword is set only in that case.
+        /// </summary>
+        public override bool GetConf( JObject spec, bool isvisitor = false ) {
+            A1688LinkSpiderEntry.GetRef();
+            spec["searchtype"] = "keyword";
+            bool restart = mtxt_Keyword.EditValue != null && mtxt_Keyword.EditValue.ToString() != "";
+            if ( restart ) {
+                spec[ "keyword" ] = mtxt_Keyword.Text;
+            }
+            // Filter settings overwrite any keys of the same name already in spec.
+            foreach ( JProperty prop in filterSettingsUC.GetConf().Properties() )
+                spec[ prop.Name ] = prop.Value;
+            // JObject.Add throws when the key already exists, so spec must not already hold these
+            // spreadsheet keys.
+            spec.Add(  "fileName", excelLayout.fileName);
+            spec.Add("sheetName", excelLayout.sheetName);
+            spec.Add("isContainsHeader", excelLayout.isContainsHeader);
+            spec.Add("rowOffsetIndex", excelLayout.rowOffsetIndex);
+            spec.Add("rowIncreaseIndex", excelLayout.rowIncreaseIndex);
+            spec.Add("columnOffsetIndex", excelLayout.columnOffsetIndex);
+            spec.Add("columnIncreaseIndex", excelLayout.columnIncreaseIndex);
+            spec.Add("excelTypeIndex", excelLayout.excelTypeIndex);
+            return restart;
+        }
+
+        public override void SetConf( JObject v ) {
+            // A missing keyword or file name becomes an empty string rather than null.
+            mtxt_Keyword.Text = ( string )v[ "keyword" ] ?? "";
+            excelLayout.SetFile(( string )v["fileName"] ?? "");
+            excelLayout.SetData(v);
+        }
+
+        protected override void Dispose( bool isres ) {
+            if ( isres && ( components != null ) ) {
+                components.Dispose();
+            }
+            base.Dispose( isres );
+        }
+    }
+}

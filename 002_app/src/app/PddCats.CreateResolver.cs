@@ -1,0 +1,57 @@
+using draviren;
+using draviren.Utils;
+using draviren.DbModels;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Runtime.CompilerServices;
+
+namespace app
+{
+    public partial class PddCats
+    {
+        private static PddCats m_Proc;
+        private Newtonsoft.Json.Linq.JObject poolMethod;
+        [MethodImpl(MethodImplOptions.NoInlining)] protected PddCats()
+        {
+        }
+        /// <summary>
+        /// Builds the single instance on the first call and returns that same object afterwards.
+        /// The constructor is protected, so other code gets the instance through here.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)] public static PddCats GetRef()
+        {
+            if (m_Proc == null)
+                m_Proc = new PddCats();
+            return m_Proc;
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)] private bool CalcResolver()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Returns null for any input, so a caller must handle a missing JObject.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)] public Newtonsoft.Json.Linq.JObject DoQuery(string instance)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Returns null for any task string, including null or an empty one.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)] public string GetCatNames(string task)
+        {
+            return null;
+        }
+        /// <summary>
+        /// Runs once, before the type is first used. DeletePrinter comes first, then PatchConsumer,
+        /// ResolveConsumer and RateConsumer in that order.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)] static PddCats()
+        {
+            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.DeletePrinter();
+            PatchConsumer();
+            ResolveConsumer();
+            RateConsumer();
+        }
+    }
+}

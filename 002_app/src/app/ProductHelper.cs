@@ -1,0 +1,27 @@
+using System;
+
+namespace app
+{
+    public class ProductHelper
+    {
+        public static string get_product_id(string param)
+        {
+            return null;
+        }
+
+        public static string simple_url(string asset)
+        {
+            string[] array = asset.Split(new char[] { '/' });
+            foreach (string asset2 in array)
+            {
+                if (asset2.Contains(".jd.com"))
+                {
+                    return asset2;
+                }
+            }
+            // Reached only when no segment matches. The input is included in the message so the
+            // failing link shows up in logs.
+            throw new Exception("2010 无法找到伏击URL:" + asset);
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using wltcs.Entity;
+using draviren.Services;
+using draviren.Storage;
+using wltui.DialogForm;
+using wltui.Keys;
+using System;
+using System.ComponentModel;
+using wltui.Models;
+using draviren.Extend;
+using DevExpress.XtraEditors;
+using Newtonsoft.Json.Linq;
+
+namespace app
+{
+    /// <summary>
+    /// Input form where the user enters product links for the SKU job.
+    /// </summary>
+    public class SkuSpider_Link_Input : Spider_Input_Base
+    {
+
+        public SkuSpider_Link_Input(InputSetting config)
+        {
+        }
+
+        private void OnInputChanged(object sender, EventArgs e)
+        {
+        }
+
+        public override string GetTaskTitle()
+        {
+            // As shown, always returns null as the task title.
+            return null;
+        }
+
+        /// <summary>
+        /// As shown, always returns true, so the check flag never rejects input.
+        /// </summary>
+        public override bool GetConf(JObject conf, bool check = false)
+        {
+            return true;
+        }
+
+        public override void SetConf(JObject conf)
+        {
+        }
+
+        #region 设计器生成的代码
+
+        /// <summary>
+        /// 所需的设计器变量。
+        /// </summary>
+        private IContainer components;
+
+        /// <summary>
+        /// Multi-line box holding the entered links.
+        /// </summary>
+        private MemoEdit memo_links;
+        private MediaSetting media_setting;
+        private wltui.BstTableLayoutControl layout_main;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+        }
+
+        #endregion
+
+        #endregion
+
+    }
+}

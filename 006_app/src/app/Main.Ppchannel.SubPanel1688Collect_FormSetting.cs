@@ -1,0 +1,159 @@
+using System;
+
+namespace app
+{
+    public class SubPanel1688Collect_FormSetting : FormSettingBase
+    {
+        /// <summary>
+        /// The panel argument is not stored, so no hook below can reach the panel it was built for.
+        /// </summary>
+        public SubPanel1688Collect_FormSetting(SubPanel1688Collect asset)
+        {
+        }
+
+        public override void ClearSession()
+        {
+        }
+        public override void SetViewModelMixed() {}
+        #region
+        /// <summary>
+        /// Always returns null, so a caller reading the page HTML through this hook gets nothing to
+        /// parse.
+        /// </summary>
+        public override string BestGetHtmlMethod()
+        {
+            return default(string);
+        }
+        public override string BestGetUrlMethod()
+        {
+            return default(string);
+        }
+
+        public override void BestLoadUrlMethod(string param, int ID_caller)
+        {
+        }
+
+        public override void BestSetStatusLogMethod(string asset, string vis="", bool norole=true) { }
+        #endregion
+
+        /// <summary>
+        /// Always returns zero; the defaults of 500 and 2 apply only when a caller leaves those
+        /// arguments out.
+        /// </summary>
+        public override int BestScrolMultiToEndMethod(int num_item, int regLow=500, int rowcontrol=2)
+        {
+            return 0;
+        }
+
+        public override void BestWkClickMethod(string value)
+        {
+        }
+
+        public override void BestTaskFinishedMethod()
+        {
+        }
+
+        public override void BestSaveRecordMethod(object info)
+        {
+        }
+        public override void BestSetRequestHandler(CefSharp.IRequestHandler setup)
+        {
+        }
+        public override void BestSetProgressBarPosition(int identZ)
+        {
+        }
+        public override void BestSetProgressBarMaxValue(int no__res)
+        {
+        }
+        public override void BestSetProgressBarVisible(bool isitem)
+        {}
+        /// <summary>
+        /// Always reports zero, so a caller that loops up to this count does no work.
+        /// </summary>
+        public override int BestGetUICount()
+        {
+            return default(int);
+        }
+
+        public override void BestSetContinueButtonVisible(bool explicitdef)
+        {
+        }
+
+        /// <summary>
+        /// Returns IntPtr.Zero, which is not a valid window handle.
+        /// </summary>
+        public override IntPtr BestGetHWnd()
+        {
+            return default(IntPtr);
+        }
+
+        /// <summary>
+        /// Runs once per process, before this type is first used; the calls run in this order, and
+        /// an exception here makes the type unusable from then on.
+        /// </summary>
+        static SubPanel1688Collect_FormSetting()
+        {
+            evtaza.Pages.CustomerClass.DeleteClass();
+            LoginObserver();
+            ReadObserver();
+            global::pKhmCs5wq1UTJYICmX.Resolver.WorkerPropertyResolver.FillField();
+        }
+
+        /// <summary>
+        /// Always returns true, whatever is passed or set.
+        /// </summary>
+        internal static bool DisableObserver()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Always returns null rather than an instance.
+        /// </summary>
+        internal static SubPanel1688Collect_FormSetting InterruptObserver()
+        {
+            return default(SubPanel1688Collect_FormSetting);
+        }
+        internal static void ConcatObserver(object init)
+        {
+          
+        }
+        internal static void RateObserver(object init)
+        {
+            return;
+        }
+        internal static object FlushObserver(object init)
+        {
+            return default(object);
+        }
+        internal static object CalculateObserver( object init)
+        {
+            return default(object);
+        }
+        internal static void PushObserver( object init, int rowfirst)
+        {
+        }
+        internal static object FillObserver( int paramsize)
+        {
+            return default(object);
+        }
+        /// <summary>
+        /// Always returns zero, whatever the two arguments are.
+        /// </summary>
+        internal static int ForgotObserver( object init, object vis)
+        {
+            return 0;
+        }
+        internal static IntPtr StartObserver(object init)
+        {
+
+            return default(IntPtr);
+        }
+        internal static void LoginObserver( )
+        {
+        }
+
+        internal static void ReadObserver()
+        {
+        }
+    }
+}
