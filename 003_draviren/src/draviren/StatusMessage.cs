@@ -40,7 +40,6 @@ namespace draviren
         static StatusMessage()
         {
             // Runs once, before the first use of the type. These calls must stay in this order.
-            Models.ClassTokenizerModel.ExcludePublisher();
             CloneValue();
             CheckValue();
             LogoutValue();

@@ -21,11 +21,8 @@ namespace draviren
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static ThreadWaiting()
         {
-            // Runs once, before first use. The two setup calls are interleaved with the shared
-            // model calls, and the order must be kept.
-            Models.ClassTokenizerModel.ExcludePublisher();
+            // Runs once, before first use.
             InstantiateValue();
-            Models.ClassTokenizerModel.GetPublisher();
             CalculateValue();
         }
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using log4net;
 using System.Security.Cryptography;
 using Newtonsoft.Json.Linq;
-using draviren.Models;
 
 namespace draviren
 {
@@ -17,6 +16,7 @@ namespace draviren
         public static string SERVER_URL;
         public static string REPORT_URL;
         public static string SQLITE_DB_NAME;
+        public static string SQLITE_DB_PWD;
 
         public static string MYSQL_DB_HOST;
         public static string MYSQL_DB_PORT;
@@ -61,26 +61,18 @@ namespace draviren
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static settings()
         {
-            // These helper calls run before any field is read, in this fixed order. Moving a field
-            // lookup above them changes the state that lookup runs against.
-            ClassTokenizerModel.ExcludePublisher();
             RemoveValue();
-            ClassTokenizerModel.GetPublisher();
             CustomizeValue();
             VerifyValue();
-            // Each value is fetched by a numeric key that must match its stored entry. Changing a
-            // key silently yields a different value.
-            SERVER_URL = ClassTokenizerModel.VisitPublisher(6272);
+            // SERVER_URL is set from App.config by ServerConf.SetServerHost.
             // ReflectValue as shown always returns null. This cast therefore gives null rather
             // than throwing, and the same holds for every field filled this way.
             REPORT_URL = (string)ReflectValue(5930);
             SQLITE_DB_NAME = (string)ReflectValue(5386);
             MYSQL_DB_HOST = (string)ReflectValue(6324);
-            MYSQL_DB_PORT = ClassTokenizerModel.VisitPublisher(6346);
             MYSQL_DB_USER = (string)ReflectValue(6358);
             MYSQL_DB_NAME = (string)ReflectValue(6370);
             MYSQL_DB_PASSWD = (string)ReflectValue(6398);
-            STORATE_MODE = ClassTokenizerModel.VisitPublisher(5370);
             PRODUCT_CONF = new Dictionary<string, object>();
         }
 

@@ -1,0 +1,10 @@
+namespace wltui
+{
+    public class PublishCheck
+    {
+        public static bool IsDebugDll()
+        {
+            return wltcs.PublishCheck.IsDebugAssembly(typeof(PublishCheck).Assembly);
+        }
+    }
+}
