@@ -33,7 +33,9 @@ namespace DevExpress.LookAndFeel
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
-        public string SkinName { get; private set; } = "";
+        public string SkinName { get; set; } = "";
+
+        public bool UseDefaultLookAndFeel { get; set; } = true;
 
         public void SetSkinStyle(string skinName)
         {
