@@ -1,0 +1,38 @@
+// Stand-in for DevExpress's DevExpress.XtraTreeList WinForms tree list, which no registry here
+// serves: a TreeView whose nodes show the first value of their node data and carry a tag.
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraTreeList.Nodes;
+
+namespace DevExpress.XtraTreeList
+{
+    public class TreeList : TreeView
+    {
+        public TreeListNode FocusedNode
+        {
+            get { return SelectedNode as TreeListNode; }
+        }
+
+        // A null parent appends at the root.
+        public TreeListNode AppendNode(object[] nodeData, TreeListNode parentNode, object tag)
+        {
+            TreeListNode node = new TreeListNode { Text = nodeData.Length > 0 ? Convert.ToString(nodeData[0]) : "", Tag = tag };
+            (parentNode == null ? Nodes : parentNode.Nodes).Add(node);
+            return node;
+        }
+    }
+}
+
+namespace DevExpress.XtraTreeList.Nodes
+{
+    public class TreeListNode : TreeNode
+    {
+    }
+}
+
+namespace DevExpress.XtraTreeList.Columns
+{
+    public class TreeListColumn
+    {
+    }
+}
