@@ -40,7 +40,7 @@ namespace app {
             // tabControl1
             // 
             tabControl1.Appearance.Options.UseTextOptions = true;
-            tabControl1.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            tabControl1.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             tabControl1.Anchor = (AnchorStyles.Bottom | AnchorStyles.Left) | AnchorStyles.Right;
             tabControl1.Location = new System.Drawing.Point(8, 4);
             tabControl1.Margin = new Padding(4);
@@ -58,10 +58,10 @@ namespace app {
             // 
             // tableLayoutPanelImage
             // 
-            tabPageImage.Appearance.Header.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageImage.Appearance.HeaderActive.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageImage.Appearance.HeaderDisabled.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageImage.Appearance.HeaderHotTracked.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            tabPageImage.Appearance.Header.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageImage.Appearance.HeaderActive.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageImage.Appearance.HeaderDisabled.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageImage.Appearance.HeaderHotTracked.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             tabPageImage.Appearance.PageClient.Options.UseTextOptions = true;
             tabPageImage.ImageOptions.ImageToTextAlignment = DevExpress.XtraTab.ImageAlignToText.LeftCenter;
             this.tabPageImage.ImageOptions.ImageToTextIndent = 3;
@@ -72,10 +72,10 @@ namespace app {
             // 
             // tableLayoutPanelBase
             // 
-            tabPageBase.Appearance.Header.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageBase.Appearance.HeaderActive.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageBase.Appearance.HeaderDisabled.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageBase.Appearance.HeaderHotTracked.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            tabPageBase.Appearance.Header.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageBase.Appearance.HeaderActive.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageBase.Appearance.HeaderDisabled.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageBase.Appearance.HeaderHotTracked.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             tabPageBase.Appearance.PageClient.Options.UseTextOptions = true;
             tabPageBase.ImageOptions.ImageToTextAlignment = DevExpress.XtraTab.ImageAlignToText.LeftCenter;
             this.tabPageBase.ImageOptions.ImageToTextIndent = 3;
@@ -86,10 +86,10 @@ namespace app {
             // 
             // tableLayoutPanelAttr
             // 
-            tabPageAttr.Appearance.Header.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageAttr.Appearance.HeaderActive.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageAttr.Appearance.HeaderDisabled.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageAttr.Appearance.HeaderHotTracked.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            tabPageAttr.Appearance.Header.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageAttr.Appearance.HeaderActive.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageAttr.Appearance.HeaderDisabled.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageAttr.Appearance.HeaderHotTracked.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             tabPageAttr.Appearance.PageClient.Options.UseTextOptions = true;
             tabPageAttr.ImageOptions.ImageToTextAlignment = DevExpress.XtraTab.ImageAlignToText.LeftCenter;
             this.tabPageAttr.ImageOptions.ImageToTextIndent = 3;
@@ -100,10 +100,10 @@ namespace app {
             // 
             // tableLayoutPanelSku
             // 
-            tabPageSku.Appearance.Header.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageSku.Appearance.HeaderActive.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageSku.Appearance.HeaderDisabled.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
-            tabPageSku.Appearance.HeaderHotTracked.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            tabPageSku.Appearance.Header.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageSku.Appearance.HeaderActive.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageSku.Appearance.HeaderDisabled.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
+            tabPageSku.Appearance.HeaderHotTracked.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             tabPageSku.Appearance.PageClient.Options.UseTextOptions = true;
             tabPageSku.ImageOptions.ImageToTextAlignment = DevExpress.XtraTab.ImageAlignToText.LeftCenter;
             this.tabPageSku.ImageOptions.ImageToTextIndent = 3;

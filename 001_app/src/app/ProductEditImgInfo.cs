@@ -273,7 +273,7 @@ namespace app {
             this.lblAddImg.Appearance.Options.UseFont = true;
             this.lblAddImg.Appearance.Options.UseForeColor = true;
             this.lblAddImg.Appearance.Options.UseTextOptions = true;
-            this.lblAddImg.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            this.lblAddImg.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             this.lblAddImg.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblAddImg.Location = new System.Drawing.Point(60, 130);
             this.lblAddImg.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
@@ -325,7 +325,7 @@ namespace app {
             this.lblImgTitle.Appearance.Font = new System.Drawing.Font("Tahoma", 12F);
             this.lblImgTitle.Appearance.Options.UseFont = true;
             this.lblImgTitle.Appearance.Options.UseTextOptions = true;
-            this.lblImgTitle.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            this.lblImgTitle.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             this.lblImgTitle.Location = new System.Drawing.Point(32, 31);
             this.lblImgTitle.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);
             this.lblImgTitle.Name = "lblImgTitle";
@@ -355,7 +355,7 @@ namespace app {
             this.lblAddFolder.Appearance.Options.UseFont = true;
             this.lblAddFolder.Appearance.Options.UseForeColor = true;
             this.lblAddFolder.Appearance.Options.UseTextOptions = true;
-            this.lblAddFolder.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            this.lblAddFolder.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             this.lblAddFolder.Cursor = System.Windows.Forms.Cursors.Hand;
             this.lblAddFolder.Location = new System.Drawing.Point(60, 130);
             this.lblAddFolder.Margin = new System.Windows.Forms.Padding(4, 0, 4, 0);

@@ -687,7 +687,7 @@ namespace app {
             linkadd1.Appearance.Options.UseFont = true;
             linkadd1.Appearance.Options.UseForeColor = true;
             linkadd1.Appearance.Options.UseTextOptions = true;
-            linkadd1.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            linkadd1.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             linkadd1.Cursor = System.Windows.Forms.Cursors.Hand;
             linkadd1.Location = new System.Drawing.Point(103, 114);
             linkadd1.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
@@ -714,7 +714,7 @@ namespace app {
             linkadd2.Appearance.Options.UseFont = true;
             linkadd2.Appearance.Options.UseForeColor = true;
             linkadd2.Appearance.Options.UseTextOptions = true;
-            linkadd2.Appearance.TextOptions.Trimming = System.Drawing.Text.Trimming.None;
+            linkadd2.Appearance.TextOptions.Trimming = DevExpress.Utils.Trimming.None;
             linkadd2.Cursor = System.Windows.Forms.Cursors.Hand;
             linkadd2.Location = new System.Drawing.Point(103, 114);
             linkadd2.Margin = new System.Windows.Forms.Padding(8, 0, 8, 0);
