@@ -8,9 +8,14 @@ namespace DevExpress.XtraTreeList
 {
     public class TreeList : TreeView
     {
+        // A node no longer in the tree (after Nodes.Clear) is not focused.
         public TreeListNode FocusedNode
         {
-            get { return SelectedNode as TreeListNode; }
+            get
+            {
+                TreeListNode node = SelectedNode as TreeListNode;
+                return node != null && node.TreeView == this ? node : null;
+            }
         }
 
         // A null parent appends at the root.
