@@ -143,15 +143,17 @@ namespace DevExpress.XtraEditors
             return new RepositoryItemButtonEdit(this);
         }
 
-        // Each editor button shows as a button at the right end of the box; a click raises ButtonClick.
+        // Each editor button shows at the right end of the box, as a grey label (Mono draws no text
+        // on a button or framed label that low); a click raises ButtonClick.
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             foreach (EditorButton button in Properties.Buttons)
             {
                 EditorButton pressed = button;
-                button.Shown = new Button { Text = button.Caption, Dock = DockStyle.Right, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
+                button.Shown = new Label { Dock = DockStyle.Right, TextAlign = ContentAlignment.MiddleCenter, BackColor = SystemColors.Control, Cursor = Cursors.Hand };
                 button.Shown.Click += (sender, e) => ButtonClick?.Invoke(this, new ButtonPressedEventArgs(pressed));
+                button.ShowCaption();
                 Controls.Add(button.Shown);
             }
         }
@@ -341,8 +343,8 @@ namespace DevExpress.XtraEditors.Controls
     {
         private string caption = "";
 
-        // The button that shows this one on a ButtonEdit, once the edit is created.
-        internal Button Shown;
+        // What shows this button on a ButtonEdit, once the edit is created.
+        internal Label Shown;
 
         internal EditorButton()
         {
@@ -359,10 +361,16 @@ namespace DevExpress.XtraEditors.Controls
             set
             {
                 caption = value;
-                if (Shown != null)
-                {
-                    Shown.Text = value;
-                }
+                ShowCaption();
+            }
+        }
+
+        internal void ShowCaption()
+        {
+            if (Shown != null)
+            {
+                Shown.Text = string.IsNullOrEmpty(caption) ? "..." : caption;
+                Shown.Width = TextRenderer.MeasureText(Shown.Text, Shown.Font).Width + 8;
             }
         }
     }
