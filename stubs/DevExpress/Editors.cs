@@ -53,7 +53,7 @@ namespace DevExpress.XtraEditors
             get { return properties ?? (properties = CreateProperties()); }
         }
 
-        // The edit value is the text; an empty box counts as having no value.
+        // The edit value is the text.
         public object EditValue
         {
             get { return Text; }
