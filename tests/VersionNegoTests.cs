@@ -70,6 +70,15 @@ namespace tests
         }
 
         [Fact]
+        public void UnknownAnswerOpensAndLogsIt()
+        {
+            Serve("2.79");
+            settings.SERVER_URL += "no-such-service";
+            Assert.True(Start());
+            Assert.Contains(m_log.GetEvents(), e => e.RenderedMessage.Contains(EVerNegoResult.e_UnkownFailed.ToString()));
+        }
+
+        [Fact]
         public void NoServerOpensAndLogsTheFailure()
         {
             Assert.True(Start());
