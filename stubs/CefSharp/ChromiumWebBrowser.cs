@@ -1,7 +1,8 @@
 // Stand-in for CefSharp.WinForms.ChromiumWebBrowser (an embedded Chromium), which no registry
 // here serves and which would not run under Mono. Scripts are not run: Load fetches the address
-// over HTTP on a background thread, with one cookie container shared by every browser, keeps the
-// page's HTML source and shows it as text; a load that fails is shown in the control instead.
+// over HTTP on a background thread (about:blank is the empty page), with one cookie container
+// shared by every browser, keeps the page's HTML source and shows it as text; a load that fails
+// is shown in the control instead.
 using System;
 using System.IO;
 using System.Net;
@@ -88,6 +89,11 @@ namespace CefSharp.WinForms
 
         private void Fetch(string url, int id)
         {
+            if (url == "about:blank")
+            {
+                Finish(id, "", "", url);   // the empty page
+                return;
+            }
             try
             {
                 HttpWebRequest req = WebRequest.CreateHttp(url);

@@ -210,6 +210,7 @@ namespace DevExpress.XtraEditors
     }
 
     // One radio button per item of Properties.Items, in rows of Properties.Columns.
+    // SelectedIndexChanged follows each item that becomes checked.
     public class RadioGroup : Panel
     {
         public RadioGroup()
@@ -217,7 +218,22 @@ namespace DevExpress.XtraEditors
             Properties = new RepositoryItemRadioGroup(this);
         }
 
+        public event EventHandler SelectedIndexChanged;
+
         public RepositoryItemRadioGroup Properties { get; }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            RadioButton button = (RadioButton)e.Control;
+            button.CheckedChanged += (sender, args) =>
+            {
+                if (button.Checked)
+                {
+                    SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
+                }
+            };
+        }
 
         public int SelectedIndex
         {

@@ -18,6 +18,18 @@ namespace DevExpress.XtraTreeList
             }
         }
 
+        // As in DevExpress, a click on a node focuses it before Click is raised (a TreeView
+        // selects it only afterwards).
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            TreeNode node = GetNodeAt(e.Location);
+            if (node != null && node.Bounds.Contains(e.Location))
+            {
+                SelectedNode = node;
+            }
+            base.OnMouseDown(e);
+        }
+
         // A null parent appends at the root.
         public TreeListNode AppendNode(object[] nodeData, TreeListNode parentNode, object tag)
         {
