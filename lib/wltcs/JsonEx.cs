@@ -1,0 +1,67 @@
+using System.Data;
+using Newtonsoft.Json.Linq;
+
+namespace wltcs
+{
+    public static class JsonEx
+    {
+        /// <summary>
+        /// Sets key to value, replacing what was there; null is stored as a JSON null.
+        /// </summary>
+        public static void add(this JObject obj, string key, object value)
+        {
+            obj[key] = value as JToken ?? (value == null ? null : JToken.FromObject(value));
+        }
+
+        /// <summary>
+        /// The value under key; null when the key is missing or holds a JSON null.
+        /// </summary>
+        public static JToken get(this JObject obj, string key)
+        {
+            JToken value = obj[key];
+            return value == null || value.Type == JTokenType.Null ? null : value;
+        }
+
+        /// <summary>
+        /// Appends to arr the values of obj that are objects (a list kept as id → item), in
+        /// order, and returns arr. A null obj appends nothing.
+        /// </summary>
+        public static JArray CreateJsonData(this JArray arr, JObject obj)
+        {
+            if (obj != null)
+            {
+                foreach (JProperty item in obj.Properties())
+                {
+                    if (item.Value is JObject)
+                    {
+                        arr.Add(item.Value);
+                    }
+                }
+            }
+            return arr;
+        }
+
+        /// <summary>
+        /// A table with one row per object of arr and one text column per key they hold (nested
+        /// values as JSON text), added to table or, when table is null, to a new one.
+        /// </summary>
+        public static DataTable CreateDataTable(this DataTable table, JArray arr)
+        {
+            table = table ?? new DataTable();
+            foreach (JObject item in arr)
+            {
+                DataRow row = table.NewRow();
+                foreach (JProperty field in item.Properties())
+                {
+                    if (!table.Columns.Contains(field.Name))
+                    {
+                        table.Columns.Add(field.Name);
+                    }
+                    row[field.Name] = field.Value.ToString();
+                }
+                table.Rows.Add(row);
+            }
+            return table;
+        }
+    }
+}
