@@ -1,14 +1,10 @@
 using Newtonsoft.Json.Linq;
-using pKhmCs5wq1UTJYICmX;
 using System;
 using wltcs;
-using wltimg;
 using draviren;
 using wltparse;
-using evtaza;
 using wltui;
 using AngleSharp.Dom;
-using AngleSharp.Parser.Html;
 
 namespace app
 {
@@ -45,7 +41,6 @@ namespace app
         { }
         static BELTALIOLoginHandler()
         {
-            pKhmCs5wq1UTJYICmX.Queues.ConfigurationAdapter.CountParams();
             InitContainer();
         }
         internal static object CallContainer(int asset_end)
@@ -135,7 +130,6 @@ namespace app
             }
             static ElementAttributeSelector()
             {
-                pKhmCs5wq1UTJYICmX.Queues.ConfigurationAdapter.CountParams();
                 AwakeBridge();
                 StartBridge();
                 StopBridge();

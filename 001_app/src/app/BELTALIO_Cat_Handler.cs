@@ -1,8 +1,5 @@
 using Newtonsoft.Json.Linq;
-using pKhmCs5wq1UTJYICmX;
 using wltcs;
-using evtaza;
-using AngleSharp.Parser.Html;
 
 namespace app
 {
@@ -20,7 +17,6 @@ namespace app
         /// </summary>
         static BELTALIO_Cat_Handler()
         {
-            pKhmCs5wq1UTJYICmX.Queues.ConfigurationAdapter.CountParams();
             CompareContainer();
         }
         internal static bool DefineContainer()

@@ -13,7 +13,6 @@ namespace app
         internal static BELTALIO_TMPL ManageCollection;
         static BELTALIO_TMPL()
         {
-            pKhmCs5wq1UTJYICmX.Queues.ConfigurationAdapter.CountParams();
             SortCollection();
         }
         internal static void PublishCollection()

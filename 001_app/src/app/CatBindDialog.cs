@@ -6,7 +6,6 @@ using Newtonsoft.Json.Linq;
 using wltui;
 using draviren;
 using wltcs;
-using wltimg;
 using Newtonsoft.Json;
 using wltcef;
 using app;

@@ -2,7 +2,6 @@ using Newtonsoft.Json.Linq;
 using wltcef;
 using AngleSharp;
 using AngleSharp.Dom;
-using AngleSharp.Parser.Html;
 
 namespace app
 {

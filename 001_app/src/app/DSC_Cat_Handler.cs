@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using draviren;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using evtaza;
 using app;
 
 namespace app 

@@ -1,12 +1,9 @@
 using System.Collections.Generic;
 
 using draviren;
-using app.Commands;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using app;
-using app.URL_Collection;
-using app.Serial;
 
 namespace app
 {

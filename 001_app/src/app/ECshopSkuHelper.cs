@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 
 using Newtonsoft.Json.Linq;
 
-using ECServiceClient;
 
 #endregion
 

@@ -1,11 +1,9 @@
 using app;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using ImageTranslator;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using draviren.Win32HttpClient;
 
 namespace app
 {

@@ -1,5 +1,3 @@
-using wlt.util;
-using draviren.Models;
 using wltcs;
 using Newtonsoft.Json.Linq;
 
@@ -19,8 +17,6 @@ namespace app
         {
             switch (info)
             {
-                case EImageStoreType.GoodsList:
-                    return wltui.Controls.wcConst.IMGCachePath + "MallGoodsList\\";
                 default:
                     return wltui.Controls.wcConst.IMGCachePath + "MallGoodsList\\";
             }

@@ -2,6 +2,8 @@ using wltparse;
 
 
 
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
 
 namespace app
@@ -44,6 +46,24 @@ namespace app
         public virtual ShopOBJ SaveConf()
         {
             return null;
+        }
+
+        /// <summary>
+        /// The body of a GET of url as text; "" when the request fails.
+        /// </summary>
+        protected string __get_http_get(string url)
+        {
+            try
+            {
+                using (WebClient client = new WebClient { Encoding = Encoding.UTF8 })
+                {
+                    return client.DownloadString(url);
+                }
+            }
+            catch (WebException)
+            {
+                return "";
+            }
         }
     }
 }

@@ -13,7 +13,7 @@ namespace app
         {
             switch (_moudle)
             {
-                case EMallType.Ecshop:
+                case EMallType.eECShop:
                     return new EcshopLoginHandler();
 
             }

@@ -1,5 +1,3 @@
-using wlt.util;
-
 namespace app
 {
     /// <summary>

@@ -5,9 +5,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Windows.Forms;
 using wltcs;
-using wltcs.Loger;
-using wltcs.Types;
-using wltimg;
 using draviren;
 
 namespace app

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Windows;
 using app.plugs;
 using System;
-using wlt.util;
 
 namespace app {
 

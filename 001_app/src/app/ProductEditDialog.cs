@@ -1,7 +1,6 @@
 using System;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
-using wlt.util;
 
 namespace app {
 
@@ -22,13 +21,14 @@ namespace app {
             WindowsFormsSettings.SetPerMonitorDpiAware();
             this.shop = shop;
             this.data = data;
-            baseInfo = new ProductEditBaseInfo(shop, data);
+            JObject shopJsn = JObject.FromObject(shop);
+            baseInfo = new ProductEditBaseInfo(data, data);
             tabPageBase.Controls.Add(baseInfo);
-            skuInfo = new ProductEditSkuInfo(shop, data);
+            skuInfo = new ProductEditSkuInfo(shopJsn, data);
             tabPageSku.Controls.Add(skuInfo);
-            imgInfo = new ProductEditImgInfo(shop, data);
+            imgInfo = new ProductEditImgInfo(shopJsn, data);
             tabPageImage.Controls.Add(imgInfo);
-            attrInfo = new ProductEditAttrInfo(shop, data);
+            attrInfo = new ProductEditAttrInfo(data, data);
             tabPageAttr.Controls.Add(attrInfo);
         }
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using wlt.util;
 using wltcs;
 using wltui.Controls;
 

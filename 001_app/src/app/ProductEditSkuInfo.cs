@@ -11,9 +11,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Newtonsoft.Json.Linq;
-using wlt.util;
 using wltcs;
-using draviren.Models;
 using wltui.Controls;
 
 namespace app {

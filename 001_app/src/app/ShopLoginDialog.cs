@@ -7,7 +7,6 @@ using CefSharp.WinForms;
 using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using draviren.Helper;
 
 namespace app
 {
