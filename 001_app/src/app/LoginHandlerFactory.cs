@@ -7,7 +7,7 @@ namespace app
     public class LoginHandlerFactory
     {
         /// <summary>
-        /// Returns null for any mall type other than Ecshop, so callers must check the result.
+        /// Returns null for a mall type that has no handler, so callers must check the result.
         /// </summary>
         public static LoginHandlerBase GetLoginHandler(EMallType _moudle)
         {
@@ -15,6 +15,10 @@ namespace app
             {
                 case EMallType.eECShop:
                     return new EcshopLoginHandler();
+                case EMallType.eDSC:
+                    return new DSCLoginHandler();
+                case EMallType.eBELTALIO:
+                    return new BELTALIOLoginHandler();
 
             }
             return null;
