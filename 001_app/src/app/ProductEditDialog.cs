@@ -1,5 +1,7 @@
 using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
 
 namespace app {
@@ -23,13 +25,25 @@ namespace app {
             this.data = data;
             JObject shopJsn = JObject.FromObject(shop);
             baseInfo = new ProductEditBaseInfo(data, data);
-            tabPageBase.Controls.Add(baseInfo);
+            AddTab(tabPageBase, baseInfo);
             skuInfo = new ProductEditSkuInfo(shopJsn, data);
-            tabPageSku.Controls.Add(skuInfo);
+            AddTab(tabPageSku, skuInfo);
             imgInfo = new ProductEditImgInfo(shopJsn, data);
-            tabPageImage.Controls.Add(imgInfo);
+            AddTab(tabPageImage, imgInfo);
             attrInfo = new ProductEditAttrInfo(data, data);
-            tabPageAttr.Controls.Add(attrInfo);
+            AddTab(tabPageAttr, attrInfo);
+        }
+
+        /// <summary>
+        /// Each tab is a form of its own, shown inside its page without a frame once the dialog
+        /// loads (Mono disables the forms already shown when a dialog opens).
+        /// </summary>
+        private void AddTab(XtraTabPage page, XtraForm tab) {
+            tab.TopLevel = false;
+            tab.FormBorderStyle = FormBorderStyle.None;
+            tab.Dock = DockStyle.Fill;
+            page.Controls.Add(tab);
+            Load += (sender, e) => tab.Show();
         }
 
         private void ProductEditDialog_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
