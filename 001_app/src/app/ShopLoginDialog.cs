@@ -77,7 +77,9 @@ namespace app
                 return true;
             }
 
-            var path = "http://" + BrowserFingerPrint.GetHost(finger_id);
+            // Loads InputUrl when it is set. Otherwise it falls back to the fingerprint host over
+            // plain http.
+            var path = null == this.InputUrl ? "http://" + BrowserFingerPrint.GetHost(finger_id) : this.InputUrl;
 
             // Gives the handler this dialog, its browser and its engine control.
             var ret = handler.Setting(this, this._cef, this._engine_control);
@@ -92,9 +94,7 @@ namespace app
 
             this.BestAddLocalLog(string.Format("加载URL: {0}", path));
 
-            // Loads InputUrl when it is set. Otherwise it falls back to the fingerprint host over
-            // plain http.
-            this._cef.Load(null == this.InputUrl ? "http://" + BrowserFingerPrint.GetHost(finger_id) : this.InputUrl);
+            this._cef.Load(path);
             return true;
         }
 
