@@ -72,8 +72,8 @@ namespace app {
                     filestream.Close();
                     var img = ImgUpdateHelper.UpdateImageNew(imagebytes, imgfile);
                     // When the first child is a PictureBox, its picture is replaced in place.
-                    // Otherwise a new panel is put at index 0, so each file goes in front of the
-                    // earlier ones: loading 1, 2, 3 shows 3, 2, 1.
+                    // Otherwise the panel of i.jpg is put at index i - 1, so the folder's
+                    // pictures come first, in the order of their numbers.
                     if (flPnlImgs.Controls.Count > 0 && flPnlImgs.Controls[0] is PictureBox) {
                         ((PictureBox)flPnlImgs.Controls[0]).Image = img;
                         flPnlImgs.Controls[0].Tag = imgfile;
@@ -81,7 +81,7 @@ namespace app {
                         TupianPnl newTp = new TupianPnl(img, imgfile);
                         newTp.DelHandle = new TupianPnl.DelEvent(TupianPnl_Del);
                         flPnlImgs.Controls.Add(newTp);
-                        flPnlImgs.Controls.SetChildIndex(newTp, 0);
+                        flPnlImgs.Controls.SetChildIndex(newTp, i - 1);
                     }
                 } else {
                     return;
