@@ -1,7 +1,8 @@
 using System;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
 using Newtonsoft.Json.Linq;
-using wlt.util;
 
 namespace app {
 
@@ -22,14 +23,27 @@ namespace app {
             WindowsFormsSettings.SetPerMonitorDpiAware();
             this.shop = shop;
             this.data = data;
-            baseInfo = new ProductEditBaseInfo(shop, data);
-            tabPageBase.Controls.Add(baseInfo);
-            skuInfo = new ProductEditSkuInfo(shop, data);
-            tabPageSku.Controls.Add(skuInfo);
-            imgInfo = new ProductEditImgInfo(shop, data);
-            tabPageImage.Controls.Add(imgInfo);
-            attrInfo = new ProductEditAttrInfo(shop, data);
-            tabPageAttr.Controls.Add(attrInfo);
+            JObject shopJsn = JObject.FromObject(shop);
+            baseInfo = new ProductEditBaseInfo(data, data);
+            AddTab(tabPageBase, baseInfo);
+            skuInfo = new ProductEditSkuInfo(shopJsn, data);
+            AddTab(tabPageSku, skuInfo);
+            imgInfo = new ProductEditImgInfo(shopJsn, data);
+            AddTab(tabPageImage, imgInfo);
+            attrInfo = new ProductEditAttrInfo(data, data);
+            AddTab(tabPageAttr, attrInfo);
+        }
+
+        /// <summary>
+        /// Each tab is a form of its own, shown inside its page without a frame once the dialog
+        /// loads (Mono disables the forms already shown when a dialog opens).
+        /// </summary>
+        private void AddTab(XtraTabPage page, XtraForm tab) {
+            tab.TopLevel = false;
+            tab.FormBorderStyle = FormBorderStyle.None;
+            tab.Dock = DockStyle.Fill;
+            page.Controls.Add(tab);
+            Load += (sender, e) => tab.Show();
         }
 
         private void ProductEditDialog_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e) {
