@@ -1,28 +1,64 @@
-using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace wltcs.Util
 {
     /// <summary>
-    /// 参数包: named values handed to a thread or a task.
+    /// 参数包: named values handed to a thread or a task, kept as one JSON object so that the bag
+    /// reads from and writes to JSON text (JsonConvert.DeserializeObject&lt;BigParam&gt;, ToString).
     /// </summary>
     public class BigParam
     {
-        private readonly Dictionary<string, object> m_values = new Dictionary<string, object>();
+        [JsonExtensionData]
+        private JObject m_values = new JObject();
 
         /// <summary>
-        /// A missing key reads as null.
+        /// A missing key reads as null; a plain value reads back as itself, anything else as its
+        /// JSON token.
         /// </summary>
         public object this[string key]
         {
             get
             {
-                object value;
-                return m_values.TryGetValue(key, out value) ? value : null;
+                JToken value = m_values[key];
+                return value is JValue ? ((JValue)value).Value : value;
             }
             set
             {
-                m_values[key] = value;
+                m_values[key] = value == null ? JValue.CreateNull() : JToken.FromObject(value);
             }
+        }
+
+        /// <summary>
+        /// Replaces any value already under the key.
+        /// </summary>
+        public void SetValue(string key, JToken value)
+        {
+            m_values[key] = value;
+        }
+
+        /// <summary>
+        /// Null when the key is missing.
+        /// </summary>
+        public JToken GetValue(string key)
+        {
+            return m_values[key];
+        }
+
+        /// <summary>
+        /// False when the key was not there.
+        /// </summary>
+        public bool Remove(string key)
+        {
+            return m_values.Remove(key);
+        }
+
+        /// <summary>
+        /// The bag as JSON text.
+        /// </summary>
+        public override string ToString()
+        {
+            return m_values.ToString();
         }
     }
 }

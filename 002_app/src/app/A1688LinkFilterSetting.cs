@@ -147,7 +147,7 @@ namespace app {
             if (!(filter[ "collectNoFilter" ] is JObject))
                 filter.Add("collectNoFilter", new JObject());
             JObject temp = filter[ "filterdata" ] as JObject;
-            temp.Clear();
+            temp.RemoveAll();
             double intResult;
             // "10 - 25" gives min 10 and max 25. A part that does not parse becomes 0.
             if ( txtPriceRange.Text.Contains("-") ) {
@@ -167,7 +167,7 @@ namespace app {
                 temp.Add( "maxprice", 0 );
             }
             temp = filter[ "collectNoFilter" ] as JObject;
-            temp.Clear();
+            temp.RemoveAll();
             // Scope 0 leaves collectNoFilter empty, which GetTargetUrl treats as no collection
             // filter.
             switch (cmbCollection.SelectedIndex) {

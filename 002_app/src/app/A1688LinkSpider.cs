@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using wltcs;
-using wltcs.Filter;
 using wltcs.Util;
 using wltimg;
 using wltparse;
 using wltui;
-using AngleSharp.Parser.Html;
 using DevExpress.XtraBars;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
@@ -14,9 +12,9 @@ namespace app {
   /* 1688 助手收集器 */
    public class A1688LinkSpider : SpiderBase {
       /// <summary>
-      /// Name under which this collector is registered; it is set outside this class.
+      /// Name under which this collector is registered.
       /// </summary>
-      public static string SpiderName;
+      public const string SpiderName = "A1688LinkSpider";
       private string _currentUrl;
       private int _currentPage;
       private int _totalPages;

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using wltcs;
-using wltcs.Db;
-using draviren.Controls;
-using draviren.Controls.Forms;
 using DevExpress.XtraBars;
 using Newtonsoft.Json.Linq;
 

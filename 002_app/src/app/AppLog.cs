@@ -1,8 +1,5 @@
 using log4net;
 
-using pKhmCs5wq1UTJYICmX.Producers;
-using pKhmCs5wq1UTJYICmX.Writers;
-using vallalor.Maps;
 namespace app
 {
     public class AppLog

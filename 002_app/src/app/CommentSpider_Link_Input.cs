@@ -61,6 +61,7 @@ namespace app
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool isres)
 		{
+			base.Dispose(isres);
 		}
 	}
 }

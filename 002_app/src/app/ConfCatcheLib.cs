@@ -20,10 +20,17 @@ namespace app
         /// </summary>
         private ConfCatcheLib()
         {
-            
+            this.LoadConf();
         }
         public static ConfCatcheLib GetRef()
         {
+            lock (_ItemClient)
+            {
+                if (m_Proc == null)
+                {
+                    m_Proc = new ConfCatcheLib();
+                }
+            }
             return ConfCatcheLib.m_Proc;
         }
 
@@ -66,7 +73,7 @@ namespace app
             {
                 text = "{}";
             }
-            this.bigParam = (BigParam)JsonConvert.DeserializeObject(text);
+            this.bigParam = JsonConvert.DeserializeObject<BigParam>(text);
         }
 
         /// <summary>

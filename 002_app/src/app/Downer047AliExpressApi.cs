@@ -2,7 +2,6 @@ namespace app
 {
 	using HtmlAgilityPack;
 	using wltimg;
-	using vallalor.Maps;
 using System.Runtime.CompilerServices;
 
 	/// <summary>
@@ -71,10 +70,9 @@ public Downer047AliExpressApi ()
 /// An exception here makes the type unusable for the rest of the process.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer047AliExpressApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+static Downer047AliExpressApi() {
 	VerifySystem();
 	CompareSystem();
-	vallalor.Maps.SchemaAdapterMap.RegisterConsumer();
 }
 
 /// <summary>

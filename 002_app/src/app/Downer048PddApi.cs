@@ -69,7 +69,7 @@ using System.Runtime.CompilerServices;
 	/// so it runs only if something else calls it.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer048PddApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+static Downer048PddApi() {
 	SetSystem();
 	NewSystem();
 	EnableSystem();

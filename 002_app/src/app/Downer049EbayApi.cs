@@ -65,14 +65,13 @@ public Downer049EbayApi ()
 
 
 /// <summary>
-/// Static setup runs once, before first use. RegisterConsumer is called last, after SortSystem and
-/// OrderSystem. ForgotSystem is not part of this sequence.
+/// Static setup runs once, before first use: SortSystem, then OrderSystem. ForgotSystem is not part
+/// of this sequence.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer049EbayApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+static Downer049EbayApi() {
 	SortSystem();
 	OrderSystem();
-	vallalor.Maps.SchemaAdapterMap.RegisterConsumer();
 }
 
 /// <summary>

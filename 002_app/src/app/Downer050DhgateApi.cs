@@ -62,12 +62,10 @@ using System.Runtime.CompilerServices;
 	}
 
 	/// <summary>
-	/// Static setup that runs once. SelectAttr runs after EnableAttr, and both run before the two
-	/// resolvers. SelectResolver is not called here.
+	/// Static setup that runs once: the two resolvers. SelectResolver is not called here.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer050DhgateApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
-	pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.SelectAttr();
+static Downer050DhgateApi() {
 	ListResolver();
 	PostResolver();
 }

@@ -66,7 +66,7 @@ using System.Runtime.CompilerServices;
 	/// order. VisitResolver is left out.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer051KaolaApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+static Downer051KaolaApi() {
 	FindResolver();
 	DisableResolver();
 	InvokeResolver();

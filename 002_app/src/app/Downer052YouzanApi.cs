@@ -71,7 +71,7 @@ public Downer052YouzanApi ()
 /// part of this setup.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-static Downer052YouzanApi() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+static Downer052YouzanApi() {
 	ChangeResolver();
 	IncludeResolver();
 	AddResolver();

@@ -8,7 +8,6 @@ using wltcs;
 using wltcs.Util;
 
 using draviren;
-using draviren.Util;
 
 
 

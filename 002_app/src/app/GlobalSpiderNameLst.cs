@@ -41,7 +41,9 @@ namespace app
         public static readonly string A1688SkuSpider_SUB01_Link = A1688SkuSpider.SpiderName + ".Link";
         public static readonly string JdSkuSpider_SUB01_Link = JdSkuSpider.SpiderName + ".Link";
 
-        public static readonly string JdCommentSpider_SUB01_Link = JdCommentSpider.SpiderName + ".Link";
+        // JdCommentSpider stays out of the build (its constructor needs the task framework), so
+        // its SpiderName is written out here.
+        public static readonly string JdCommentSpider_SUB01_Link = "JdCommentSpider" + ".Link";
         public static readonly string PddCommentSpider_SUB01_Link = PddCommentSpider.SpiderName + ".Link";
         public static readonly string AmazonCommentSpider_SUB01_Link = AmazonCommentSpider.SpiderName + ".Link";
         public static readonly string SuningCommentSpider_SUB01_Link = SuningCommentSpider.SpiderName + ".Link";

@@ -141,9 +141,8 @@ namespace app
 
             internal static void SetConfig()
             {
-                // The section key is "slot." + "NameSpaceEx", which is a different key from the
-                // "slot.InputSetting" used by NewConfig and PrintConfig.
-                var config = GlobalVar.guiConfigTag.ReadStringDictionary("slot." + typeof(NameSpaceEx).Name);
+                // The same section that NewConfig and PrintConfig use.
+                var config = GlobalVar.guiConfigTag.ReadStringDictionary("slot.InputSetting");
                 if (config != null)
                 {
                     typeof(NameSpaceEx).GetFields().ToList().ForEach(t =>

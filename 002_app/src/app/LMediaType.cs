@@ -47,7 +47,7 @@ public static string GetLabelName(string info)
 	/// compiled into callers, so reading them does not trigger this setup.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-	static LMediaType() { pKhmCs5wq1UTJYICmX.Producers.DecoratorAttrProducer.EnableAttr();
+	static LMediaType() {
 		ExcludeResolver();
 		ViewResolver();
 		MoveResolver();

@@ -52,6 +52,7 @@ namespace app
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void Dispose(bool outputdef)
 		{
+			base.Dispose(outputdef);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()

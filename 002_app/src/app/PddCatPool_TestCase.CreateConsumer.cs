@@ -1,6 +1,4 @@
 using draviren;
-using draviren.Utils;
-using draviren.DbModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
@@ -20,12 +18,10 @@ namespace app
         {
         }
         /// <summary>
-        /// Runs once per type load. DeletePrinter runs before CalculateConsumer, which has an empty
-        /// body.
+        /// Runs once per type load. CalculateConsumer has an empty body.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] static PddCatPool_TestCase()
         {
-            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.DeletePrinter();
             CalculateConsumer();
         }
         /// <summary>

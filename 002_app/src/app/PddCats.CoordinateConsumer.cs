@@ -1,6 +1,4 @@
 using draviren;
-using draviren.Utils;
-using draviren.DbModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;

@@ -1,6 +1,4 @@
 using draviren;
-using draviren.Utils;
-using draviren.DbModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
@@ -43,12 +41,11 @@ namespace app
             return null;
         }
         /// <summary>
-        /// Runs once, before the type is first used. DeletePrinter comes first, then PatchConsumer,
-        /// ResolveConsumer and RateConsumer in that order.
+        /// Runs once, before the type is first used: PatchConsumer, ResolveConsumer and RateConsumer
+        /// in that order.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] static PddCats()
         {
-            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.DeletePrinter();
             PatchConsumer();
             ResolveConsumer();
             RateConsumer();

@@ -1,6 +1,4 @@
 using draviren;
-using draviren.Utils;
-using draviren.DbModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Runtime.CompilerServices;
@@ -64,12 +62,10 @@ namespace app
         {
         }
         /// <summary>
-        /// Runs once before first use. DeletePrinter must come before ResetAccount, whose body is
-        /// empty.
+        /// Runs once before first use. ResetAccount's body is empty.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] static PddSKUColletAPI()
         {
-            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.DeletePrinter();
             ResetAccount();
         }
         static PddSKUColletAPI RevertConsumer;

@@ -1,13 +1,9 @@
 using System.Collections.Generic;
 using HtmlAgilityPack;
 using draviren;
-using draviren.Forms;
-using draviren.DbModels;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Windows.Forms;
-using draviren.Utils;
-using HttpRequest;
 using System.Runtime.CompilerServices;
 
 namespace app
@@ -85,15 +81,6 @@ namespace app
         }
         [MethodImpl(MethodImplOptions.NoInlining)] private void CountReg()
         {
-        }
-        /// <summary>
-        /// Runs once per type load. DeletePrinter comes first, then FillPrinter, which is the same
-        /// call Module1.FindError makes.
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)] static PddSkuSpider()
-        {
-            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.DeletePrinter();
-            pKhmCs5wq1UTJYICmX.Managers.PolicyManager.FillPrinter();
         }
         static PddSkuSpider CustomizeCandidate;
         [MethodImpl(MethodImplOptions.NoInlining)] internal static void AddCandidate(object b, bool forceinfo)

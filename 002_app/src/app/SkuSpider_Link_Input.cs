@@ -1,12 +1,5 @@
-using wltcs.Entity;
-using draviren.Services;
-using draviren.Storage;
-using wltui.DialogForm;
-using wltui.Keys;
 using System;
 using System.ComponentModel;
-using wltui.Models;
-using draviren.Extend;
 using DevExpress.XtraEditors;
 using Newtonsoft.Json.Linq;
 
@@ -64,6 +57,7 @@ namespace app
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         #region 组件设计器生成的代码

@@ -1,4 +1,3 @@
-using vallalor.Sdk;
 
 namespace app
 {

@@ -1,12 +1,9 @@
-using vallalor.Models;
 using System;
 using System.Collections.Generic;
 
 using Newtonsoft.Json.Linq;
-using vallalor.Enums;
 using System.Windows.Forms;
 using LiteDB;
-using static app.PageTemplateIndex;
 
 namespace app
 {

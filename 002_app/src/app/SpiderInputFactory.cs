@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using vallalor.Sdk;
-using wltui.Models;
 
 namespace app
 {

@@ -1,21 +1,9 @@
-using vallalor.Sdk;
 using System;
 using System.ComponentModel;
 using wltcs;
-using wltcs.Entity;
-using draviren.Base;
-using draviren.Extend;
-using draviren.Services;
-using draviren.Services.Excel;
-using draviren.Services.Host;
-using draviren.Storage;
-using wltui.DialogForm;
-using wltui.Keys;
 using DevExpress.XtraEditors;
-using vallalor.Common;
 
 using DevExpress.XtraGrid.Columns;
-using wltui.Models;
 using Newtonsoft.Json.Linq;
 
 namespace app
@@ -73,6 +61,7 @@ namespace app
         /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         #region 组件设计器生成的代码

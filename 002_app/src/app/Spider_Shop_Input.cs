@@ -1,7 +1,5 @@
 namespace app
 {
-    using AccessHelper.wnd;
-    using app.g;
     using HtmlAgilityPack;
     using LiteDB;
     using log4net;
@@ -9,13 +7,6 @@ namespace app
     using System;
     using System.Windows.Forms;
     using System.Windows.Forms.Layout;
-    using ralmevel;
-    using ralmevel.cef;
-    using ralmevel.css;
-    using ralmevel.html;
-    using ralmevel.img;
-    using ralmevel.json;
-    using ralmevel.ui;
 
     /// <summary>
     /// 店铺抓取的配置类
@@ -59,6 +50,7 @@ namespace app
         }
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
         private void InitializeComponent(){}
     }

@@ -19,10 +19,7 @@ using System.Runtime.CompilerServices;
 using System.Timers;
 using System.Windows.Forms;
 using wltcs;
-using wltcs.IO;
-using wltcs.Setting;
 using wltcs.Util;
-using wltcs.Web;
 using wltimg;
 using wltparse;
 using wltui;
@@ -319,6 +316,7 @@ namespace app
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
+            base.WndProc(ref m);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -636,6 +634,7 @@ namespace app
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
+            base.Dispose(disposing);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -689,10 +688,6 @@ namespace app
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static void ListCallback(object first, wltui.GridViewSetting.ETableSubject subject)
-        {
-        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         internal static void PostCallback(object first, bool flag)

@@ -137,13 +137,12 @@ namespace app
         }
 
         /// <summary>
-        /// The content written is always guiConfigTag. The argument only selects which loadtable
-        /// file is overwritten.
+        /// Writes the field rules of the table registered under the name to its loadtable file.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void SaveFieldsRule(string config)
         {
-            JArray.FromObject(guiConfigTag).SerializeJsonIntoFile(Path.Combine(AppDirectory, "config", "loadtable-{0}.json".ee(config)));
+            get_table(config).LoadFieldsRule().SerializeJsonIntoFile(Path.Combine(AppDirectory, "config", "loadtable-{0}.json".ee(config)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

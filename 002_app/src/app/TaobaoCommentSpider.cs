@@ -5,12 +5,7 @@ using System.Collections.Generic;
 using wltcs;
 
 using wltcs.Util;
-using wltimg.Img;
 using draviren;
-using draviren.db;
-using draviren.parse;
-using draviren.pol;
-using draviren.Util;
 using wltui;
 
 namespace app

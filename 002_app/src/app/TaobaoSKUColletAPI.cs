@@ -5,10 +5,7 @@ using Newtonsoft.Json.Linq;
 using HtmlAgilityPack;
 using System.Security.Cryptography;
 using System.Web;
-using wlt.imgbed;
 using System.Runtime.CompilerServices;
-using wlt.imgparser;
-using vallalor.maps;
 using draviren;
 
 namespace app

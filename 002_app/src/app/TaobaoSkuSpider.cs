@@ -1,21 +1,8 @@
 using Newtonsoft.Json.Linq;
 using wltcs;
-using vallalor.Base;
-using vallalor.Enums;
-using vallalor.Services;
-using draviren.Base;
-using draviren.Extend;
-using draviren.Services;
-using wltui.Models;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using draviren.Logger;
-using draviren.WinForm;
-using vallalor.Services.SpiderCore;
 using LiteDB;
-using draviren.Forms;
-using vallalor.Models;
-using draviren.wfx;
 
 namespace app
 {

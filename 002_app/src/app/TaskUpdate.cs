@@ -10,13 +10,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using wltcef;
 using wltimg;
-using wltimg.Spiders;
 using draviren;
-using draviren.Forms;
-using draviren.Global;
-using draviren.Global.DBSql;
-using draviren.Tasks;
-using draviren.Tasks.Cef;
 using wltparse;
 using wltui.Controls;
 

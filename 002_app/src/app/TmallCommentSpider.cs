@@ -5,7 +5,6 @@ using wltcs;
 
 using wltcs.Util;
 using draviren;
-using draviren.Util;
 using wltui;
 
 namespace app

@@ -7,10 +7,7 @@ using System.Data.Common;
 using HtmlAgilityPack;
 using System.Security.Cryptography;
 using System.Web;
-using wlt.imgbed;
 using System.Runtime.CompilerServices;
-using wlt.imgparser;
-using vallalor.maps;
 using draviren;
 
 namespace app

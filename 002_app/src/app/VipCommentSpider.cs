@@ -6,10 +6,6 @@ using wltcs;
 using wltcs.Util;
 
 using draviren;
-using draviren.db;
-using draviren.parse;
-using draviren.pol;
-using draviren.Util;
 using wltui;
 
 namespace app

@@ -6,8 +6,6 @@ using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using wltcs;
-using vallalor.Base;
-using vallalor.Maps;
 using draviren;
 using wltparse;
 
@@ -146,7 +144,7 @@ namespace app
 			}
 			//列出对应的表
 			var dbinstance = this;
-			var dbi = dbinstance.ListRules();
+			var dbi = dbinstance.ListRules<TableItem>();
 			//遍历内容
 			var rulesAttr = dbinstance.GetRulesAttr();
 			// Only length values starting with "0x" pass this test; a rule whose length is missing
@@ -216,10 +214,9 @@ namespace app
 					__Field = Regex.Replace((string)(__Field), @"\_.*$", "");
 				}
 
-				// A record already exists when some row's sMd5Id equals the rule's GUID. The new
-				// row stores that GUID in sFromSrc and a fresh GUID in sMd5Id, so this lookup
-				// never finds it and each save adds another row for the same rule.
-				if (dbi.LastOrDefault(new Func<TableItem, bool>(match => match.sMd5Id == (string)__fieldGUID)) == null)
+				// A record already exists when some row's sFromSrc holds the rule's GUID, where
+				// the new row below stores it.
+				if (dbi.LastOrDefault(new Func<TableItem, bool>(match => match.sFromSrc == (string)__fieldGUID)) == null)
 				{
 					//md5不存在则创建
 					var newRuleConfigure = new TableItem();
@@ -300,13 +297,11 @@ namespace app
 			}
 
 			/// <summary>
-			/// This runs once, before the first use of TableItem, and calls CloneHelper before
-			/// SchemaAdapterMap.RegisterConsumer.
+			/// This runs once, before the first use of TableItem, and calls CloneHelper.
 			/// </summary>
 			static TableItem()
 			{
 				CloneHelper();
-				SchemaAdapterMap.RegisterConsumer();
 			}
 
 			internal static bool InvokeHelper()

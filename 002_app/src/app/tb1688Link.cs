@@ -28,7 +28,6 @@ namespace app
 
 		private static object paramsMapping;
 
-		private static JArray m_ImporterMapping;
 
 		internal static tb1688Link RegisterProduct;
 
@@ -120,91 +119,6 @@ namespace app
 		{
 		}
 
-		[MethodImpl(MethodImplOptions.NoInlining)]
-		static tb1688Link()
-		{
-			// ResetProcess runs before anything else here because every key and value below comes
-			// from SelectProcess, which depends on whatever ResetProcess prepares.
-			tb1688Link.ResetProcess();
-			// Cleared here, so the shared instance starts unset whenever the type initializer
-			// runs.
-			tb1688Link.m_StateMapping = null;
-			// Fresh object with no data of its own; it is set once here and never replaced in the
-			// code shown.
-			paramsMapping = new object();
-			// Builds the default import field-mapping rule: twelve entries, each an object with
-			// the same three keys (SelectProcess 34738, 34760 and 34778).
-			JArray jarray = new JArray();
-			JObject jobject = new JObject();
-			// Each entry pairs the 34738 key with one value and the 34760 key with another; the
-			// ids differ per entry, and reusing one would give two entries the same text.
-			jobject.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69344)));
-			jobject.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69364)));
-			// The third key is set to true in all twelve default entries, so every mapped field
-			// starts out in the same state.
-			jobject.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject);
-			JObject jobject2 = new JObject();
-			// Entries are added in a fixed order, and that order is the order of the rule array;
-			// moving a block moves its position in the array.
-			jobject2.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(1384)));
-			jobject2.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69396)));
-			jobject2.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject2);
-			JObject jobject3 = new JObject();
-			jobject3.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(50298)));
-			jobject3.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69408)));
-			jobject3.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject3);
-			JObject jobject4 = new JObject();
-			jobject4.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(31980)));
-			jobject4.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69442)));
-			jobject4.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject4);
-			JObject jobject5 = new JObject();
-			jobject5.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69454)));
-			jobject5.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69468)));
-			jobject5.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject5);
-			JObject jobject6 = new JObject();
-			jobject6.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69480)));
-			jobject6.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69788)));
-			jobject6.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject6);
-			JObject jobject7 = new JObject();
-			jobject7.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69796)));
-			jobject7.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69824)));
-			jobject7.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject7);
-			JObject jobject8 = new JObject();
-			jobject8.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69834)));
-			jobject8.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69860)));
-			jobject8.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject8);
-			JObject jobject9 = new JObject();
-			jobject9.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(28504)));
-			jobject9.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69870)));
-			jobject9.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject9);
-			JObject jobject10 = new JObject();
-			jobject10.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69886)));
-			jobject10.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69906)));
-			jobject10.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject10);
-			JObject jobject11 = new JObject();
-			jobject11.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69662)));
-			jobject11.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69682)));
-			jobject11.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject11);
-			JObject jobject12 = new JObject();
-			jobject12.Add(new JProperty((string)tb1688Link.SelectProcess(34738), tb1688Link.SelectProcess(69690)));
-			jobject12.Add(new JProperty((string)tb1688Link.SelectProcess(34760), tb1688Link.SelectProcess(69716)));
-			jobject12.Add(new JProperty((string)tb1688Link.SelectProcess(34778), true));
-			jarray.Add(jobject12);
-			// The array is assigned only after all twelve entries are added, so this field never
-			// holds a partly built rule.
-			tb1688Link.m_ImporterMapping = jarray;
-		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void ReflectConfiguration()

@@ -5,8 +5,6 @@ using draviren;
 using LiteDB;
 using Newtonsoft.Json.Linq;
 using wltui;
-using wltxf.AppGlobal;
-using wltxf;
 using wltcs;
 using Newtonsoft.Json;
 using wltimg;
@@ -25,7 +23,6 @@ namespace app
         public const string ExportName = "评论数据";
         private static tbComment m_ReponseMapping = null;
         private static object authenticationMapping = new Object();
-        private static JArray m_DispatcherMapping = null;
         internal static tbComment GetProcess;
 
         /// <summary>
@@ -104,59 +101,7 @@ namespace app
             }
         }
 
-        /// <summary>
-        /// Type initialization runs these three calls before any rule is built, because every
-        /// AddRule call below reads its values through UpdateProcess.
-        /// </summary>
-        static tbComment()
-        {
-            PushProcess();
-            TestProcess();
-            FillProcess();
 
-            JArray ja = new JArray();
-            // Each call appends one column entry, so the order of these lines is the order of the
-            // entries in the list: 18 entries, first to last.
-            AddRule(ja, UpdateProcess(69344), UpdateProcess(69364), null);
-            AddRule(ja, UpdateProcess(1384), UpdateProcess(69396), true);
-            AddRule(ja, UpdateProcess(70496), UpdateProcess(70516), true);
-            AddRule(ja, UpdateProcess(70530), UpdateProcess(70554), false);
-            AddRule(ja, UpdateProcess(70566), UpdateProcess(70588), true);
-            AddRule(ja, UpdateProcess(70600), UpdateProcess(70624), true);
-            AddRule(ja, UpdateProcess(70636), UpdateProcess(70664), true);
-            AddRule(ja, UpdateProcess(70676), UpdateProcess(70702), true);
-            AddRule(ja, UpdateProcess(70714), UpdateProcess(70734), true);
-            AddRule(ja, UpdateProcess(70746), UpdateProcess(70764), true);
-            AddRule(ja, UpdateProcess(70776), UpdateProcess(70802), true);
-            AddRule(ja, UpdateProcess(70814), UpdateProcess(70836), true);
-            AddRule(ja, UpdateProcess(70848), UpdateProcess(70870), true);
-            AddRule(ja, UpdateProcess(31980), UpdateProcess(70882), true);
-            AddRule(ja, UpdateProcess(70894), UpdateProcess(70920), true);
-            AddRule(ja, UpdateProcess(28504), UpdateProcess(70934), true);
-            AddRule(ja, UpdateProcess(28756), UpdateProcess(69906), false);
-            AddRule(ja, UpdateProcess(69690), UpdateProcess(69716), true);
-            // The field is assigned only after the whole array is built, and the static
-            // constructor runs once per type, so the list is set a single time.
-            m_DispatcherMapping = ja;
-        }
-
-        /// <summary>
-        /// Builds one JSON object with two or three properties and appends it to the given array;
-        /// the property names come from UpdateProcess.
-        /// </summary>
-        private static void AddRule(JArray ja, object name, object field, bool? show)
-        {
-            JObject jo = new JObject();
-            jo.Add(new JProperty((string)UpdateProcess(34738), name));
-            jo.Add(new JProperty((string)UpdateProcess(34760), field));
-            // The third property is written only when a value is given, so an entry may hold two
-            // properties or three.
-            if (show.HasValue)
-            {
-                jo.Add(new JProperty((string)UpdateProcess(34778), show.Value));
-            }
-            ja.Add(jo);
-        }
 
         #region 数据表基础代码
 

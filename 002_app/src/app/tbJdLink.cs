@@ -9,7 +9,6 @@ using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using wltcs;
-using wltcs.db;
 
 #endregion
 
@@ -240,7 +239,7 @@ namespace app
                         // Every stored Id passes the x.Id >= 0 test, so this removes all rows. The
                         // delete is skipped when the count is already zero, and the message still
                         // reports 0 records.
-                        if (flag == false) c_table.Delete(x => x.Id >= 0);
+                        if (flag == false) c_table.DeleteMany(x => x.Id >= 0);
                         // The completion text is posted back through the list view's thread
                         // because this callback runs inside DbExec.
                         Invoke(listview, (Action) delegate { dlg.ChangeText(string.Format("清除{0}条记录完成！", c_count)); });
@@ -275,7 +274,7 @@ namespace app
                             // This call is made directly inside the DbExec callback, while the
                             // final message below is posted through Invoke.
                             dlg.ChangeText(string.Format("清除表【{0}】...\n", TableName));
-                            if (flag == false) c_table.Delete(x => x.Id >= 0);
+                            if (flag == false) c_table.DeleteMany(x => x.Id >= 0);
                             Invoke(listview, (Action)delegate
                             {
                                 dlg.ChangeText(string.Format("清除{0}条记录完成！", c_count));
@@ -312,7 +311,7 @@ namespace app
             var tbitems_sort = c_table.Query().OrderBy(x => x.Id, Query.Descending).ToList();
             // Results are gathered in a separate collection, so the TableItem table itself is left
             // unchanged.
-            var target = new LiteCollection<object>(GetAllLiteCollection());
+            var target = GetAllLiteCollection();
 
             foreach (var item3 in tbitems_sort)
             {
@@ -356,89 +355,10 @@ namespace app
             // initializerMapping stays null here, so InterruptProcess returns true until something
             // else assigns it.
             initializerMapping = null;
-            // syncRoot must be assigned before the MapProcess calls below, because MapProcess
-            // passes syncRoot to MemberUnifier.ManageKey; moving this line after the array build
-            // would hand it null.
             syncRoot = new object();
 
-            var jarr = new JArray();
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(69344)),
-                new JProperty((string) MapProcess(34760), MapProcess(69364)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(1384)),
-                new JProperty((string) MapProcess(34760), MapProcess(69396)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(50298)),
-                new JProperty((string) MapProcess(34760), MapProcess(69408)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(31980)),
-                new JProperty((string) MapProcess(34760), MapProcess(70984)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(69454)),
-                new JProperty((string) MapProcess(34760), MapProcess(70992)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(69480)),
-                new JProperty((string) MapProcess(34760), MapProcess(69788)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(71000)),
-                new JProperty((string) MapProcess(34760), MapProcess(71022)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(70308)),
-                new JProperty((string) MapProcess(34760), MapProcess(70338)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(28504)),
-                new JProperty((string) MapProcess(34760), MapProcess(70934)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(71034)),
-                new JProperty((string) MapProcess(34760), MapProcess(71050)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(69662)),
-                new JProperty((string) MapProcess(34760), MapProcess(69682)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            jarr.Add(new JObject()
-            {
-                new JProperty((string) MapProcess(34738), MapProcess(69690)),
-                new JProperty((string) MapProcess(34760), MapProcess(69716)),
-                new JProperty((string) MapProcess(34778), true)
-            });
-            // The built array is kept in listenerMapping and is not read anywhere in this class.
-            listenerMapping = jarr;
         }
 
-        private static JArray listenerMapping;
 
         private void ConnectConfiguration()
         {
@@ -447,14 +367,6 @@ namespace app
 
         #region SelectPublish
 
-        /// <summary>
-        /// Every lookup uses syncRoot as its first argument, so it depends on the static
-        /// constructor having set syncRoot.
-        /// </summary>
-        internal static object MapProcess(int indexOf_res)
-        {
-            return MemberUnifier.ManageKey(syncRoot, indexOf_res);
-        }
 
 
         internal static bool InterruptProcess()
@@ -467,32 +379,10 @@ namespace app
             return _mInstance;
         }
 
-        internal static object StopProcess ( object b )
-        {
-            return MemberUnifier.ManageKey ( b, 0 );
-        }
 
-        internal static object PatchProcess ( object b  )
-        {
-            return MemberUnifier.ManageKey( b, 1 );
-        }
 
-        internal static int DeleteProcess(object b)
-        {
-            // The cast to int throws if ManageKey does not return a boxed int.
-            return (int) MemberUnifier.ManageKey(b, 5);
-        }
 
-        internal static void CallProcess(object b, bool issecond)
-        {
-            MemberUnifier.SetValue(b, 1, issecond);
-        }
 
-        internal static int ComputeProcess ( object b, object c )
-        {
-            // The cast to int throws if StrictUnify does not return a boxed int.
-            return (int) MemberUnifier.StrictUnify ( b, c, 0 );
-        }
 
         #endregion
 

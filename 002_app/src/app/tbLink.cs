@@ -1,7 +1,6 @@
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using pKhmCs5wq1UTJYICmX.Producers;
 using System.Data;
 
 namespace app
@@ -30,12 +29,6 @@ namespace app
         private static tbLink globalMapping;
 
         private static object m_BroadcasterMapping;
-
-        /// <summary>
-        /// The default field rule set. It is filled once in the static constructor and holds twelve
-        /// entries.
-        /// </summary>
-        private static JArray m_SchemaMapping;
 
         internal static tbLink SetupProcess;
 
@@ -138,105 +131,6 @@ namespace app
         {
         }
 
-        /// <summary>
-        /// The static constructor runs once, before the first use of any member of tbLink. Its
-        /// order matters: EnableAttr and the four setup calls run first, because every rule entry
-        /// below gets its keys and values from CancelProcess or PrepareAttr.
-        /// </summary>
-        static tbLink()
-        {
-            DecoratorAttrProducer.EnableAttr();
-            RestartProcess();
-            AssetProcess();
-            SearchProcess();
-            PrintProcess();
-            // globalMapping starts out null here. The shared instance is not created by the type
-            // initializer.
-            globalMapping = null;
-            // This gives a fresh object on every type load, kept as the value of
-            // m_BroadcasterMapping.
-            m_BroadcasterMapping = new object();
-            // This builds the default display-field rule set. There are twelve objects, and each
-            // holds three properties under the same three key ids (34738, 34760, 34778). The third
-            // property is always true.
-            JArray jArray = new JArray();
-            JObject jObject = new JObject();
-            // The key for each property comes from CancelProcess with an explicit string cast, or
-            // from PrepareAttr. Both are asked for the same key ids, so every entry carries the
-            // same three property names.
-            ContextWrapper.CalculateServer(jObject, new JProperty((string)CancelProcess(34738), CancelProcess(69344)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject, new JProperty((string)CancelProcess(34760), CancelProcess(69364)), ContextWrapper.IncludeInitializer);
-            // The key here comes from PrepareAttr with the same id, 34778, that the other entries
-            // pass to CancelProcess.
-            ContextWrapper.CalculateServer(jObject, new JProperty(DecoratorAttrProducer.PrepareAttr(34778), true), ContextWrapper.IncludeInitializer);
-            // Each rule object is added to jArray only after its three properties are set. The
-            // array order is the order the twelve entries are built in, so moving a block reorders
-            // the rule set.
-            PolicyWrapper.CalculateServer(jArray, jObject, PolicyWrapper.AddWrapper);
-            JObject jObject2 = new JObject();
-            ContextWrapper.CalculateServer(jObject2, new JProperty((string)CancelProcess(34738), CancelProcess(1384)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject2, new JProperty((string)CancelProcess(34760), CancelProcess(69396)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject2, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject2, PolicyWrapper.AddWrapper);
-            JObject jObject3 = new JObject();
-            ContextWrapper.CalculateServer(jObject3, new JProperty((string)CancelProcess(34738), CancelProcess(50298)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject3, new JProperty((string)CancelProcess(34760), CancelProcess(69408)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject3, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject3, PolicyWrapper.AddWrapper);
-            JObject jObject4 = new JObject();
-            ContextWrapper.CalculateServer(jObject4, new JProperty(DecoratorAttrProducer.PrepareAttr(34738), CancelProcess(31980)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject4, new JProperty((string)CancelProcess(34760), CancelProcess(70984)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject4, new JProperty(DecoratorAttrProducer.PrepareAttr(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject4, PolicyWrapper.AddWrapper);
-            JObject jObject5 = new JObject();
-            ContextWrapper.CalculateServer(jObject5, new JProperty((string)CancelProcess(34738), CancelProcess(69454)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject5, new JProperty((string)CancelProcess(34760), CancelProcess(70992)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject5, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject5, PolicyWrapper.AddWrapper);
-            JObject jObject6 = new JObject();
-            ContextWrapper.CalculateServer(jObject6, new JProperty((string)CancelProcess(34738), CancelProcess(69480)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject6, new JProperty((string)CancelProcess(34760), CancelProcess(69788)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject6, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject6, PolicyWrapper.AddWrapper);
-            JObject jObject7 = new JObject();
-            // In this entry both the key and the value of the first property come from
-            // PrepareAttr.
-            ContextWrapper.CalculateServer(jObject7, new JProperty(DecoratorAttrProducer.PrepareAttr(34738), DecoratorAttrProducer.PrepareAttr(71000)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject7, new JProperty(DecoratorAttrProducer.PrepareAttr(34760), CancelProcess(71022)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject7, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject7, PolicyWrapper.AddWrapper);
-            JObject jObject8 = new JObject();
-            ContextWrapper.CalculateServer(jObject8, new JProperty((string)CancelProcess(34738), CancelProcess(71096)), ContextWrapper.IncludeInitializer);
-            // In this entry the second property's key and value both come from PrepareAttr.
-            ContextWrapper.CalculateServer(jObject8, new JProperty(DecoratorAttrProducer.PrepareAttr(34760), DecoratorAttrProducer.PrepareAttr(71118)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject8, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject8, PolicyWrapper.AddWrapper);
-            JObject jObject9 = new JObject();
-            ContextWrapper.CalculateServer(jObject9, new JProperty((string)CancelProcess(34738), CancelProcess(28504)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject9, new JProperty((string)CancelProcess(34760), CancelProcess(70934)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject9, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject9, PolicyWrapper.AddWrapper);
-            JObject jObject10 = new JObject();
-            // In this entry both values come from PrepareAttr while the keys still come from
-            // CancelProcess.
-            ContextWrapper.CalculateServer(jObject10, new JProperty((string)CancelProcess(34738), DecoratorAttrProducer.PrepareAttr(69886)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject10, new JProperty((string)CancelProcess(34760), DecoratorAttrProducer.PrepareAttr(69906)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject10, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject10, PolicyWrapper.AddWrapper);
-            JObject jObject11 = new JObject();
-            ContextWrapper.CalculateServer(jObject11, new JProperty(DecoratorAttrProducer.PrepareAttr(34738), CancelProcess(69662)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject11, new JProperty(DecoratorAttrProducer.PrepareAttr(34760), CancelProcess(69682)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject11, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject11, PolicyWrapper.AddWrapper);
-            JObject jObject12 = new JObject();
-            ContextWrapper.CalculateServer(jObject12, new JProperty(DecoratorAttrProducer.PrepareAttr(34738), CancelProcess(69690)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject12, new JProperty((string)CancelProcess(34760), CancelProcess(69716)), ContextWrapper.IncludeInitializer);
-            ContextWrapper.CalculateServer(jObject12, new JProperty((string)CancelProcess(34778), true), ContextWrapper.IncludeInitializer);
-            PolicyWrapper.CalculateServer(jArray, jObject12, PolicyWrapper.AddWrapper);
-            // m_SchemaMapping is assigned only once all twelve entries are in jArray. Code that
-            // reads it therefore never sees a partial rule set.
-            m_SchemaMapping = jArray;
-        }
 
         private void PrepareConfiguration()
         {
@@ -581,12 +475,10 @@ namespace app
             }
 
             /// <summary>
-            /// Like the outer class, the record type runs EnableAttr before its other setup calls,
-            /// once per type load.
+            /// Runs the record type's setup calls once per type load.
             /// </summary>
             static TableItem()
             {
-                DecoratorAttrProducer.EnableAttr();
                 ResetHelper();
                 VisitHelper();
                 FindHelper();

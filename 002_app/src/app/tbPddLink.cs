@@ -3,8 +3,6 @@ namespace app {
     using log4net;
     using Newtonsoft.Json.Linq;
     using System.Data;
-    using ralmevel;
-    using ralmevel.db;
 
     public class tbPddLink : tbBase {
         /// <summary>

@@ -2,7 +2,6 @@ using CefSharp.WinForms;
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using pKhmCs5wq1UTJYICmX.Managers;
 namespace app {
     public partial class tbPddSku:tbBase {
         /// <summary>
@@ -95,11 +94,9 @@ namespace app {
             #endregion
             /// <summary>
             /// The CLR runs this once, before the first use of TableItem.
-            /// PolicyManager.DeletePrinter always runs before InitItem.
             /// </summary>
             static TableItem()
             {
-                PolicyManager.DeletePrinter();
                 InitItem();
             }
 
@@ -125,7 +122,6 @@ namespace app {
             #endregion
         }        
         #region static.methods
-        private static Newtonsoft.Json.Linq.JArray s_fieldsRule;
         private static tbPddSku s_default;
         private void Reset() {
         }
@@ -137,8 +133,6 @@ namespace app {
         static tbPddSku()
         {
             
-            // This runs before any of the numbered steps below.
-            PolicyManager.DeletePrinter();
             // The steps run in the order 3, 2, 1, 6, 5, 0, 4. The value assigned to c sets the
             // order, not the position of the case labels, so moving a case block changes nothing.
             // Changing an assignment reorders the steps.
@@ -150,8 +144,7 @@ namespace app {
             case 4:
                 return;
             case 6:
-                // Cleared before s_syncRoot and the rules are created, so the instance slot never
-                // exists alongside a half-built rule list.
+                // Cleared before s_syncRoot is created.
                 s_instance = null;
                 c = 5;
                 continue;
@@ -162,8 +155,7 @@ namespace app {
                 
                 continue;
             case 3:
-                // The three InitStep calls always run before s_instance, s_syncRoot and the field
-                // rules are set.
+                // The three InitStep calls always run before s_instance and s_syncRoot are set.
                 InitStep1();
                 c = 2;
                 continue;
@@ -177,88 +169,7 @@ namespace app {
                 
                 continue;
             case 0:
-            //基础属性
-            Newtonsoft.Json.Linq.JArray field_array = new Newtonsoft.Json.Linq.JArray();
-            // t, y, op and every later alias refer to this same array. Appending through any of
-            // them adds to field_array, and none of them makes a copy.
-            Newtonsoft.Json.Linq.JArray t = field_array;
-            // Every entry is a JObject with a value under key id 35570 and one under key id 35592.
-            // This first entry has only those two.
-            Newtonsoft.Json.Linq.JObject k = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(k, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(70204)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(k, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70224)), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(t, k, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray y = field_array;
-            // From this entry on, each rule also carries key id 35610 set to true. 20 of the 21
-            // entries have it, and only the first does not.
-            Newtonsoft.Json.Linq.JObject r = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(r, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(1384)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(r, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70236)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(r, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(y, r, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray op = field_array;
-            // The same key ids are read through GetString in some places and through
-            // PolicyManager.ComparePrinter in others. Every entry must use the same three key ids
-            // so that all rules share one shape.
-            Newtonsoft.Json.Linq.JObject d = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(d, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35570), GetString(32004)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(d, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70248)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(d, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(op, d, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray td = field_array;
-            Newtonsoft.Json.Linq.JObject p = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(p, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(11984)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(p, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70256)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(p, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(td, p, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray kh = field_array;
-            Newtonsoft.Json.Linq.JObject dh = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(dh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(70264)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(dh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(25670)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(dh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(kh, dh, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray sh = field_array;
-            Newtonsoft.Json.Linq.JObject hh = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(70280)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hh, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70300)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(sh, hh, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray ah = field_array;
-            Newtonsoft.Json.Linq.JObject jh = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(jh, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35570), GetString(70314)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jh, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70336)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jh, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(ah, jh, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray axe = field_array;
-            Newtonsoft.Json.Linq.JObject hj = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(31092)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70348)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(axe, hj, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray hfi = field_array;
-            Newtonsoft.Json.Linq.JObject hads = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hads, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(70356)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hads, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70378)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hads, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(hfi, hads, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray iytu = field_array;
-            // Both the key and the value of this entry's second property come from
-            // PolicyManager.ComparePrinter.
-            Newtonsoft.Json.Linq.JObject hgj = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hgj, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35570), GetString(70388)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hgj, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), PolicyManager.ComparePrinter(70414)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(iytu, hgj, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray jyu = field_array;
-            Newtonsoft.Json.Linq.JObject jhgj = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(jhgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(32622)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), PolicyManager.ComparePrinter(70422)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(jyu, jhgj, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray reu = field_array;
-            Newtonsoft.Json.Linq.JObject fnhfgj = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(fnhfgj, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35570), GetString(32642)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(fnhfgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), PolicyManager.ComparePrinter(70434)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(fnhfgj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(reu, fnhfgj, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray juigji = field_array;
-            Newtonsoft.Json.Linq.JObject yyjui = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(yyjui, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(32662)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(yyjui, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70446)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(yyjui, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(juigji, yyjui, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray jfyu = field_array;
-            Newtonsoft.Json.Linq.JObject jhgfj = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(jhgfj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(32740)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhgfj, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(33592)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhgfj, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(jfyu, jhgfj, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray hgdetu = field_array;
-            Newtonsoft.Json.Linq.JObject hgv = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hgv, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(33644)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hgv, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), PolicyManager.ComparePrinter(70458)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hgv, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(hgdetu, hgv, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray ukj = field_array;
-            Newtonsoft.Json.Linq.JObject jhyi = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(jhyi, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(70470)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhyi, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), PolicyManager.ComparePrinter(70490)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhyi, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(ukj, jhyi, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray iug = field_array;
-            Newtonsoft.Json.Linq.JObject iykhgf = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(iykhgf, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(28528)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(iykhgf, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70498)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(iykhgf, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(iug, iykhgf, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray jhfgj = field_array;
-            Newtonsoft.Json.Linq.JObject hjkhgf = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hjkhgf, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(70508)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hjkhgf, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70534)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hjkhgf, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(jhfgj, hjkhgf, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray yuj = field_array;
-            Newtonsoft.Json.Linq.JObject jhdi = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(jhdi, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), GetString(70550)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhdi, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70574)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(jhdi, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(yuj, jhdi, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray jhygj = field_array;
-            Newtonsoft.Json.Linq.JObject uyikhg = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(uyikhg, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(70588)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(uyikhg, new Newtonsoft.Json.Linq.JProperty((string)GetString(35592), GetString(70606)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(uyikhg, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(jhygj, uyikhg, TaskAdapter.DeleteAdapter);
-            Newtonsoft.Json.Linq.JArray jhgi = field_array;
-            // Last of the 21 entries. A new column rule added after this block lands at the end of
-            // the list.
-            Newtonsoft.Json.Linq.JObject hkikhg = new Newtonsoft.Json.Linq.JObject(
-            ); ParserAdapter.ComputeQueue(hkikhg, new Newtonsoft.Json.Linq.JProperty((string)GetString(35570), PolicyManager.ComparePrinter(70620)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hkikhg, new Newtonsoft.Json.Linq.JProperty(PolicyManager.ComparePrinter(35592), GetString(70646)), ParserAdapter.CallStruct); ParserAdapter.ComputeQueue(hkikhg, new Newtonsoft.Json.Linq.JProperty((string)GetString(35610), true), ParserAdapter.CallStruct); TaskAdapter.ComputeQueue(jhgi, hkikhg, TaskAdapter.DeleteAdapter);
-            // Published only after all 21 entries are appended, so s_fieldsRule never holds a
-            // partly filled list.
-            s_fieldsRule = field_array;
-            // Ends the loop. s_fieldsRule is not touched again in this constructor.
+            // Ends the loop.
             c = 4;
             continue;
                 }

@@ -3,7 +3,6 @@ using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data;
-using pKhmCs5wq1UTJYICmX.Managers;
 namespace app
 {
     public partial class tbPddSku:tbBase

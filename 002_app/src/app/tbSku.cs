@@ -4,20 +4,14 @@ using HtmlAgilityPack;
 using LiteDB;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using pKhmCs5wq1UTJYICmX.Producers;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using wltcef;
 using wltcs;
-using vallalor.Rules;
 using wltimg;
 using draviren;
-using draviren.Global;
-using draviren.Global.DBSql;
-using draviren.Tasks;
-using draviren.Tasks.Cef;
 using wltparse;
 using wltui;
 
@@ -592,9 +586,7 @@ namespace app
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		static SkuRecord()
         {
-            DecoratorAttrProducer.EnableAttr();
             SkuRecord.PushClass();
-            DecoratorAttrProducer.InterruptAttr();
             SkuRecord.TestClass();
         }
 

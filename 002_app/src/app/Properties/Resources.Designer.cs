@@ -1,4 +1,3 @@
-using pKhmCs5wq1UTJYICmX.Producers;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;

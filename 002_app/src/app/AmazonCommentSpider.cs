@@ -1,0 +1,10 @@
+namespace app
+{
+    /// <summary>
+    /// Only its name is known: GlobalSpiderNameLst builds sub-task names from it.
+    /// </summary>
+    public class AmazonCommentSpider : SpiderBase
+    {
+        public const string SpiderName = "AmazonCommentSpider";
+    }
+}
