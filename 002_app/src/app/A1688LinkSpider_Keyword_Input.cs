@@ -69,16 +69,14 @@ namespace app {
             // Filter settings overwrite any keys of the same name already in spec.
             foreach ( JProperty prop in filterSettingsUC.GetConf().Properties() )
                 spec[ prop.Name ] = prop.Value;
-            // JObject.Add throws when the key already exists, so spec must not already hold these
-            // spreadsheet keys.
-            spec.Add(  "fileName", excelLayout.fileName);
-            spec.Add("sheetName", excelLayout.sheetName);
-            spec.Add("isContainsHeader", excelLayout.isContainsHeader);
-            spec.Add("rowOffsetIndex", excelLayout.rowOffsetIndex);
-            spec.Add("rowIncreaseIndex", excelLayout.rowIncreaseIndex);
-            spec.Add("columnOffsetIndex", excelLayout.columnOffsetIndex);
-            spec.Add("columnIncreaseIndex", excelLayout.columnIncreaseIndex);
-            spec.Add("excelTypeIndex", excelLayout.excelTypeIndex);
+            spec["fileName"] = excelLayout.fileName;
+            spec["sheetName"] = excelLayout.sheetName;
+            spec["isContainsHeader"] = excelLayout.isContainsHeader;
+            spec["rowOffsetIndex"] = excelLayout.rowOffsetIndex;
+            spec["rowIncreaseIndex"] = excelLayout.rowIncreaseIndex;
+            spec["columnOffsetIndex"] = excelLayout.columnOffsetIndex;
+            spec["columnIncreaseIndex"] = excelLayout.columnIncreaseIndex;
+            spec["excelTypeIndex"] = excelLayout.excelTypeIndex;
             return restart;
         }
 

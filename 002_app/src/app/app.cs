@@ -207,11 +207,11 @@ namespace app
 				//字段掩码
 				string __FieldMask = String.Empty;
 				//匹配子字段掩码
-				var FieldMaskMatcher = Regex.Match((string)(__Field), @"(?<=\_).*?$");
+				var FieldMaskMatcher = Regex.Match((string)(__Field), @"(?<=_).*?$");
 				if (FieldMaskMatcher.Success)
 				{
 					__FieldMask = FieldMaskMatcher.Value;
-					__Field = Regex.Replace((string)(__Field), @"\_.*$", "");
+					__Field = Regex.Replace((string)(__Field), @"_.*$", "");
 				}
 
 				// A record already exists when some row's sFromSrc holds the rule's GUID, where
