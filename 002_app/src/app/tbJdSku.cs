@@ -119,7 +119,7 @@ namespace app
         /// <summary>        /// 取得所有记录      /// </summary>
         public override LiteCollection<object> GetAllRecords()
         {
-            return bllDB.GetCustomDatabase(_OwnerDBName).GetCollection<object>(TableName);
+            return (LiteCollection<object>)bllDB.GetCustomDatabase(_OwnerDBName).GetCollection<object>(TableName);
         }
 
         /// <summary>
