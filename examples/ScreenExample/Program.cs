@@ -50,6 +50,34 @@ namespace ScreenExample
                 unit.BtnClick += (s, e) => Console.WriteLine("BtnClick " + (e is LinkLabelLinkClickedEventArgs ? "delete" : "picture"));
                 ShowControl(unit);
             }),
+            ["LimitDialog"] = ("", a =>
+            {
+                LimitDialog dlg = new LimitDialog();
+                dlg.InitData();
+                DialogResult result = dlg.ShowDialog();
+                Print(result, LimitDialog.GetConf()?.ToString());
+            }),
+            ["ParamSetting"] = ("[sleep ms]", a =>
+            {
+                ParamSetting dlg = new ParamSetting { SleepLong = int.Parse(Arg(a, 0, "500")) };
+                Print(dlg.ShowDialog(), "SleepLong: " + dlg.SleepLong);
+            }),
+            ["TaskUpdate"] = ("[collector] [task json file]", a =>
+            {
+                TaskUpdate dlg = new TaskUpdate { Collector = Arg(a, 0, A1688LinkSpider.SpiderName), TaskParamsSettingJson = a.Length > 1 ? JObject.Parse(File.ReadAllText(a[1])) : new JObject() };
+                Print(dlg.ShowDialog(), dlg.TaskParamsSettingJson?.ToString());
+            }),
+            ["SubFormComm"] = ("", a => Print(new SubFormComm().ShowDialog())),
+            ["LinkDigger"] = ("", a => Print(new LinkDigger().ShowDialog())),
+            ["A1688LinkSpider_Keyword_Input"] = ("", a =>
+            {
+                A1688LinkSpider_Keyword_Input input = new A1688LinkSpider_Keyword_Input(new InputSetting());
+                ShowControl(input);
+                JObject conf = new JObject();
+                input.GetConf(conf);
+                Console.WriteLine(input.GetTaskTitle());
+                Console.WriteLine(conf);
+            }),
         };
 
         [STAThread]
