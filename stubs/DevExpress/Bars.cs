@@ -1,6 +1,7 @@
 // Stand-in for DevExpress's DevExpress.XtraBars WinForms controls (with .Alerter), which no
 // registry here serves. Bar items carry their caption and tag and raise ItemClick, also from
-// PerformClick; the program never shows a bar or a popup menu, so none is drawn here.
+// PerformClick; bars are not drawn. A popup menu shows its items' captions (a check item ticked
+// while Checked) and a click on one raises its ItemClick.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -54,6 +55,11 @@ namespace DevExpress.XtraBars
     {
     }
 
+    public class BarCheckItem : BarItem
+    {
+        public bool Checked { get; set; }
+    }
+
     public class BarEditItem : BarItem
     {
     }
@@ -68,6 +74,30 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; set; }
 
         public string Name { get; set; }
+
+        public List<BarItem> Items { get; } = new List<BarItem>();
+
+        public void AddItems(BarItem[] items)
+        {
+            Items.AddRange(items);
+        }
+
+        /// <summary>
+        /// Shows the menu at a point of the screen.
+        /// </summary>
+        public void ShowPopup(System.Drawing.Point screenPoint)
+        {
+            var menu = new ContextMenuStrip();
+            foreach (BarItem item in Items)
+            {
+                BarItem clicked = item;
+                var entry = new ToolStripMenuItem(item.Caption) { Checked = (item as BarCheckItem)?.Checked ?? false };
+                entry.Click += (s, e) => clicked.PerformClick();
+                menu.Items.Add(entry);
+            }
+            menu.Closed += (s, e) => menu.BeginInvoke((MethodInvoker)menu.Dispose);
+            menu.Show(screenPoint);
+        }
 
         void ISupportInitialize.BeginInit()
         {

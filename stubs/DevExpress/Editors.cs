@@ -24,8 +24,16 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; }
     }
 
+    // A click shows DropDownControl under the button.
     public class DropDownButton : SimpleButton
     {
+        public DevExpress.XtraBars.PopupMenu DropDownControl { get; set; }
+
+        protected override void OnClick(EventArgs e)
+        {
+            base.OnClick(e);
+            DropDownControl?.ShowPopup(PointToScreen(new Point(0, Height)));
+        }
     }
 
     public class LabelControl : Label
@@ -520,6 +528,11 @@ namespace DevExpress.XtraEditors.Repository
         private readonly TextEdit owner;
         private string nullValuePrompt;
 
+        // Without an owner: the settings of an editor a bar or grid shows.
+        public RepositoryItemTextEdit()
+        {
+        }
+
         internal RepositoryItemTextEdit(TextEdit owner)
         {
             this.owner = owner;
@@ -531,7 +544,7 @@ namespace DevExpress.XtraEditors.Repository
             set
             {
                 nullValuePrompt = value;
-                owner.UpdatePrompt();
+                owner?.UpdatePrompt();
             }
         }
 

@@ -1,12 +1,14 @@
 // Stand-in for DevExpress's DevExpress.XtraLayout WinForms layout control, which no registry here
 // serves. It places the controls of its root group's items one below the other across its width,
-// each at its item's Location or, if that would overlap, just below the one before. Item captions
-// are not drawn (TextVisible is kept).
+// each at its item's Location or, if that would overlap, just below the one before; an item whose
+// Visibility is Never is hidden and takes no room. Item captions are not drawn (TextVisible is
+// kept).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
 
 namespace DevExpress.XtraLayout
 {
@@ -47,6 +49,10 @@ namespace DevExpress.XtraLayout
                 {
                     continue;
                 }
+                if (item.Visibility == LayoutVisibility.Never)
+                {
+                    continue;
+                }
                 int top = Math.Max(y, Indent + item.Location.Y);
                 control.SetBounds(Indent + item.Location.X, top, Math.Max(ClientSize.Width - 2 * Indent - item.Location.X, 0), control.Height);
                 y = top + control.Height + Gap;
@@ -61,6 +67,24 @@ namespace DevExpress.XtraLayout
         public bool TextVisible { get; set; } = true;
 
         public Point Location { get; set; }
+
+        private LayoutVisibility visibility;
+
+        // Hides or shows the item's control and lays the layout out again.
+        public LayoutVisibility Visibility
+        {
+            get { return visibility; }
+            set
+            {
+                visibility = value;
+                Control control = (this as LayoutControlItem)?.Control;
+                if (control != null)
+                {
+                    control.Visible = value != LayoutVisibility.Never;
+                    control.Parent?.PerformLayout();
+                }
+            }
+        }
     }
 
     public class LayoutControlGroup : BaseLayoutItem
@@ -81,8 +105,9 @@ namespace DevExpress.XtraLayout
 
 namespace DevExpress.XtraLayout.Utils
 {
-    // Only named in using lines.
-    internal static class NamespaceMarker
+    public enum LayoutVisibility
     {
+        Always,
+        Never,
     }
 }
