@@ -1,3 +1,4 @@
+using System;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -11,6 +12,22 @@ namespace wltcs.Util
     {
         [JsonExtensionData]
         private JObject m_values = new JObject();
+
+        public BigParam()
+        {
+        }
+
+        /// <summary>
+        /// A bag that carries work to run (see wltui.Invokes.BestInvokeUIMethod); arg and tag are
+        /// not kept.
+        /// </summary>
+        public BigParam(Action method, object arg, object tag)
+        {
+            Method = method;
+        }
+
+        [JsonIgnore]
+        public Action Method { get; private set; }
 
         /// <summary>
         /// A missing key reads as null; a plain value reads back as itself, anything else as its
@@ -51,6 +68,22 @@ namespace wltcs.Util
         public bool Remove(string key)
         {
             return m_values.Remove(key);
+        }
+
+        /// <summary>
+        /// Sets key to the text, replacing any value already there.
+        /// </summary>
+        public void TrySetParam(string key, string value)
+        {
+            m_values[key] = value;
+        }
+
+        /// <summary>
+        /// The value under key as text; null when the key is missing.
+        /// </summary>
+        public string getParam_Str(string key)
+        {
+            return m_values[key]?.ToString();
         }
 
         /// <summary>

@@ -63,5 +63,36 @@ namespace wltcs
             }
             return table;
         }
+
+        public static bool IsObject(this JToken token)
+        {
+            return token is JObject;
+        }
+
+        /// <summary>
+        /// The token as an object; null when it is missing or not an object.
+        /// </summary>
+        public static JObject TrySelectTokenObject(this JToken token)
+        {
+            return token as JObject;
+        }
+
+        /// <summary>
+        /// The token's text; null when it is missing, a JSON null, an object or an array.
+        /// </summary>
+        public static string TrySelectTokenString(this JToken token)
+        {
+            JValue value = token as JValue;
+            return value == null || value.Value == null ? null : value.ToString();
+        }
+
+        /// <summary>
+        /// True for true and "true" (any case); false for anything else, missing included.
+        /// </summary>
+        public static bool TrySelectTokenBool(this JToken token)
+        {
+            bool value;
+            return bool.TryParse(token.TrySelectTokenString(), out value) && value;
+        }
     }
 }

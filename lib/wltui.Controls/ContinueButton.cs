@@ -1,4 +1,4 @@
-namespace wltui
+namespace wltui.Controls
 {
     /// <summary>
     /// 继续采集 button of a collect window, shown while a collection waits for the user.

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace wltui
+namespace wltui.Controls
 {
     /// <summary>
     /// 竖线: a thin sunken vertical line between controls.

@@ -108,10 +108,38 @@ namespace app.Properties {
         /// <summary>
         ///   查找类似 System.Drawing.Bitmap 类型的 System.Drawing.Bitmap 的本地化资源。
         /// </summary>
+        internal static System.Drawing.Bitmap loading16 {
+            get {
+                object obj = ResourceManager.GetObject("loading16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找类似 System.Drawing.Bitmap 类型的 System.Drawing.Bitmap 的本地化资源。
+        /// </summary>
         internal static System.Drawing.Bitmap log {
             get {
                 object obj = ResourceManager.GetObject("log", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找类似 的本地化字符串。
+        /// </summary>
+        internal static string Message1_2 {
+            get {
+                return ResourceManager.GetString("Message1_2", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   查找类似 的本地化字符串。
+        /// </summary>
+        internal static string Message1_3 {
+            get {
+                return ResourceManager.GetString("Message1_3", resourceCulture);
             }
         }
         
@@ -219,6 +247,16 @@ namespace app.Properties {
         internal static System.Drawing.Bitmap sku_32x32 {
             get {
                 object obj = ResourceManager.GetObject("sku_32x32", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   查找类似 System.Drawing.Bitmap 类型的 System.Drawing.Bitmap 的本地化资源。
+        /// </summary>
+        internal static System.Drawing.Bitmap startsearch {
+            get {
+                object obj = ResourceManager.GetObject("startsearch", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
