@@ -4,11 +4,14 @@ namespace app
 {
     public class SubPanel1688Collect_FormSetting : FormSettingBase
     {
+        private SubPanel1688Collect m_panel;
+
         /// <summary>
-        /// The panel argument is not stored, so no hook below can reach the panel it was built for.
+        /// Keeps the panel; the panel has no member a hook below could hand on to.
         /// </summary>
         public SubPanel1688Collect_FormSetting(SubPanel1688Collect asset)
         {
+            m_panel = asset;
         }
 
         public override void ClearSession()
@@ -93,10 +96,8 @@ namespace app
         /// </summary>
         static SubPanel1688Collect_FormSetting()
         {
-            evtaza.Pages.CustomerClass.DeleteClass();
             LoginObserver();
             ReadObserver();
-            global::pKhmCs5wq1UTJYICmX.Resolver.WorkerPropertyResolver.FillField();
         }
 
         /// <summary>

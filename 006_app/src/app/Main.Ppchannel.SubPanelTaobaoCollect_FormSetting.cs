@@ -4,11 +4,15 @@ namespace app
 {
     public class SubPanelTaobaoCollect_FormSetting : FormSettingBase
     {
+        private SubPanelTaobaoCollect m_panel;
+
         /// <summary>
-        /// The panel argument is not stored, so no hook below can reach the panel it was built for.
+        /// Keeps the panel; a hook hands on to the panel where the panel has a member of the same
+        /// purpose.
         /// </summary>
         public SubPanelTaobaoCollect_FormSetting(SubPanelTaobaoCollect v)
         {
+            m_panel = v;
         }
 
         public override void ClearSession() {}
@@ -79,6 +83,7 @@ namespace app
 
         public override void BestSetContinueButtonVisible(bool hasinit)
         {
+            m_panel.BestSetContinueButtonVisible(hasinit);
         }
 
 
@@ -97,7 +102,6 @@ namespace app
         /// </summary>
         static SubPanelTaobaoCollect_FormSetting()
         {
-            evtaza.Pages.CustomerClass.DeleteClass();
             AssetTask();
             ForgotTask();
             QueryTask();

@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using System.IO;
 using HtmlAgilityPack;
 
-using MKE.taskEx;
 
 using tbproxy.taobao.api;
-using tbproxy.taobao.top.api;
 using app.Properties;
 using app;
 using wltcs;

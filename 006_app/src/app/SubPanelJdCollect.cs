@@ -17,21 +17,16 @@ using CefSharp;
 using CefSharp.WinForms;
 using HtmlAgilityPack;
 using wltcs;
-using wltcs.Option;
 using wltcs.Util;
-using vallalor;
-using draviren.Data;
-using draviren.Util;
 using wltparse;
 using wltui;
 using wltui.Controls;
-using wltui.Util;
 namespace app
 {
     /// <summary>
     /// 采集界面
     /// </summary>
-    public class SubPanelJdCollect : XtraForm
+    public partial class SubPanelJdCollect : XtraForm
     {
         #region 由Spider赋值的成员
 
@@ -162,12 +157,40 @@ namespace app
 
         wltui.Controls.ContinueButton _FieldPool;
         #endregion
+        #region 入口对象用到的成员
+        /// <summary>
+        /// 采集线程
+        /// </summary>
+        public System.Threading.Thread proccesor;
+
+        /// <summary>
+        /// 关键词集合: the json_code of each entry of the task settings' Targe.datacontain.
+        /// </summary>
+        public List<string> getKeywordFilter()
+        {
+            List<string> keywords = new List<string>();
+            JToken items = TaskParamsSettingJson?["Targe"]?["datacontain"];
+            foreach (JToken item in items ?? new JArray())
+            {
+                keywords.Add((string)item["json_code"]);
+            }
+            return keywords;
+        }
+
+        /// <summary>
+        /// 页面集合: the links loaded for collecting.
+        /// </summary>
+        public List<string> getLinkFilter()
+        {
+            return schema ?? new List<string>();
+        }
+        #endregion
         #region 构造函数
 
         public SubPanelJdCollect()
         {
-            
-            
+            InitializeComponent();
+            list = new JdLinkEntryCustom(this);
         }
         #endregion
         #region 初始化Cef内核
@@ -296,6 +319,7 @@ namespace app
         #region 任务
         protected override void WndProc(ref System.Windows.Forms.Message setup)
         {
+            base.WndProc(ref setup);
         }
         #region 引擎run
 
@@ -483,6 +507,7 @@ namespace app
         #region 事件池
         protected override void Dispose(bool updatelast)
         {
+            base.Dispose(updatelast);
         }
         #region 页面控制
         void ReadRule()

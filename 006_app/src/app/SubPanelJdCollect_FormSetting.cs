@@ -4,26 +4,10 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using app;
-using app.routes;
-using app.model;
-using ralmevel.ui;
-using ralmevel.lib;
-using ralmevel.lib.cs;
-using ralmevel.lib.cs.DbContainer;
-using app.scope;
-using app.helper;
-using app.workers;
-using ralmevel;
-using draviren.cs;
 using CefSharp;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Collections.Concurrent;
-using ralmevel.img;
 using DevExpress.XtraEditors;
-using esvital.inter;
-using pjqiW8FOIq6aTqW514.fx;
-using wltparse.cs.CRSHMAAT;
-using pKhmCs5wq1UTJYICmX.Dictionaries;
 
 
 
@@ -35,125 +19,138 @@ namespace app
    /// </summary>
    public class SubPanelJdCollect_FormSetting : FormSettingBase
     {
+       private SubPanelJdCollect m_panel;
+
        /// <summary>
-       /// NoInlining keeps this call as its own frame in stack traces and stops the JIT from
-       /// folding it into callers.
+       /// Keeps the panel; each hook below hands on to the panel's member of the same purpose.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public SubPanelJdCollect_FormSetting(SubPanelJdCollect instance) { }
+       public SubPanelJdCollect_FormSetting(SubPanelJdCollect instance)
+       {
+           m_panel = instance;
+       }
 
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ClearSession() { }
+        public override void ClearSession()
+        {
+            m_panel.ClearSession();
+        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void SetViewModelMixed()
         {
-              }
+            m_panel.SetViewModelMixed();
+        }
 
-       /// <summary>
-       /// Returns null. Callers of the base hook must handle a null page source rather than an
-       /// empty string.
-       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override string BestGetHtmlMethod()
        {
-           return null;
+           return m_panel.BestGetHtmlMethod();
        }
 
-       /// <summary>
-       /// Returns null. Callers must handle a null address.
-       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override string BestGetUrlMethod()
        {
-           return null;
+           return m_panel.BestGetUrlMethod();
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestLoadUrlMethod(string item, int ivkHigh)
        {
+           m_panel.BestLoadUrlMethod(item, ivkHigh);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetStatusLogMethod(string instance, string reg = "", bool isstate = true)
        {
+           m_panel.BestSetStatusLogMethod(instance, reg, isstate);
        }
 
        /// <summary>
-       /// Defaults are 500 and 2 when callers omit them. The result is always 0 here, so no caller
-       /// can treat this value as a count of scroll steps done.
+       /// Defaults are 500 and 2 when callers omit them.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override int BestScrolMultiToEndMethod(int version_key, int indexOf_pred = 500, int pool = 2)
        {
-           return 0;
+           return m_panel.BestScrolMultiToEndMethod(version_key, indexOf_pred, pool);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestWkClickMethod(string res)
        {
+           m_panel.BestWkClickMethod(res);
        }
 
+       /// <summary>
+       /// The panel is told how many items the task has collected so far.
+       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestTaskFinishedMethod()
        {
+           m_panel.BestTaskFinishedMethod(m_panel.ReturnCollectedCount);
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSaveRecordMethod(object v)
        {
+           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { v });
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetRequestHandler(IRequestHandler init)
        {
+           // The JD panel sets no request handler of its own.
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarPosition(int sum_var1)
        {
+           m_panel.BestSetProgressBarPosition(sum_var1);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarMaxValue(int insertIAt)
        {
+           m_panel.BestSetProgressBarMaxValue(insertIAt);
        }
 
+       /// <summary>
+       /// The panel has no progress bar visibility of its own, so this does nothing.
+       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarVisible(bool ireguired)
        {
        }
 
        /// <summary>
-       /// Always 0, so any loop bounded by this count runs zero times.
+       /// The panel counts the items it shows for the address it is at.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override int BestGetUICount()
        {
-           return 0;
+           return m_panel.BestGetUICount(m_panel.BestGetUrlMethod());
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetContinueButtonVisible(bool isvalue)
        {
+           m_panel.BestSetContinueButtonVisible(isvalue);
        }
 
        /// <summary>
-       /// IntPtr.Zero is the null window handle. Code that passes it on to native window calls gets
-       /// no window.
+       /// The handle of the panel's browser.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override IntPtr BestGetHWnd()
        {
-           return IntPtr.Zero;
+           return m_panel.BestGetHwnd();
        }
        /// <summary>
        /// The runtime runs this once, before the first instance is built or a static member is
-       /// used. The queue setup comes first so that InsertSetter runs after it.
+       /// used.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        static  SubPanelJdCollect_FormSetting()
         {
-            ContainerQueueDic.SetupQueue();
             InsertSetter();
         }
 

@@ -17,28 +17,20 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using wltimg;
-using draviren.Util;
 
 using CefSharp.WinForms;
 
 
 using wltcs;
-using wltcs.jsm.c2;
-using wltcs.jsm.c2.Code;
-using wltimg.Util;
 using wltcs.Util;
 using wltui;
-using draviren.Cs.JsonType;
-using wltui.Dialog;
 using wltparse;
 
 using DevExpress.XtraLayout.Utils;
-using wltparse.js2c;
 using DevExpress.XtraRichEdit.API.Native;
 using wltparse.Plug;
 
 using System.Collections.Concurrent;
-using draviren.DataExpression.Ex;
 
 
 namespace app
@@ -144,6 +136,7 @@ namespace app
         public SubPanelPddCollect()
         {
             InitializeComponent();
+            linkEntryCustom = new PddLinkEntryCustom(this);
 
 
             isLoginInitialized = false; //是否初始化登录状态
@@ -206,6 +199,7 @@ namespace app
 
                 // From here on the engine drives page actions through this browser, and the
                 // OnBrowser events below call back into it.
+                _engine_control = new wltparse.EngineControl();
                 _engine_control.SetBrowserProxy(browser);
 
                 // Plugins the engine asks to add are registered only when no entry with the same
@@ -266,6 +260,89 @@ namespace app
             }
 
         }
+
+        #region 入口对象用到的成员
+        /// <summary>
+        /// 采集线程
+        /// </summary>
+        public System.Threading.Thread proccesor;
+
+        DennyStyleRecord DennyStyleRecorder;
+
+        readonly string TestRecordColUid = Guid.NewGuid().ToString("N");
+
+        /// <summary>
+        /// 关键词集合: the json_code of each entry of the task settings' Targe.datacontain.
+        /// </summary>
+        public List<string> getKeywordFilter()
+        {
+            JToken items = TaskParamsSettingJson?["Targe"]?["datacontain"];
+            return items == null ? new List<string>() : items.Select(o => (string)o["json_code"]).ToList();
+        }
+
+        /// <summary>
+        /// 页面集合: the links loaded for collecting.
+        /// </summary>
+        public List<string> getLinkFilter()
+        {
+            return collectLinks ?? new List<string>();
+        }
+
+        /// <summary>
+        /// 停止标志位, shared with the other collect windows (FlagManager.TASK_SUSPEND).
+        /// </summary>
+        public bool ExistSuspendFlag()
+        {
+            return FlagManager.FlagExist(FlagManager.TASK_SUSPEND);
+        }
+
+        void FlagSuspend()
+        {
+            FlagManager.FlagSet(FlagManager.TASK_SUSPEND);
+        }
+
+        void FlagNoSuspend()
+        {
+            FlagManager.FlagUnSet(FlagManager.TASK_SUSPEND);
+        }
+        #endregion
+
+        #region 引擎的浏览器动作
+        private void BrowserGo(string url)
+        {
+            browser.Load(url);
+        }
+
+        /// <summary>
+        /// Whether the page, once loaded, has a node at xpath.
+        /// </summary>
+        private bool BrowserWaitForFindByXPath(string xpath)
+        {
+            HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
+            doc.LoadHtml(BestGetHtmlMethod());
+            return doc.DocumentNode.SelectSingleNode(xpath) != null;
+        }
+
+        /// <summary>
+        /// 截图: saves the browser's top left cutwidth × cutheight as a JPEG of that quality.
+        /// </summary>
+        private void PageDzCutMehtod(int quality, string imgsvrpath, int cutwidth, int cutheight)
+        {
+            this.BestInvokeUIMethod(new BigParam(() =>
+            {
+                using (Bitmap page = new Bitmap(browser.Width, browser.Height))
+                {
+                    browser.DrawToBitmap(page, new Rectangle(Point.Empty, page.Size));
+                    using (Bitmap cut = page.Clone(new Rectangle(0, 0, Math.Min(cutwidth, page.Width), Math.Min(cutheight, page.Height)), page.PixelFormat))
+                    {
+                        EncoderParameters args = new EncoderParameters(1);
+                        args.Param[0] = new EncoderParameter(System.Drawing.Imaging.Encoder.Quality, (long)quality);
+                        cut.Save(imgsvrpath, ImageCodecInfo.GetImageEncoders().First(c => c.FormatID == ImageFormat.Jpeg.Guid), args);
+                    }
+                }
+            }, null, null), null);
+        }
+        #endregion
 
         private void SubPanelPddCollect_Load(object sender, EventArgs e)
         {
@@ -608,6 +685,21 @@ namespace app
             AddLocalLog("不支持该选项", "BLACK");
 
         }
+        private void fulseNoSearchTaskOpenPageBrowser_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SetViewModeBrowser();
+        }
+
+        private void fulseNoSearchTaskOpenPageTable_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SetViewModelTable();
+        }
+
+        private void fulseSearchTaskOpenPageTableAndBrowser_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            SetViewModelMixed();
+        }
+
         private void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
         }

@@ -4,26 +4,10 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using app;
-using app.routes;
-using app.model;
-using ralmevel.ui;
-using ralmevel.lib;
-using ralmevel.lib.cs;
-using ralmevel.lib.cs.DbContainer;
-using app.scope;
-using app.helper;
-using app.workers;
-using ralmevel;
-using draviren.cs;
 using CefSharp;
 using DevExpress.XtraRichEdit.API.Native;
 using System.Collections.Concurrent;
-using ralmevel.img;
 using DevExpress.XtraEditors;
-using esvital.inter;
-using pjqiW8FOIq6aTqW514.fx;
-using wltparse.cs.CRSHMAAT;
-using pKhmCs5wq1UTJYICmX.Dictionaries;
 
 using CefSharp.WinForms;
 
@@ -35,120 +19,137 @@ namespace app
    /// </summary>
    public class SubPanelPddCollect_FormSetting : FormSettingBase
     {
+       private SubPanelPddCollect m_panel;
+
+       /// <summary>
+       /// Keeps the panel; each hook below hands on to the panel's member of the same purpose.
+       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public SubPanelPddCollect_FormSetting(SubPanelPddCollect def) { }
+       public SubPanelPddCollect_FormSetting(SubPanelPddCollect def)
+       {
+           m_panel = def;
+       }
 
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ClearSession() { }
-    
+        public override void ClearSession()
+        {
+            m_panel.ClearSession();
+        }
+
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public override void SetViewModelMixed()
         {
+            m_panel.SetViewModelMixed();
         }
 
-       /// <summary>
-       /// Returns null. Callers must handle a null page source.
-       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override string BestGetHtmlMethod()
        {
-           return null;
+           return m_panel.BestGetHtmlMethod();
        }
 
-       /// <summary>
-       /// Returns null. Callers must handle a null address.
-       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override string BestGetUrlMethod()
        {
-           return null;
+           return m_panel.BestGetUrlMethod();
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestLoadUrlMethod(string i, int minord)
        {
+           m_panel.BestLoadUrlMethod(i, minord);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetStatusLogMethod(string asset, string col = "", bool useutil = true)
        {
+           m_panel.BestSetStatusLogMethod(asset, col, useutil);
        }
 
        /// <summary>
-       /// The default arguments are 500 and 2, matching the other panels. The result is always 0
-       /// here.
+       /// Defaults are 500 and 2 when callers omit them.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override int BestScrolMultiToEndMethod(int ident_High, int cfg = 500, int length_consumer = 2)
        {
-           return 0;
+           return m_panel.BestScrolMultiToEndMethod(ident_High, cfg, length_consumer);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestWkClickMethod(string res)
        {
+           m_panel.BestWkClickMethod(res);
        }
 
+       /// <summary>
+       /// The panel is told how many items the task has collected so far.
+       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestTaskFinishedMethod()
        {
+           m_panel.BestTaskFinishedMethod(m_panel.ReturnCollectedCount);
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSaveRecordMethod(object reference)
        {
+           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { reference });
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetRequestHandler(IRequestHandler i)
        {
+           m_panel.BestSetRequestHandler(i);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarPosition(int vmax)
        {
+           m_panel.BestSetProgressBarPosition(vmax);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarMaxValue(int item_offset)
        {
+           m_panel.BestSetProgressBarMaxValue(item_offset);
        }
 
+       /// <summary>
+       /// The panel has no progress bar visibility of its own, so this does nothing.
+       /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetProgressBarVisible(bool isvar1)
        {
        }
 
        /// <summary>
-       /// Always 0, so any loop bounded by this count does no work.
+       /// The panel counts the items it shows for the address it is at.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override int BestGetUICount()
        {
-           return 0;
+           return m_panel.BestGetUICount(m_panel.BestGetUrlMethod());
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override void BestSetContinueButtonVisible(bool isitem)
        {
+           m_panel.BestSetContinueButtonVisible(isitem);
        }
 
        /// <summary>
-       /// Returns IntPtr.Zero, the null window handle.
+       /// The handle of the panel's browser.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        public override IntPtr BestGetHWnd()
        {
-           return IntPtr.Zero;
+           return m_panel.BestGetHwnd();
        }
-
        /// <summary>
-       /// Runs once per app domain, before first use. SetupQueue is called before SetTemplate, and
-       /// that order is kept.
+       /// Runs once per app domain, before first use.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
        static  SubPanelPddCollect_FormSetting()
         {
-            ContainerQueueDic.SetupQueue();
             SetTemplate();
         }
 

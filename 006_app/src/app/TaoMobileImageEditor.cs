@@ -1,9 +1,7 @@
 using DevExpress.XtraBars;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using wltcs.jsm.c2.Code;
 using wltcs.Util;
-using draviren.Util;
 using wltparse;
 
 namespace app

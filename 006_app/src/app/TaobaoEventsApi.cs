@@ -1,19 +1,9 @@
-using wlt.server;
 using System.Dynamic;
 
 using Newtonsoft.Json.Linq;
-using wlt.control.Logs;
 using Newtonsoft.Json;
-using wlt;
-using wlt.common.algo;
-using wlt.common;
 using System.Net.Sockets;
-using user = app.User;
-using wlt.common.ui;
-using wlt.consts;
 using System.Windows.Forms;
-using app.jxc.order;
-using wlt.common.net;
 using System.Runtime.CompilerServices;
 
 namespace app
@@ -34,14 +24,12 @@ namespace app
             return null;
         }
         /// <summary>
-        /// Runs once, before the type is first used, and calls InvokeFilter before
-        /// DisableExpression. An exception here becomes a TypeInitializationException and leaves
-        /// the type unusable for the rest of the process.
+        /// Runs once, before the type is first used. An exception here becomes a
+        /// TypeInitializationException and leaves the type unusable for the rest of the process.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         static TaobaoEventsApi()
         {
-            wlt2.Serialization.ConsumerThreadDeSerializer.InvokeFilter();
 
             DisableExpression();
         }

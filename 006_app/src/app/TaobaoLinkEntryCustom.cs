@@ -7,14 +7,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using wltcs;
-using wltcs.jsm.c2.Code;
 using wltcs.Util;
-using wltimg.Util;
-using draviren.Cef;
 using wltparse;
-using wltparse.js2c;
 using wltui;
-using wltui.Dialog;
 
 namespace app
 {

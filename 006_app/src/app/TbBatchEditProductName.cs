@@ -6,9 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 
 using tbproxy.taobao.api;
-using tbproxy.taobao.top.api;
 
-using wltui.Tools;
 using wltcs;
 using DevExpress.XtraGrid.Columns;
 

@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using tbproxy.taobao.api;
-using tbproxy.taobao.top.api;
 
-using wltui.Tools;
 using Newtonsoft.Json;
 
 using wltui;
