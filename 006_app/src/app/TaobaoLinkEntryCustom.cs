@@ -177,7 +177,7 @@ namespace app
         public bool IsShopStdLocation(string url,string html)
         {
             // Matches only shop hosts on taobao.com whose path begins with search.htm.
-            if (Regex.Match(url, @"^https://shop.*\.taobao\.com/search.htm.*$").Success)
+            if (Regex.Match(url, @"^https://shop.*\.taobao\.com/search\.htm.*$").Success)
             {
                 return true;
             }
