@@ -48,7 +48,10 @@ namespace tests
             {
                 DialogResult result = RunModal(dlg, () =>
                 {
-                    OnForm(f => f.Text == "请选择上传图片", f =>
+                    // Mono's file box makes its thumbnails on a thread that waits for this one; Open
+                    // pressed meanwhile deadlocks, so the box is left a second to make them.
+                    DateTime? seen = null;
+                    OnForm(f => f.Text == "请选择上传图片" && (seen = seen ?? DateTime.Now) < DateTime.Now.AddSeconds(-1), f =>
                     {
                         All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Path.Combine(Dir, "pic.png");
                         Button(f, "Open").PerformClick();
