@@ -50,6 +50,14 @@ namespace ScreenExample
                 unit.BtnClick += (s, e) => Console.WriteLine("BtnClick " + (e is LinkLabelLinkClickedEventArgs ? "delete" : "picture"));
                 ShowControl(unit);
             }),
+            ["PriceChangeSetting"] = ("", a => Print(new PriceChangeSetting().ShowDialog())),
+            ["TbBatchEditProductName"] = ("", a =>
+            {
+                TbBatchEditProductName dlg = new TbBatchEditProductName();
+                DialogResult result = dlg.ShowDialog();
+                Print(result, result == DialogResult.OK ? dlg.GetBigParam().ToString() : null);
+            }),
+            ["TbCsvSettingDialog"] = ("", a => Print(new TbCsvSettingDialog().ShowDialog())),
         };
 
         [STAThread]
