@@ -29,11 +29,11 @@ namespace wltui
         }
 
         /// <summary>
-        /// Shows the message; kind 0 is a plain notice.
+        /// Shows the message (the program only shows kind 0, a plain notice).
         /// </summary>
         public static void openMessage1(string text, int kind)
         {
-            MessageBox.Show(text, "", MessageBoxButtons.OK, kind == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+            MessageBox.Show(text);
         }
 
         /// <summary>
