@@ -12,6 +12,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
@@ -168,13 +169,8 @@ namespace app
         /// </summary>
         public List<string> getKeywordFilter()
         {
-            List<string> keywords = new List<string>();
             JToken items = TaskParamsSettingJson?["Targe"]?["datacontain"];
-            foreach (JToken item in items ?? new JArray())
-            {
-                keywords.Add((string)item["json_code"]);
-            }
-            return keywords;
+            return items == null ? new List<string>() : items.Select(o => (string)o["json_code"]).ToList();
         }
 
         /// <summary>

@@ -261,15 +261,15 @@ namespace app
 
         }
 
+        DennyStyleRecord DennyStyleRecorder;
+
+        readonly string TestRecordColUid = Guid.NewGuid().ToString("N");
+
         #region 入口对象用到的成员
         /// <summary>
         /// 采集线程
         /// </summary>
         public System.Threading.Thread proccesor;
-
-        DennyStyleRecord DennyStyleRecorder;
-
-        readonly string TestRecordColUid = Guid.NewGuid().ToString("N");
 
         /// <summary>
         /// 关键词集合: the json_code of each entry of the task settings' Targe.datacontain.
