@@ -78,6 +78,14 @@ namespace ScreenExample
                 Console.WriteLine(input.GetTaskTitle());
                 Console.WriteLine(conf);
             }),
+            ["PriceChangeSetting"] = ("", a => Print(new PriceChangeSetting().ShowDialog())),
+            ["TbBatchEditProductName"] = ("", a =>
+            {
+                TbBatchEditProductName dlg = new TbBatchEditProductName();
+                DialogResult result = dlg.ShowDialog();
+                Print(result, result == DialogResult.OK ? dlg.GetBigParam().ToString() : null);
+            }),
+            ["TbCsvSettingDialog"] = ("", a => Print(new TbCsvSettingDialog().ShowDialog())),
         };
 
         [STAThread]

@@ -7,14 +7,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using wltcs;
-using wltcs.jsm.c2.Code;
 using wltcs.Util;
-using wltimg.Util;
-using draviren.Cef;
 using wltparse;
-using wltparse.js2c;
 using wltui;
-using wltui.Dialog;
 
 namespace app
 {
@@ -182,7 +177,7 @@ namespace app
         public bool IsShopStdLocation(string url,string html)
         {
             // Matches only shop hosts on taobao.com whose path begins with search.htm.
-            if (Regex.Match(url, @"^https://shop.*\.taobao\.com/search.htm.*$").Success)
+            if (Regex.Match(url, @"^https://shop.*\.taobao\.com/search\.htm.*$").Success)
             {
                 return true;
             }
