@@ -28,6 +28,8 @@ namespace tests
     {
         private readonly DateTime m_start = DateTime.Now;
         private readonly List<System.Windows.Forms.Timer> m_watches = new List<System.Windows.Forms.Timer>();
+        // Forms that earlier tests left open (such as the tables' 提示 window); no watch acts on them.
+        private readonly HashSet<Form> m_leftOpen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
 
         [Fact]
         public void ProductImagesFromAPictureAndAFolderAreSavedWithTheirPositions()
@@ -269,18 +271,18 @@ namespace tests
         }
 
         /// <summary>
-        /// Acts once on the first open form that matches, from a timer on this thread (which a
-        /// modal loop keeps running).
+        /// Acts on the first open form of this test that matches, at every tick of a timer on this
+        /// thread (which a modal loop keeps running), until the dialog under test has closed: a
+        /// box that an action did not close is answered again.
         /// </summary>
         private void OnForm(Func<Form, bool> match, Action<Form> act)
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !m_leftOpen.Contains(f) && match(f));
                 if (form != null)
                 {
-                    timer.Stop();
                     act(form);
                 }
             };
