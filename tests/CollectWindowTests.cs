@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Windows.Forms;
 using app;
 using CefSharp.WinForms;
@@ -102,58 +103,63 @@ namespace tests
         }
 
         [Fact]
-        public void JdAndPddKeywordModeLogsEachKeywordOnlyWithTheSuspendFlag()
+        public void JdAndPddKeywordItemLogsEachKeywordOnlyWithTheEntrysSuspendFlag()
         {
             JObject settings = JObject.Parse("{\"Targe\":{\"datacontain\":[{\"json_code\":\"卫衣\"},{\"json_code\":\"纯金\"}]}}");
             using (SubPanelJdCollect jd = new SubPanelJdCollect { TaskParamsSettingJson = settings })
             using (SubPanelPddCollect pdd = new SubPanelPddCollect { TaskParamsSettingJson = settings })
             {
-                IntPtr handles = jd.Handle, handle = pdd.Handle;   // the entries Invoke on the windows
-                JdLinkEntryCustom jdEntry = new JdLinkEntryCustom(jd);
-                PddLinkEntryCustom pddEntry = new PddLinkEntryCustom(pdd);
-                foreach (var (name, run, flag) in new (string, Func<bool>, Action)[] { ("京东", jdEntry.ByKeywordMode, jdEntry.SetSuspendFlag), ("拼多多", pddEntry.ByKeywordMode, pddEntry.SetSuspendFlag) })
+                foreach (var (name, window, modes) in new (string, Form, string)[] { ("京东", jd, "producer"), ("拼多多", pdd, "dropDownButtonCollect") })
                 {
+                    window.Show();
+                    BarItem keyword = Menu(window, modes).Single(i => i.Caption == "关键词模式");
                     m_log.Clear();
-                    Assert.False(run());
+                    keyword.PerformClick();
                     Assert.Equal(new[] { "【" + name + "】正在读取关键词集合", "【" + name + "】关键词总数：2", "【" + name + "】入口状态为【关键词】时获取结束标志位失败！" }, Messages());
                     m_log.Clear();
-                    flag();
-                    Assert.True(run());
+                    Entry(window).SetSuspendFlag();
+                    keyword.PerformClick();
                     Assert.Equal(new[] { "【" + name + "】正在读取关键词集合", "【" + name + "】关键词总数：2", "【" + name + "】读取【1】/2条关键词集合！", "【" + name + "】读取【2】/2条关键词集合！" }, Messages());
                 }
             }
         }
 
         [Fact]
-        public void ResumeReadsTheSavedModeAndClicksTheLastModeItemAgain()
+        public void ContinueReadsTheSavedModeAndRunsTheLastModeItemAgain()
         {
             string conf = Path.Combine(Application.StartupPath, "data", "manycollect_config.json");
             bool hadDir = Directory.Exists(Path.GetDirectoryName(conf)), had = File.Exists(conf);
             string old = had ? File.ReadAllText(conf) : null;
             using (SubPanelJdCollect jd = new SubPanelJdCollect())
+            using (SubPanelPddCollect pdd = new SubPanelPddCollect())
             {
                 try
                 {
-                    int clicks = 0;
-                    BarButtonItem last = new BarButtonItem();
-                    last.ItemClick += (s, e) => clicks++;
-                    JdLinkEntryCustom entry = new JdLinkEntryCustom(jd) { LastBarButtonItem = last };
-                    if (had)
+                    foreach (var (name, window, modes, resume) in new (string, Form, string, string)[] { ("京东", jd, "producer", "m_RulePool"), ("拼多多", pdd, "dropDownButtonCollect", "btnContinueCollect") })
                     {
-                        File.Delete(conf);
+                        window.Show();
+                        dynamic entry = Entry(window);
+                        string[] pageMode = { "【" + name + "】正在读取关键词集合", "【" + name + "】页面总数：0", "【" + name + "】入口状态为【页面】时获取结束标志位失败！" };
+                        if (File.Exists(conf))
+                        {
+                            File.Delete(conf);
+                        }
+                        m_log.Clear();
+                        entry.SetSuspendFlag();
+                        RaiseClick(Find(window, resume));   // the file is made, empty: no saved mode
+                        Assert.Equal("", File.ReadAllText(conf));
+                        File.WriteAllText(conf, "{\"CurCrawlMode\":\"PageMode\"}");
+                        entry.RemoveSuspendFlag();
+                        RaiseClick(Find(window, resume));
+                        Assert.Equal(new[] { "【" + name + "】获取保存的入口状态失败！", "【" + name + "】获取结束标志位失败！" }, Messages());
+                        m_log.Clear();
+                        Menu(window, modes).Single(i => i.Caption == "页面模式").PerformClick();
+                        Assert.Equal(pageMode, Messages());
+                        m_log.Clear();
+                        entry.SetSuspendFlag();
+                        RaiseClick(Find(window, resume));   // clears the flag and clicks 页面模式 again
+                        Assert.Equal(pageMode, Messages());
                     }
-                    entry.SetSuspendFlag();
-                    Assert.False(entry.ContinueButtonProc());   // the file is made, empty: no saved mode
-                    Assert.Equal("", File.ReadAllText(conf));
-                    File.WriteAllText(conf, "{\"CurCrawlMode\":\"PageMode\"}");
-                    entry.RemoveSuspendFlag();
-                    Assert.False(entry.ContinueButtonProc());
-                    Assert.Equal(0, clicks);
-                    entry.SetSuspendFlag();
-                    Assert.True(entry.ContinueButtonProc());
-                    Assert.Equal(1, clicks);
-                    Assert.False(entry.ExistSuspendFlag());
-                    Assert.Equal(new[] { "【京东】获取保存的入口状态失败！", "【京东】获取结束标志位失败！" }, Messages());
                 }
                 finally
                 {
@@ -170,6 +176,28 @@ namespace tests
                         Directory.Delete(Path.GetDirectoryName(conf), true);
                     }
                 }
+            }
+        }
+
+        [Fact]
+        public void TaobaoKeywordItemAtAnInputRowWithoutKeywordsAsksForThemAndOffersToContinue()
+        {
+            using (SubPanelTaobaoCollect taobao = new SubPanelTaobaoCollect { TaskParamsSettingJson = new JObject() })
+            {
+                taobao.Show();
+                // where the engine's run stands: a row's input node
+                var where = (System.Collections.Generic.Dictionary<string, string>)typeof(EngineControl).GetField("m_where", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(taobao.engineControl);
+                where["group"] = "row/1";
+                where["row"] = "input";
+                Assert.Equal(new[] { "关键词模式", "页面模式", "淘宝店铺模式", "天猫店铺模式" }, Menu(taobao, "dropDownButtonCollect").Select(i => i.Caption));
+                Menu(taobao, "dropDownButtonCollect")[0].PerformClick();
+                Application.DoEvents();
+                RichTextBox messages = taobao.Controls.OfType<RichTextBox>().Single();
+                Assert.EndsWith("请先选择采集的关键词和数据位置\n", messages.Text);
+                messages.Select(messages.Text.IndexOf("请先"), 1);
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), messages.SelectionColor.ToArgb());
+                Assert.True(taobao.Controls.OfType<SimpleButton>().Single(b => b.Text == "继续采集").Visible);
+                Assert.True(taobao.engineControl.IsStopped);
             }
         }
 
@@ -212,6 +240,22 @@ namespace tests
         private static BarItem[] Menu(Control form, string dropDown)
         {
             return ((DropDownButton)Find(form, dropDown)).DropDownControl.Items.ToArray();
+        }
+
+        /// <summary>
+        /// The window's collect-mode entry.
+        /// </summary>
+        private static dynamic Entry(Form window)
+        {
+            return window.GetType().GetField(window is SubPanelJdCollect ? "list" : "linkEntryCustom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+        }
+
+        /// <summary>
+        /// What a mouse click on the control raises (the 继续采集 buttons start hidden).
+        /// </summary>
+        private static void RaiseClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
     }
 }

@@ -116,6 +116,57 @@ namespace tests
         }
 
         [Fact]
+        public void BindClosesTheDialogOnlyWithARowSelected()
+        {
+            CatBindDialog dlg = new CatBindDialog { FromCatJsn = JObject.Parse(@"{ 'child_catid': '101',
+                'b': { 'title': 'B', 'type': '1', 'catval': '20', 'lytype': '1', 'lyvalue': '20', 'childs': [] } }") };
+            dlg.Show();
+            try
+            {
+                Button bind = Button(dlg, "绑定");
+                bind.PerformClick();   // no category searched, no row
+                Assert.True(dlg.Visible);
+                ((Button)Named(dlg, "simpleButton3")).PerformClick();   // 搜索
+                bind.PerformClick();
+                Assert.True(dlg.IsDisposed);
+            }
+            finally
+            {
+                if (!dlg.IsDisposed)
+                {
+                    dlg.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void ProductPicturesAreShownAndSavedBackWithTheirPositions()
+        {
+            foreach (string file in new[] { "a.png", "b.png" })
+            {
+                using (Bitmap bmp = new Bitmap(8, 8))
+                {
+                    bmp.Save(file, ImageFormat.Png);
+                }
+            }
+            JArray imgs = new JArray(Img(Path.Combine(Dir, "a.png"), 1), Img(Path.Combine(Dir, "b.png"), 2));
+            JObject product = new JObject { ["GOODS_IMG_PATH"] = imgs.DeepClone() };
+            ProductEditDialog dlg = new ProductEditDialog(new ShopOBJ { MALL_TYPE = EMallType.eDSC }, product);
+            string[] shown = null;
+            DialogResult result = RunModal(dlg, () =>
+            {
+                TabPage images = All(dlg).OfType<TabPage>().Single(p => p.Name == "tabPageImage");
+                ((TabControl)images.Parent).SelectedTab = images;   // a tab's form loads when its page is first shown
+                Application.DoEvents();
+                shown = Named(dlg, "flPnlImgs").Controls.Cast<Control>().Select(c => (string)c.Tag).ToArray();
+                ((Button)Named(dlg, "btnOK")).PerformClick();
+            });
+            Assert.Equal(DialogResult.OK, result);
+            Assert.Equal(new[] { Path.Combine(Dir, "a.png"), Path.Combine(Dir, "b.png") }, shown);
+            Assert.Equal(imgs.ToString(), product["GOODS_IMG_PATH"].ToString());
+        }
+
+        [Fact]
         public void ShopLoginTakesTheMallsHandlerAndLoadsTheShopAddress()
         {
             Assert.IsType<EcshopLoginHandler>(LoginHandlerFactory.GetLoginHandler(EMallType.eECShop));

@@ -242,6 +242,7 @@ namespace app
 
         void OnBindClick(Object sender, EventArgs e)
         {
+            BindSelectedRow();
         }
 
         //释放窗体

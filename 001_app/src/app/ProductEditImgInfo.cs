@@ -39,7 +39,7 @@ namespace app {
         #region 事件处理--功能请正确使用
 
         private void ProductEditImgInfo_Load(object sender, EventArgs e) {
-           
+            LoadImgs(flPnlImgs, data, wcConst.GOODS_IMG_PATH);
         }
 
         private void hLineFolder_SizeChanged(object sender, EventArgs e) {

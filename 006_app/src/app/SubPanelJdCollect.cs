@@ -254,8 +254,7 @@ namespace app
         #region 采集数据统一管理
         void PrintRule(object last, EventArgs b)
         {
-
-           
+            list.ContinueButtonProc();
         }
         #endregion
 
@@ -274,11 +273,14 @@ namespace app
         /// </summary>
         void SearchRule(object asset, ItemClickEventArgs cust)
         {
-           
+            list.LastBarButtonItem = _Database;
+            list.ByKeywordMode();
         }
 
         void FlushRule(object reference, ItemClickEventArgs connection)
         {
+            list.LastBarButtonItem = _Client;
+            list.ByPageMode();
         }
 
         #region 采集数据同步报错
@@ -297,8 +299,8 @@ namespace app
         #region 采集日志
         void CollectRule(object def, ItemClickEventArgs visitor)
         {
-
-            
+            list.LastBarButtonItem = _Class;
+            list.ByJdShopMode();
         }
 
         #endregion

@@ -396,6 +396,7 @@ namespace app
 
         private void btnContinueCollect_Click(object sender, EventArgs e)
         {
+            linkEntryCustom.ContinueButtonProc();
         }
         private void dropDownButtonView_Click(object sender, EventArgs e)
         {
@@ -404,11 +405,14 @@ namespace app
 
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
-
+            linkEntryCustom.LastBarButtonItem = barButtonItem1;
+            linkEntryCustom.ByKeywordMode();
         }
 
         private void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
+            linkEntryCustom.LastBarButtonItem = barButtonItem2;
+            linkEntryCustom.ByPageMode();
         }
 
         private void SetCollectMode(string mode)
@@ -421,6 +425,8 @@ namespace app
 
         private void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
+            linkEntryCustom.LastBarButtonItem = barButtonItem3;
+            linkEntryCustom.ByPddShopMode();
         }
 
         private void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)

@@ -24,17 +24,45 @@ namespace app
 
         List<string> collectLinks = new List<string>();
 
+        TaobaoLinkEntryCustom linkEntryCustom = null;
+
+        private System.ComponentModel.IContainer components = new System.ComponentModel.Container();
         private wltui.Controls.MessageContainer messageContainer1;
+        private DevExpress.XtraEditors.DropDownButton dropDownButtonCollect;
         private DevExpress.XtraEditors.SimpleButton btnContinueCollect;
 
         public SubPanelTaobaoCollect()
         {
+            linkEntryCustom = new TaobaoLinkEntryCustom(this);
+            DevExpress.XtraBars.PopupMenu popupMenuCollect = new DevExpress.XtraBars.PopupMenu(components);
+            popupMenuCollect.AddItems(new DevExpress.XtraBars.BarItem[] {
+                ModeItem("关键词模式", linkEntryCustom.ByKeywordMode),
+                ModeItem("页面模式", linkEntryCustom.ByPageMode),
+                ModeItem("淘宝店铺模式", linkEntryCustom.ByTaobaoShopMode),
+                ModeItem("天猫店铺模式", linkEntryCustom.ByTmallShopMode) });
             messageContainer1 = new wltui.Controls.MessageContainer { Dock = DockStyle.Fill };
+            dropDownButtonCollect = new DevExpress.XtraEditors.DropDownButton { Name = "dropDownButtonCollect", Text = "采集模式", Dock = DockStyle.Top, DropDownControl = popupMenuCollect };
             btnContinueCollect = new DevExpress.XtraEditors.SimpleButton { Text = "继续采集", Dock = DockStyle.Bottom, Visible = false };
+            btnContinueCollect.Click += (sender, e) => linkEntryCustom.ContinueButtonProc();
             Controls.Add(messageContainer1);
+            Controls.Add(dropDownButtonCollect);
             Controls.Add(btnContinueCollect);
             ClientSize = new Size(640, 420);
             Text = "淘宝采集窗口";
+        }
+
+        /// <summary>
+        /// 采集模式菜单项: clicked, it becomes the entry's last mode item and runs the mode.
+        /// </summary>
+        private DevExpress.XtraBars.BarButtonItem ModeItem(string caption, Func<bool> mode)
+        {
+            DevExpress.XtraBars.BarButtonItem item = new DevExpress.XtraBars.BarButtonItem { Caption = caption };
+            item.ItemClick += (sender, e) =>
+            {
+                linkEntryCustom.LastBarButtonItem = item;
+                mode();
+            };
+            return item;
         }
 
         public wltparse.EngineControl GetEngineControl()
@@ -68,6 +96,15 @@ namespace app
         public void LaunchTaskFinishedLogicProcess()
         {
             engineControl.EngineStop();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }
