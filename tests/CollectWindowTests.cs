@@ -189,8 +189,9 @@ namespace tests
                 var where = (System.Collections.Generic.Dictionary<string, string>)typeof(EngineControl).GetField("m_where", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(taobao.engineControl);
                 where["group"] = "row/1";
                 where["row"] = "input";
-                Assert.Equal(new[] { "关键词模式", "页面模式", "淘宝店铺模式", "天猫店铺模式" }, Menu(taobao, "dropDownButtonCollect").Select(i => i.Caption));
-                Menu(taobao, "dropDownButtonCollect")[0].PerformClick();
+                BarItem[] modes = Menu(taobao, "dropDownButtonCollect");
+                Assert.Equal(new[] { "关键词模式", "页面模式", "淘宝店铺模式", "天猫店铺模式" }, modes.Select(i => i.Caption));
+                modes[0].PerformClick();
                 Application.DoEvents();
                 RichTextBox messages = taobao.Controls.OfType<RichTextBox>().Single();
                 Assert.EndsWith("请先选择采集的关键词和数据位置\n", messages.Text);
@@ -248,14 +249,6 @@ namespace tests
         private static dynamic Entry(Form window)
         {
             return window.GetType().GetField(window is SubPanelJdCollect ? "list" : "linkEntryCustom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
-        }
-
-        /// <summary>
-        /// What a mouse click on the control raises (the 继续采集 buttons start hidden).
-        /// </summary>
-        private static void RaiseClick(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
     }
 }

@@ -6,7 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -35,13 +34,7 @@ namespace tests
         public void ProductImagesFromAPictureAndAFolderAreSavedWithTheirPositions()
         {
             Directory.CreateDirectory("imgs");
-            foreach (string file in new[] { "pic.png", "imgs/1.jpg", "imgs/2.jpg", "imgs/3.jpg", "imgs/5.jpg" })
-            {
-                using (Bitmap bmp = new Bitmap(8, 8))
-                {
-                    bmp.Save(file, file.EndsWith(".png") ? ImageFormat.Png : ImageFormat.Jpeg);
-                }
-            }
+            SavePictures("pic.png", "imgs/1.jpg", "imgs/2.jpg", "imgs/3.jpg", "imgs/5.jpg");
             string desktop = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Dir);   // the folder box opens on Dir
             JObject product = new JObject { ["GOODS_NAME"] = "样品" };
@@ -142,13 +135,7 @@ namespace tests
         [Fact]
         public void ProductPicturesAreShownAndSavedBackWithTheirPositions()
         {
-            foreach (string file in new[] { "a.png", "b.png" })
-            {
-                using (Bitmap bmp = new Bitmap(8, 8))
-                {
-                    bmp.Save(file, ImageFormat.Png);
-                }
-            }
+            SavePictures("a.png", "b.png");
             JArray imgs = new JArray(Img(Path.Combine(Dir, "a.png"), 1), Img(Path.Combine(Dir, "b.png"), 2));
             JObject product = new JObject { ["GOODS_IMG_PATH"] = imgs.DeepClone() };
             ProductEditDialog dlg = new ProductEditDialog(new ShopOBJ { MALL_TYPE = EMallType.eDSC }, product);
@@ -257,6 +244,17 @@ namespace tests
             Assert.Equal(DialogResult.OK, result);
         }
 
+        private static void SavePictures(params string[] files)
+        {
+            foreach (string file in files)
+            {
+                using (Bitmap bmp = new Bitmap(8, 8))
+                {
+                    bmp.Save(file, file.EndsWith(".png") ? ImageFormat.Png : ImageFormat.Jpeg);
+                }
+            }
+        }
+
         private static JObject Img(string path, int position)
         {
             return new JObject { ["IMG_PATH"] = path, ["POSITION"] = position };
@@ -354,14 +352,6 @@ namespace tests
         private static Button Button(Control parent, string text)
         {
             return All(parent).OfType<Button>().First(b => b.Text == text);
-        }
-
-        /// <summary>
-        /// What a mouse click on the control raises.
-        /// </summary>
-        private static void RaiseClick(Control control)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         /// <summary>

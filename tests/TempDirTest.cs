@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -20,6 +22,14 @@ namespace tests
             Dir = Path.Combine(Path.GetTempPath(), "shoplink-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;
+        }
+
+        /// <summary>
+        /// What a mouse click on the control raises, also on a control that starts hidden.
+        /// </summary>
+        protected static void RaiseClick(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         public void Dispose()
