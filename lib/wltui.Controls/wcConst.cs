@@ -72,6 +72,7 @@ namespace wltui.Controls
         public const string WEIGHT_price_6 = "WEIGHT_price_6";
         public const string WEIGHT_price_85 = "WEIGHT_price_85";
         public const string WEIGHT_price_9 = "WEIGHT_price_9";
+        public const string WEIGHT_price_90 = "WEIGHT_price_90";
 
         // 内胆菜单的标题与价格
         public const string INSIDETX_112X = "INSIDETX_112X";

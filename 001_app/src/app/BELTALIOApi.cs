@@ -80,7 +80,10 @@ namespace app
             // Any other non-200 status returns an empty string, which the caller cannot tell apart
             // from an empty body.
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return string.Empty;
+            }
 
             // The body is always decoded as UTF-8, whatever charset the response declares.
             var reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
@@ -130,7 +133,10 @@ namespace app
             HttpWebResponse res = web.GetResponse() as HttpWebResponse;
 
             if (res.StatusCode != HttpStatusCode.OK)
+            {
+                res.Close();
                 return string.Empty;
+            }
 
             var stream = new StreamReader(res.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
                 var source = stream.ReadToEnd();
@@ -147,7 +153,7 @@ namespace app
         #region cat add
 
         /// <summary>
-        /// 调取 ecshop 导入 BELTALIO 品牌数据 API
+        /// 调取 ecshop 导入 BELTALIO 品类数据 API
         /// </summary>
         /// <param name="api_url"></param>
         /// <param name="boundary"></param>
@@ -161,8 +167,8 @@ namespace app
             {
                 // As in do_brand_add, the path is appended only when the address does not already
                 // end with it.
-                if (!asset.EndsWith("/ecopen/brand/add"))
-                    asset += "/ecopen/brand/add";
+                if (!asset.EndsWith("/ecopen/cat/add"))
+                    asset += "/ecopen/cat/add";
 
                 Console.WriteLine(asset);
                 return null;
@@ -187,7 +193,10 @@ namespace app
             HttpWebResponse res = request.GetResponse() as HttpWebResponse;
 
             if (res.StatusCode != HttpStatusCode.OK)
+            {
+                res.Close();
                 return "";
+            }
 
             var stream = new StreamReader(res.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var result = stream.ReadToEnd();
@@ -234,7 +243,10 @@ namespace app
             HttpWebResponse res = request.GetResponse() as HttpWebResponse;
 
             if (res.StatusCode != HttpStatusCode.OK)
+            {
+                res.Close();
                 return string.Empty;
+            }
 
             var stream = new StreamReader(res.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var source = stream.ReadToEnd();
@@ -308,7 +320,10 @@ namespace app
             HttpWebResponse response = request.GetResponse() as HttpWebResponse;
 
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return string.Empty;
+            }
 
             var reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var result = reader.ReadToEnd();
@@ -376,7 +391,10 @@ namespace app
             HttpWebResponse response = request.GetResponse() as HttpWebResponse;
 
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return string.Empty;
+            }
 
             var reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var result = reader.ReadToEnd();
@@ -442,7 +460,10 @@ namespace app
                 HttpWebResponse response = request.GetResponse() as HttpWebResponse;
 
                 if (response.StatusCode != HttpStatusCode.OK)
+                {
+                    response.Close();
                     return false;
+                }
 
                 // Closing the response frees the kept-alive connection for reuse.
                 response.Close();
@@ -497,7 +518,10 @@ namespace app
             HttpWebResponse response = request.GetResponse() as HttpWebResponse;
 
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return false;
+            }
 
             // The body is read and then dropped. Only a 200 status decides the true result.
             var reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
@@ -583,7 +607,10 @@ namespace app
             HttpWebResponse response = request.GetResponse() as HttpWebResponse;
 
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return string.Empty;
+            }
 
             var reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var result = reader.ReadToEnd();
@@ -619,12 +646,13 @@ namespace app
             for (int i = 0, count = names.Length; i < count; i++)
             {
                 var name = names[i] != null ? names[i].Trim() : "";
+                matchedName = "";
 
                 // Values or units shorter than the name list are padded with empty strings.
                 var value = values.Length > i && values[i] != null ? values[i].Trim() : "";
                 var unit = units.Length > i && units[i] != null ? units[i].Trim() : "";
 
-                int asset_type = (name.ToUpper() == "SIZE" && value == "长_宽_高") ? 2 : (name.ToUpper() == "STRING"? 0 : 1);
+                int asset_type = (name.ToUpper() == "SIZE" && values.Length >= i + 3 && String.Join("_", values, i, 3) == "长_宽_高") ? 2 : (name.ToUpper() == "STRING"? 0 : 1);
 
                 new Action(() =>
                 {
@@ -695,7 +723,10 @@ namespace app
                 HttpWebResponse res = request.GetResponse() as HttpWebResponse;
 
                 if (res.StatusCode != HttpStatusCode.OK && res.StatusCode != HttpStatusCode.BadRequest)
+                {
+                    res.Close();
                     return string.Empty;
+                }
 
                 var stream = new StreamReader(res.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
                 var source = stream.ReadToEnd();
@@ -708,13 +739,11 @@ namespace app
             }
             catch (Exception ex)
             {
-                // Console.ReadLine waits for a line of input before the failure text is returned.
                 Console.WriteLine(ex.Message);
-                Console.ReadLine();
 
                 // On any exception the caller gets a status "fail" object carrying the message
                 // instead of an exception.
-                return "{\"status\":\"fail\",\"msg\":\"" + ex.Message + "\"}";
+                return "{\"status\":\"fail\",\"msg\":" + JsonConvert.ToString(ex.Message) + "}";
             }
         }
 
@@ -755,7 +784,10 @@ namespace app
             HttpWebResponse res = request.GetResponse() as HttpWebResponse;
 
             if (res.StatusCode != HttpStatusCode.OK)
+            {
+                res.Close();
                 return string.Empty;
+            }
 
             var stream = new StreamReader(res.GetResponseStream(), Encoding.GetEncoding("UTF-8"));
             var source = stream.ReadToEnd();

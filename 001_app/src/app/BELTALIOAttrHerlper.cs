@@ -140,20 +140,19 @@ namespace app
             for (int j = 0, count = values.Length; j < count; j++)
             {
                 var str = values[j];
-                // "=" takes the next piece as the id, so "=|5" keeps the one entry with id 5.
-                // First throws when no entry matches, and "=" as the last piece reads past the
-                // array.
+                // An operator takes the next piece as its operand; an operator as the last piece
+                // has none and selects nothing.
+                var operand = j + 1 < count ? values[j + 1].Trim() : null;
+                // "=" keeps the entry whose id is the next piece, so "=|5" keeps the entry with
+                // id 5; an id not in the list selects nothing.
                 if (str.Trim() == "=")
                 {
                     // 等于
-                    attr.attr_val_id = new HashSet<dynamic>
-                    {
-                        // 目标元素并非是 散装 beltalio 原生
-                        // BELTALIOAttr对象 类型 的 attr_val_id 属性
-                        // 而是 attr_val_list 值集列表子对象
-                        // 从该对象取得值集
-                        attr.attr_val_list.First(v => v.attr_val_id.ToString() == values[j+1].Trim())
-                    };
+                    // 目标元素并非是 散装 beltalio 原生
+                    // BELTALIOAttr对象 类型 的 attr_val_id 属性
+                    // 而是 attr_val_list 值集列表子对象
+                    // 从该对象取得值集
+                    attr.attr_val_id = new HashSet<dynamic>(attr.attr_val_list.Where(v => v.attr_val_id.ToString() == operand));
                     break;
                 }
                 else if (">" == str.Trim() || "<" == str.Trim()
@@ -165,37 +164,34 @@ namespace app
                         attr._state = "=";
                     }
 
-                    // The comparison follows _state, not the operator piece itself, and always
-                    // compares with the first piece.
+                    // The comparison follows _state, not the operator piece itself, and compares
+                    // with the piece after the operator.
                     switch(attr._state)
                     {
                         case "=":
                             // 等于
-                            attr.attr_val_id = new HashSet<dynamic>
-                            {
-                                // 目标元素并非是 散装 beltalio 原生
-                                // BELTALIOAttr对象 类型 的 attr_val_id 属性
-                                // 而是 attr_val_list 值集列表子对象
-                                // 从该对象取得值集
-                                attr.attr_val_list.First(v => v.attr_val_id.ToString() == values[0].Trim())
-                            };
+                            // 目标元素并非是 散装 beltalio 原生
+                            // BELTALIOAttr对象 类型 的 attr_val_id 属性
+                            // 而是 attr_val_list 值集列表子对象
+                            // 从该对象取得值集
+                            attr.attr_val_id = new HashSet<dynamic>(attr.attr_val_list.Where(v => v.attr_val_id.ToString() == operand));
                             break ;
                         case ">":
                             // 大于
-                            attr.attr_val_id = attr.attr_val_list.FindAll(v => Convert.ToDouble(v.attr_val_id.ToString()) > Convert.ToDouble(values[0].Trim()));
+                            attr.attr_val_id = attr.attr_val_list.FindAll(v => operand != null && Convert.ToDouble(v.attr_val_id.ToString()) > Convert.ToDouble(operand));
                             break;
                         case "<":
                             // 小于
-                            attr.attr_val_id = attr.attr_val_list.FindAll(v => Convert.ToDouble(v.attr_val_id.ToString()) < Convert.ToDouble(values[0].Trim()));
+                            attr.attr_val_id = attr.attr_val_list.FindAll(v => operand != null && Convert.ToDouble(v.attr_val_id.ToString()) < Convert.ToDouble(operand));
                             break;
 
                         case "<=":
                             // 小于等于
-                            attr.attr_val_id = attr.attr_val_list.FindAll(v => Convert.ToDouble(v.attr_val_id.ToString()) <= Convert.ToDouble(values[0].Trim()));
+                            attr.attr_val_id = attr.attr_val_list.FindAll(v => operand != null && Convert.ToDouble(v.attr_val_id.ToString()) <= Convert.ToDouble(operand));
                             break;
                         case ">=":
                             // 大于等于
-                            attr.attr_val_id = attr.attr_val_list.FindAll(v => Convert.ToDouble(v.attr_val_id.ToString()) >= Convert.ToDouble(values[0].Trim()));
+                            attr.attr_val_id = attr.attr_val_list.FindAll(v => operand != null && Convert.ToDouble(v.attr_val_id.ToString()) >= Convert.ToDouble(operand));
                             break;
                     }
 
@@ -214,9 +210,9 @@ namespace app
                     {
                         double v;
                         var re = Double.TryParse(item.attr_val_id.ToString(), out v);
-                        // An inclusive range from the first to the third piece: "10|to|20" keeps
-                        // ids 10 through 20. At least three pieces are required.
-                        return re && (v >= Convert.ToDouble(values[0].Trim()) && v <= Convert.ToDouble(values[2].Trim()));
+                        // An inclusive range from the first to the last piece: "10|to|20" keeps
+                        // ids 10 through 20, a single number "5" only id 5.
+                        return re && (v >= Convert.ToDouble(values[0].Trim()) && v <= Convert.ToDouble(values[count - 1].Trim()));
                     });
 
                     break;
@@ -249,7 +245,10 @@ namespace app
             // 1 means a 200 reply and 0 another success status. Error statuses throw from
             // GetResponse instead.
             if (response.StatusCode != HttpStatusCode.OK)
+            {
+                response.Close();
                 return 0;
+            }
 
             response.Close();
             response = null;

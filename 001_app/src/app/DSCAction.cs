@@ -184,7 +184,7 @@ namespace app
         /// </summary>
         public static bool do_cat_get_lst(Action<string> act_prog = null)
         {
-            string url = "http://api.dsc.example/base_api/v2/users/tokens?nonstr=7512&timestamp=1472353039&signature=YOUR_SIGNATURE" + DSCAction._shop_url;
+            string url = DSCAction._shop_url + "/base_api/v2/users/tokens?nonstr=7512&timestamp=1472353039&signature=YOUR_SIGNATURE";
             UriBuilder builder = new UriBuilder(url);
             JObject para = new JObject();
             para.Add("email", "admin@shop.example");
@@ -263,6 +263,7 @@ namespace app
 
             string goodsimage = value.Value<string>("img_url");//img_url "img_name":        "hello_up.jpg"
             string originalimg = value.Value<string>("thumb_url");//  thumb_url
+            string goodsdesc = value.Value<string>("goods_desc");//商品详情
 
 
 
@@ -299,13 +300,10 @@ namespace app
             "&postindiv=" + postindiv +
             "&is_night=" + isnight +
             "&hot_sell="+cod+
-            "&is_buy_local=0" +
+            "&is_buy_local=" + islocalbuy +
             "&goods_brief=" + brief +
-            "&goods_desc=<p>12 3 65464654 64 64345 643 643 654</p>" +
-            "&goods_image=images/201704/source_img/4888_P_1490093154444.jpg" +
-            "&goods_image=images/201704/goods_img/4888_P_14900931538891.jpg" +
-            "&goods_image=images/201704/source_img/900_P_1490493068591.jpg" +
-            "&goods_image=images/201704/goods_img/900_P_14904930685771.jpg" +
+            "&goods_desc=" + goodsdesc +
+            "&goods_image=" + goodsimage +
             "&goods_label=3" +
             "&original_img=" + originalimg +
             "&action=goods_exportall" +
@@ -322,11 +320,9 @@ namespace app
                      Do_VisitCallBackTips("【商品添加】失败");
                      return;
                  }
+                 Do_VisitCallBackTips("【商品添加】 成功 ");
 
              });
-            // This tip is shown on every call, whatever the callback reports. On a null reply both
-            // the failure tip and this one appear.
-            Do_VisitCallBackTips("【商品添加】 成功 ");
             return true;
         }
 
@@ -424,7 +420,10 @@ namespace app
 
             CefAction.GetAction(url, (chk) =>
             {
-                // Parsing happens before the login check, so a null or non-JSON reply throws here.
+                // A failed request (null) or a page that is no JSON, such as the login page, gives
+                // no attributes.
+                if (chk == null || !chk.TrimStart().StartsWith("{"))
+                    return;
                 JObject jobj = JObject.Parse(chk);
               
                 if (check_login_status() == false)
@@ -510,11 +509,11 @@ namespace app
 
 
             string goods_id = "goods_id=" + info;
-            string attr_array = "";
+            string attr_array = b;
             string url = DSCAction._shop_url +
-            "/dsc/admin/goods.php?goods_id=284&act=add_goods_attr" 
+            "/dsc/admin/goods.php?act=add_goods_attr" 
             + "&" + goods_id;
-            string pp = "action=append&goods_id=283&attr_id=" + attr_array + "&attr_value=" + pool + "&attr_price=&attr_type=0&attr_sort=0&attr_img_file=&attr_img_url=&attr_form_id=0&sku_goods_id=s264_866243029705698&attr_states=0";
+            string pp = "action=append&" + goods_id + "&attr_id=" + attr_array + "&attr_value=" + pool + "&attr_price=&attr_type=0&attr_sort=0&attr_img_file=&attr_img_url=&attr_form_id=0&sku_goods_id=s264_866243029705698&attr_states=0";
 
             MapVisitor(ref pp, "sId");
             CollectVisitor(url, "application/x-www-form-urlencoded", pp, (chk) =>
@@ -671,7 +670,7 @@ namespace app
                              "width%3A'160'%2C%0A" +
                             "lazy_load%3A''%0A%7D%7D%2C%0A" +
                             "type%3A'img-base64'%7D%2C%0A" +
-                       "%0Atype%3A0" + "%7D", VallaLor.get_image_filename(last[1]), VallaLor.get_image_filesize(last[1]), "image%2Fjpeg", VallaLor.toBase64(val.getBytes()));
+                       "%0Atype%3A0" + "%7D", VallaLor.get_image_filename(last[1]), VallaLor.get_image_filesize(last[1]), "image%2Fjpeg", Uri.EscapeDataString(VallaLor.toBase64(val.getBytes())));
             // The whole payload, base64 image data included, travels in the query string. Base64
             // takes four characters for every three bytes, so a 30,000-byte image adds 40,000
             // characters to the URL.
@@ -743,8 +742,10 @@ namespace app
                       chk = chk.Replace("\"", "").Replace("\\", "");
                       int pbb = chk.IndexOf("url:");
                       int pbc = chk.LastIndexOf(",message");
-                      // The slice runs from just after "url:" to the last ",message". If either
-                      // marker is missing, the index is -1 and Substring throws.
+                      // The slice runs from just after "url:" to the last ",message". A reply
+                      // without both markers, such as an error reply, carries no image address.
+                      if (pbb == -1 || pbc < pbb + 4)
+                          return;
                       string image_url = chk.Substring(pbb + 4, pbc - pbb - 4);
 
                       if (true)

@@ -87,7 +87,7 @@ namespace app
                         for (int k = 0; k < JayArr.Count; k++)
                         {
 
-                            string ss = (k == 0 ? "" : (string)((JObject)((JArray)((JObject)jarr[k - 1])["taglist"])[0])["taginfo"]["idlist"]);                            
+                            string ss = (k == 0 ? "" : (string)jarr[k - 1].SelectToken("taglist[0].taginfo.idlist") ?? "");                            
 
                             // The result is empty only when the tag's idlist is empty. Each entry
                             // then adds the full position array or k, ending with ";".

@@ -85,9 +85,9 @@ namespace app
 
             new Func<string>(() =>
             {
-                // When the text does not match the pattern, comma parts are de-emptied and sorted
-                // as text, so "3,10,,2" becomes "10,2,3".
-                if (!new Regex(@"^[\\d\,]+$", RegexOptions.IgnoreCase).IsMatch(attrList))
+                // A plain list of numbers and commas is kept as it is; any other text has its
+                // comma parts de-emptied and sorted as text, so "b,,a" becomes "a,b".
+                if (!new Regex(@"^[\d,]+$", RegexOptions.IgnoreCase).IsMatch(attrList))
                 {
                     var sorted = attrList.Split(',').
                                     Where(o => !String.IsNullOrEmpty(o)).

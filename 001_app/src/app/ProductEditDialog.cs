@@ -63,6 +63,7 @@ namespace app {
             this.skuInfo.SaveBigData();
             this.baseInfo.SaveBigData();
             this.imgInfo.SaveBigData();
+            this.attrInfo.SaveBigData();
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 

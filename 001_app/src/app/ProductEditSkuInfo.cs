@@ -535,7 +535,7 @@ namespace app {
                     lblPrice.Text = wcConst.WEIGHT_price_45;
                     break;
                 case wcConst.WEIGHT_capacity_90:
-                    lblPrice.Text = wcConst.WEIGHT_price_85;
+                    lblPrice.Text = wcConst.WEIGHT_price_90;
                     break;
                 default:
                     break;
