@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
@@ -44,6 +45,22 @@ namespace tests
             TableFactory.ExportSaveAs(task, "tbJdLink", "out/links.json");
             JArray exported = JArray.Parse(File.ReadAllText("out/links.json"));
             Assert.Equal("[{\"sTitle\":\"a\"}]", exported.ToString(Newtonsoft.Json.Formatting.None));
+        }
+
+        [Fact]
+        public void RuleFillsADateColumnWhoseDefaultIsNoDate()
+        {
+            TableFactory.add_table("tbDated", new tbBase(typeof(DatedItem)));
+            DataRow row = TableFactory.get_table("tbDated").BestGetDataTableMethod().NewRow();
+            JArray rules = JArray.Parse("[{'enable':true,'source_attr':'dUpdated','src_attr':'dUpdated'}]");
+            TableFactory.GetDataRow("tbDated", row, new DatedItem { dUpdated = new DateTime(2024, 5, 1) }, rules);
+            Assert.Equal(new DateTime(2024, 5, 1), row["dUpdated"]);
+        }
+
+        public class DatedItem
+        {
+            public int Id { get; set; }
+            public DateTime dUpdated { get; set; }
         }
 
         [Fact]

@@ -129,7 +129,7 @@ namespace app
                 {
                     if (t.FieldType.Name == "Int32")
                     {
-                        if (t.GetValue(AssetConfig) == null || "0".Equals(t.GetValue(AssetConfig)))
+                        if (t.GetValue(AssetConfig) == null || 0.Equals(t.GetValue(AssetConfig)))
                         {
                             t.SetValue(AssetConfig, 10);
                         }

@@ -63,11 +63,11 @@ namespace app
                                                              {231020, 231120, null, 231420,231120 ,46},
                                                              {231520, 231620, null, 231840,231940 ,47},
                                                              {227541, 227641, new Downer047AliExpressApi(), 227929,228028 ,49},
-                                                             {228278, 228378, new Downer048PddApi(), 228633,228763 ,5},
+                                                             {228278, 228378, new Downer048PddApi(), 228633,228763 ,48},
                                                              {228977, 229077, new Downer049EbayApi(), 229317,229477 ,50},
                                                              {229668, 229768, new Downer050DhgateApi(), 229937,230036 ,51},
                                                              {230240, 230340, new Downer051KaolaApi(), 230581,230684 ,52},
-                                                             {230917, 231017, new Downer052YouzanApi(), 231255,231355 ,52}};
+                                                             {230917, 231017, new Downer052YouzanApi(), 231255,231355 ,53}};
 
         /// <summary>
         /// NoInlining keeps the JIT from folding this method into its callers. The method therefore

@@ -224,12 +224,12 @@ namespace app
                             // instead of a date.
                             str_val = refdr[dc.ColumnName] is DateTime && ((DateTime)refdr[dc.ColumnName]) < (new DateTime(1000)) ? null : refdr[dc.ColumnName].ObjectToString();
                             // Non-string columns cannot take "" or the text "null", so these
-                            // become DBNull-style nulls. String columns keep them as text.
+                            // become DBNull. String columns keep them as text.
                             if (("".Equals(str_val) || "null".Equals(str_val)) && typeof(String).Equals(dc.DataType) == false)
                             {
                                 str_val = null;
                             }
-                            dr[dc.ColumnName] = str_val;
+                            dr[dc.ColumnName] = (object)str_val ?? DBNull.Value;
                         }
 
                         // Rules are applied in array order, so when several enabled rules name the
