@@ -42,6 +42,21 @@ namespace tests
         }
 
         [Fact]
+        public void ProductConfHelpUrlAppliesWithoutAnAgentFile()
+        {
+            settings.PRODUCT_CONF["CONF_HELP_URL"] = "http://help.example/";
+            try
+            {
+                Assert.True(Start());
+                Assert.Equal("http://help.example/", AppSetting.GetRef().SERVICE_HELP_URL);
+            }
+            finally
+            {
+                settings.PRODUCT_CONF.Remove("CONF_HELP_URL");
+            }
+        }
+
+        [Fact]
         public void AgentFileThatIsNotJsonKeepsDefaults()
         {
             File.WriteAllText("agent.so", "not json");

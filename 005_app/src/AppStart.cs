@@ -107,7 +107,7 @@ namespace app
                     AppSetting.GetRef().SHOW_PAY = settings.PRODUCT_CONF.GetParamStr("CONF_SHOWPAY", "");
                 }
 
-                if (settings.PRODUCT_CONF.GetParamStr("CONF_HELP_URL", "").IsTrue())
+                if (settings.PRODUCT_CONF.GetParamStr("CONF_HELP_URL", "") != string.Empty)
                 {
                     AppSetting.GetRef().SERVICE_HELP_URL = settings.PRODUCT_CONF.GetParamStr("CONF_HELP_URL", "");
                 }

@@ -18,15 +18,4 @@ namespace wltcs.Util
             return value.ToString();
         }
     }
-
-    public static class StringExtensions
-    {
-        /// <summary>
-        /// "TRUE" in any case counts as true.
-        /// </summary>
-        public static bool IsTrue(this string value)
-        {
-            return string.Equals(value, "TRUE", StringComparison.OrdinalIgnoreCase);
-        }
-    }
 }
