@@ -226,6 +226,8 @@ namespace tests
             Assert.Equal("男装 新款", TbBatchEditProductName.get_new_name("男装", rules));
             Assert.Equal("", TbBatchEditProductName.get_new_name("2024新款男装", rules));
             Assert.Equal(new string('衣', 58) + " 新", TbBatchEditProductName.get_new_name(new string('衣', 58), rules));
+            rules.TrySetParam("rule2", "");
+            Assert.Equal("", TbBatchEditProductName.get_new_name("男装", rules));
         }
 
         private string[] Messages()

@@ -113,7 +113,7 @@ namespace app
 
         public override IntPtr BestGetHWnd()
         {
-            return (IntPtr)(object)null;
+            return IntPtr.Zero;
         }
 
         internal static void SetObserver() {
@@ -183,7 +183,7 @@ namespace app
 
         internal static IntPtr CompareObserver(object b)
         {
-            return (IntPtr)(object)null;
+            return IntPtr.Zero;
         }
         
         /// <summary>

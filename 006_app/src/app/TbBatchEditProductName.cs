@@ -91,9 +91,9 @@ namespace app
             //获取第一个词//第一个词直接加
             List<tbproxy.taobao.api.entity.KeyWord> first_hot_words = wltui.MyUtil.GetMMKeyWords(r2_find);
             var kw = first_hot_words.Find(o => o.Capability == 1);
-            // An empty string means the title already holds the keyword, so callers must treat ""
-            // as "leave unchanged". Contains is an ordinal, case-sensitive match.
-            if (title.Contains(kw.Key))
+            // An empty string means there is no keyword or the title already holds it, so callers
+            // must treat "" as "leave unchanged". Contains is an ordinal, case-sensitive match.
+            if (kw == null || title.Contains(kw.Key))
                 return "";
             string ret_title = title + " " + kw.Key;
             // Length counts UTF-16 characters, so each Chinese character counts as one. Example: a
