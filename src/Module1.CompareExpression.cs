@@ -17,7 +17,7 @@ using wlt.common.algo;
 using System.Runtime.CompilerServices;
 using wlt.common;
 
-internal class Module1
+internal partial class Module1
 {
     /// <summary>
     /// Only forwards to ReadAlgo. NoInlining keeps this method as its own frame in stack traces.

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-class Module1
+partial class Module1
 {
     /// <summary>
     /// Only forwards to PolicyManager.FillPrinter and has no logic of its own.
