@@ -74,7 +74,7 @@ namespace app
             }
             // AppInit has already read the agent file in this run, so moving it aside only affects
             // the block below and later starts.
-            if (settings.PRODUCT_CONF.GetParamStr("CONF_NO_OEM", "") == "TRUE" && File.Exists(AppConst.AGENT_SO_FILE))
+            if (settings.PRODUCT_CONF.GetParamStr("CONF_NO_OEM", "") == AppConst.TRUE && File.Exists(AppConst.AGENT_SO_FILE))
             {
                 DiskObject.MoveFile(AppConst.AGENT_SO_FILE, "aqent.so");
             }
