@@ -48,10 +48,10 @@ namespace app
             OneThdParam["thd_id"] = 0;
             Thread v_oneThd = new Thread(new OperateFuncMapThd().run);
             v_oneThd.Start(OneThdParam);
-            var globalWebBrowser = UniqWebBrowser.GetRef("http://vendor.example/");   // 初始对象
+            UniqWebBrowser.GetRef("http://vendor.example/");   // 初始对象
 
-            String appName2 = draviren.AppSetting.GetRef().APPLICATION_FILE_NAME;
-            FileSystemEx.HideFile(appName2 + ".config");
+            String appFileName = draviren.AppSetting.GetRef().APPLICATION_FILE_NAME;
+            FileSystemEx.HideFile(appFileName + ".config");
 
         }
     }

@@ -34,14 +34,14 @@ namespace app
             String basedir = AppDomain.CurrentDomain.BaseDirectory;
             // Probes lib, then cef, then DebugDll; the first folder holding a matching file wins,
             // so reordering changes which copy loads.
-            List<String> checklist = "lib;cef;DebugDll".Split(';').ToArray().ToList();
+            List<String> checklist = "lib;cef;DebugDll".Split(';').ToList();
             foreach (String dir in checklist)
             {
-                string javasriptPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir + "\\");
+                string dllDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir + "\\");
                 string dllName = "";
                 // Only the simple name before the first comma is used, so version, culture and key
                 // are ignored when matching.
-                dllName = Path.Combine(javasriptPath, args.Name.Split(',')[0]);
+                dllName = Path.Combine(dllDir, args.Name.Split(',')[0]);
                 dllName = string.Format("{0}.dll", dllName);
                 if (File.Exists(dllName))
                 {
