@@ -77,7 +77,7 @@ namespace app
             }
 
             // 有OEM设置 - 把agent.so使文件名 路径改为 aqent.so
-            String NO_OEM = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_NO_OEM", "");
+            String NO_OEM = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_NO_OEM", "");
             // Only the exact upper-case "TRUE" counts. A missing key yields "" and leaves agent.so
             // in place.
             if (NO_OEM == AppConst.TRUE)
@@ -95,34 +95,34 @@ namespace app
             if (!File.Exists(AppConst.AGENT_SO_FILE))
             {
                 // 设置推荐信息 - 在显示到控件时取 draviren.AppSetting
-                string QQ = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_QQ", "");
+                string QQ = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_QQ", "");
                 if (QQ != String.Empty)
                 {
-                    AppSetting.GetRef().SERVICE_QQ = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_QQ", "");
+                    AppSetting.GetRef().SERVICE_QQ = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_QQ", "");
                 }
 
-                string QUN = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_QUN", "");
+                string QUN = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_QUN", "");
                 if (QUN != String.Empty)
                 {
-                    AppSetting.GetRef().QQ_QUN = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_QUN", "");
+                    AppSetting.GetRef().QQ_QUN = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_QUN", "");
                 }
 
-                string VIP_QUN = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_VIPQUN", "");
+                string VIP_QUN = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_VIPQUN", "");
                 if (VIP_QUN != String.Empty)
                 {
-                    AppSetting.GetRef().QQ_VIPQUN = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_VIPQUN", "");
+                    AppSetting.GetRef().QQ_VIPQUN = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_VIPQUN", "");
                 }
 
-                string price = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_PRICE", "");
+                string price = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_PRICE", "");
                 if (price != String.Empty)
                 {
-                    AppSetting.GetRef().SOFT_PRICE = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_PRICE", "");
+                    AppSetting.GetRef().SOFT_PRICE = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_PRICE", "");
                 }
 
-                string show_pay = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_SHOWPAY", "");
+                string show_pay = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_SHOWPAY", "");
                 if (show_pay != String.Empty)
                 {
-                    AppSetting.GetRef().SHOW_PAY = DictionaryExtensions.GetParamStr((Dictionary<string, object>)settings.PRODUCT_CONF, "CONF_SHOWPAY", "");
+                    AppSetting.GetRef().SHOW_PAY = DictionaryExtensions.GetParamStr(settings.PRODUCT_CONF, "CONF_SHOWPAY", "");
                 }
             }
 

@@ -33,8 +33,7 @@ namespace app
             // This must come before the first AppLog call so every message uses this config.
             LogConfer.ReadConf("./conf/log4net.a");
 
-            string log_info = null;
-            log_info = "Main"; AppLog.SystemLog.Info(log_info);
+            AppLog.SystemLog.Info("Main");
 
             // 创建CONSOLE控制台
             ConsoleEx.CreateConsole();
@@ -64,8 +63,7 @@ namespace app
             }
 
             ////////////////////////////////////////////////////////////////////////
-            log_info = "继续运行...";
-            AppLog.SystemLog.Info(log_info);
+            AppLog.SystemLog.Info("继续运行...");
 
             CefSettingClass.InitializeCefSetting(false);
 
