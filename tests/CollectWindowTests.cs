@@ -109,7 +109,7 @@ namespace tests
             using (SubPanelJdCollect jd = new SubPanelJdCollect { TaskParamsSettingJson = settings })
             using (SubPanelPddCollect pdd = new SubPanelPddCollect { TaskParamsSettingJson = settings })
             {
-                foreach (var (name, window, modes) in new (string, Form, string)[] { ("京东", jd, "producer"), ("拼多多", pdd, "dropDownButtonCollect") })
+                foreach (var (name, window, modes) in new (string, Form, string)[] { ("京东", jd, "dropDownButtonCollect"), ("拼多多", pdd, "dropDownButtonCollect") })
                 {
                     window.Show();
                     BarItem keyword = Menu(window, modes).Single(i => i.Caption == "关键词模式");
@@ -135,7 +135,7 @@ namespace tests
             {
                 try
                 {
-                    foreach (var (name, window, modes, resume) in new (string, Form, string, string)[] { ("京东", jd, "producer", "m_RulePool"), ("拼多多", pdd, "dropDownButtonCollect", "btnContinueCollect") })
+                    foreach (var (name, window, modes, resume) in new (string, Form, string, string)[] { ("京东", jd, "dropDownButtonCollect", "btnContinueCollect"), ("拼多多", pdd, "dropDownButtonCollect", "btnContinueCollect") })
                     {
                         window.Show();
                         dynamic entry = Entry(window);
@@ -250,7 +250,7 @@ namespace tests
         /// </summary>
         private static dynamic Entry(Form window)
         {
-            return window.GetType().GetField(window is SubPanelJdCollect ? "list" : "linkEntryCustom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+            return window.GetType().GetField("linkEntryCustom", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
         }
     }
 }

@@ -8,70 +8,70 @@ namespace app
         #region Windows 窗体设计器生成的代码
         private void InitializeComponent()
         {
-            this.m_Map = new System.ComponentModel.Container();
+            this.components = new System.ComponentModel.Container();
             this.panelToolbar = new DevExpress.XtraEditors.PanelControl();
             this.label16 = new DevExpress.XtraEditors.LabelControl();
-            this._Stub = new DevExpress.XtraEditors.SimpleButton();
-            this.producer = new DevExpress.XtraEditors.DropDownButton();
-            this._Printer = new DevExpress.XtraEditors.SimpleButton();
-            this.m_RulesPool = new wltui.Controls.VLine();
-            this.filterPool = new DevExpress.XtraEditors.DropDownButton();
-            this.m_RulePool = new DevExpress.XtraEditors.SimpleButton();
-            this._FieldPool = new wltui.Controls.ContinueButton();
-            this.eventPool = new DevExpress.XtraEditors.ProgressBarControl();
-            this.m_ThreadPool = new DevExpress.XtraTab.XtraTabControl();
-            this.m_ConsumerPool = new DevExpress.XtraTab.XtraTabPage();
-            this._ImporterPool = new DevExpress.XtraTab.XtraTabPage();
-            this._Dic = new DevExpress.XtraEditors.SplitContainerControl();
-            this._PoolPool = new DevExpress.XtraEditors.GroupControl();
-            this.model = new DevExpress.XtraGrid.GridControl();
-            this.authentication = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.m_ProccesorPool = new DevExpress.XtraRichEdit.RichEditControl();
-            this.m_AlgoPool = new DevExpress.XtraBars.Alerter.AlertControl();
-            this._Container = new DevExpress.XtraBars.BarManager(this.m_Map);
-            this._Value = new DevExpress.XtraBars.BarDockControl();
-            this.m_Listener = new DevExpress.XtraBars.BarDockControl();
-            this.adapter = new DevExpress.XtraBars.BarDockControl();
-            this.m_Configuration = new DevExpress.XtraBars.BarDockControl();
-            this._Queue = new DevExpress.XtraBars.BarManager(this.m_Map);
-            this.m_Reponse = new DevExpress.XtraBars.BarDockControl();
-            this.strategy = new DevExpress.XtraBars.BarDockControl();
-            this._Info = new DevExpress.XtraBars.BarDockControl();
-            this.m_Writer = new DevExpress.XtraBars.BarDockControl();
-            this._Advisor = new DevExpress.XtraBars.BarEditItem();
-            this._Server = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this._Database = new DevExpress.XtraBars.BarButtonItem();
-            this._Client = new DevExpress.XtraBars.BarButtonItem();
-            this._Class = new DevExpress.XtraBars.BarButtonItem();
-            this._Manager = new DevExpress.XtraBars.BarButtonItem();
-            this.m_Struct = new DevExpress.XtraBars.BarButtonItem();
-            this.m_Reg = new DevExpress.XtraBars.BarButtonItem();
-            this.tests = new DevExpress.XtraBars.BarButtonItem();
-            this.proc = new DevExpress.XtraBars.BarButtonItem();
-            this._CallbackPool = new DevExpress.XtraBars.BarButtonItem();
-            this.requestPool = new DevExpress.XtraBars.BarButtonItem();
-            this.m_Watcher = new DevExpress.XtraBars.PopupMenu(this.m_Map);
-            this._Role = new DevExpress.XtraBars.PopupMenu(this.m_Map);
-            this.m_ItemPool = new DevExpress.XtraBars.PopupMenu(this.m_Map);
+            this.btnCollect = new DevExpress.XtraEditors.SimpleButton();
+            this.dropDownButtonCollect = new DevExpress.XtraEditors.DropDownButton();
+            this.btnClearSession = new DevExpress.XtraEditors.SimpleButton();
+            this.vLine1 = new wltui.Controls.VLine();
+            this.dropDownButtonView = new DevExpress.XtraEditors.DropDownButton();
+            this.btnContinueCollect = new DevExpress.XtraEditors.SimpleButton();
+            this.continueButton1 = new wltui.Controls.ContinueButton();
+            this.progressBarControl1 = new DevExpress.XtraEditors.ProgressBarControl();
+            this.xtraTabControl1 = new DevExpress.XtraTab.XtraTabControl();
+            this.xtraTabPage1 = new DevExpress.XtraTab.XtraTabPage();
+            this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
+            this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
+            this.groupControlBrowser = new DevExpress.XtraEditors.GroupControl();
+            this.gridControlData = new DevExpress.XtraGrid.GridControl();
+            this.gridViewData = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.richEditControlLog = new DevExpress.XtraRichEdit.RichEditControl();
+            this.alertControl1 = new DevExpress.XtraBars.Alerter.AlertControl();
+            this.barManager1 = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControlTop = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlBottom = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlLeft = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
+            this.barManager2 = new DevExpress.XtraBars.BarManager(this.components);
+            this.barDockControl1 = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControl2 = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControl3 = new DevExpress.XtraBars.BarDockControl();
+            this.barDockControl4 = new DevExpress.XtraBars.BarDockControl();
+            this.barEditItem1 = new DevExpress.XtraBars.BarEditItem();
+            this.repositoryItemTextEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.barButtonItem1 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem2 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem3 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem4 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem5 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem6 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem7 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem8 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem9 = new DevExpress.XtraBars.BarButtonItem();
+            this.barButtonItem10 = new DevExpress.XtraBars.BarButtonItem();
+            this.popupMenuCollect = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenuView = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.popupMenu1 = new DevExpress.XtraBars.PopupMenu(this.components);
             this.panelToolbar.SuspendLayout();
-            this.m_ThreadPool.SuspendLayout();
-            this.m_ConsumerPool.SuspendLayout();
-            this._ImporterPool.SuspendLayout();
-            this._Dic.SuspendLayout();
-            this._PoolPool.SuspendLayout();
+            this.xtraTabControl1.SuspendLayout();
+            this.xtraTabPage1.SuspendLayout();
+            this.xtraTabPage2.SuspendLayout();
+            this.splitContainerControl1.SuspendLayout();
+            this.groupControlBrowser.SuspendLayout();
             this.SuspendLayout();
             // 
             // panelToolbar
             // 
             this.panelToolbar.Controls.Add(this.label16);
-            this.panelToolbar.Controls.Add(this._Stub);
-            this.panelToolbar.Controls.Add(this.producer);
-            this.panelToolbar.Controls.Add(this._Printer);
-            this.panelToolbar.Controls.Add(this.m_RulesPool);
-            this.panelToolbar.Controls.Add(this.filterPool);
-            this.panelToolbar.Controls.Add(this.m_RulePool);
-            this.panelToolbar.Controls.Add(this._FieldPool);
-            this.panelToolbar.Controls.Add(this.eventPool);
+            this.panelToolbar.Controls.Add(this.btnCollect);
+            this.panelToolbar.Controls.Add(this.dropDownButtonCollect);
+            this.panelToolbar.Controls.Add(this.btnClearSession);
+            this.panelToolbar.Controls.Add(this.vLine1);
+            this.panelToolbar.Controls.Add(this.dropDownButtonView);
+            this.panelToolbar.Controls.Add(this.btnContinueCollect);
+            this.panelToolbar.Controls.Add(this.continueButton1);
+            this.panelToolbar.Controls.Add(this.progressBarControl1);
             this.panelToolbar.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelToolbar.Name = "panelToolbar";
             this.panelToolbar.Size = new System.Drawing.Size(1000, 36);
@@ -82,262 +82,262 @@ namespace app
             this.label16.Name = "label16";
             this.label16.Text = "京东";
             // 
-            // _Stub
+            // btnCollect
             // 
-            this._Stub.Image = global::app.Properties.Resources.startsearch;
-            this._Stub.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this._Stub.Location = new System.Drawing.Point(70, 5);
-            this._Stub.Name = "_Stub";
-            this._Stub.Size = new System.Drawing.Size(100, 26);
-            this._Stub.Text = "开始采集";
-            this._Stub.Click += new System.EventHandler(this.ConcatRule);
+            this.btnCollect.Image = global::app.Properties.Resources.startsearch;
+            this.btnCollect.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.btnCollect.Location = new System.Drawing.Point(70, 5);
+            this.btnCollect.Name = "btnCollect";
+            this.btnCollect.Size = new System.Drawing.Size(100, 26);
+            this.btnCollect.Text = "开始采集";
+            this.btnCollect.Click += new System.EventHandler(this.btnCollect_Click);
             // 
-            // producer
+            // dropDownButtonCollect
             // 
-            this.producer.DropDownControl = this.m_Watcher;
-            this.producer.Location = new System.Drawing.Point(176, 5);
-            this.producer.Name = "producer";
-            this.producer.Size = new System.Drawing.Size(90, 26);
-            this.producer.Text = "采集模式";
+            this.dropDownButtonCollect.DropDownControl = this.popupMenuCollect;
+            this.dropDownButtonCollect.Location = new System.Drawing.Point(176, 5);
+            this.dropDownButtonCollect.Name = "dropDownButtonCollect";
+            this.dropDownButtonCollect.Size = new System.Drawing.Size(90, 26);
+            this.dropDownButtonCollect.Text = "采集模式";
             // 
-            // _Printer
+            // btnClearSession
             // 
-            this._Printer.Location = new System.Drawing.Point(272, 5);
-            this._Printer.Name = "_Printer";
-            this._Printer.Size = new System.Drawing.Size(80, 26);
-            this._Printer.Text = "清除会话";
-            this._Printer.Click += new System.EventHandler(this.FillRule);
+            this.btnClearSession.Location = new System.Drawing.Point(272, 5);
+            this.btnClearSession.Name = "btnClearSession";
+            this.btnClearSession.Size = new System.Drawing.Size(80, 26);
+            this.btnClearSession.Text = "清除会话";
+            this.btnClearSession.Click += new System.EventHandler(this.btnClearSession_Click);
             // 
-            // m_RulesPool
+            // vLine1
             // 
-            this.m_RulesPool.Location = new System.Drawing.Point(360, 6);
-            this.m_RulesPool.Name = "m_RulesPool";
-            this.m_RulesPool.Size = new System.Drawing.Size(2, 24);
+            this.vLine1.Location = new System.Drawing.Point(360, 6);
+            this.vLine1.Name = "vLine1";
+            this.vLine1.Size = new System.Drawing.Size(2, 24);
             // 
-            // filterPool
+            // dropDownButtonView
             // 
-            this.filterPool.DropDownControl = this._Role;
-            this.filterPool.Location = new System.Drawing.Point(370, 5);
-            this.filterPool.Name = "filterPool";
-            this.filterPool.Size = new System.Drawing.Size(70, 26);
-            this.filterPool.Text = "视图";
-            this.filterPool.Click += new System.EventHandler(this.CloneRule);
+            this.dropDownButtonView.DropDownControl = this.popupMenuView;
+            this.dropDownButtonView.Location = new System.Drawing.Point(370, 5);
+            this.dropDownButtonView.Name = "dropDownButtonView";
+            this.dropDownButtonView.Size = new System.Drawing.Size(70, 26);
+            this.dropDownButtonView.Text = "视图";
+            this.dropDownButtonView.Click += new System.EventHandler(this.dropDownButtonView_Click);
             // 
-            // m_RulePool
+            // btnContinueCollect
             // 
-            this.m_RulePool.Location = new System.Drawing.Point(446, 5);
-            this.m_RulePool.Name = "m_RulePool";
-            this.m_RulePool.Size = new System.Drawing.Size(80, 26);
-            this.m_RulePool.Text = "继续采集";
-            this.m_RulePool.Visible = false;
-            this.m_RulePool.Click += new System.EventHandler(this.PrintRule);
+            this.btnContinueCollect.Location = new System.Drawing.Point(446, 5);
+            this.btnContinueCollect.Name = "btnContinueCollect";
+            this.btnContinueCollect.Size = new System.Drawing.Size(80, 26);
+            this.btnContinueCollect.Text = "继续采集";
+            this.btnContinueCollect.Visible = false;
+            this.btnContinueCollect.Click += new System.EventHandler(this.btnContinueCollect_Click);
             // 
-            // _FieldPool
+            // continueButton1
             // 
-            this._FieldPool.Location = new System.Drawing.Point(532, 5);
-            this._FieldPool.Name = "_FieldPool";
-            this._FieldPool.Size = new System.Drawing.Size(60, 26);
-            this._FieldPool.Visible = false;
+            this.continueButton1.Location = new System.Drawing.Point(532, 5);
+            this.continueButton1.Name = "continueButton1";
+            this.continueButton1.Size = new System.Drawing.Size(60, 26);
+            this.continueButton1.Visible = false;
             // 
-            // eventPool
+            // progressBarControl1
             // 
-            this.eventPool.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
-            this.eventPool.Location = new System.Drawing.Point(838, 9);
-            this.eventPool.Name = "eventPool";
-            this.eventPool.Size = new System.Drawing.Size(150, 18);
+            this.progressBarControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
+            this.progressBarControl1.Location = new System.Drawing.Point(838, 9);
+            this.progressBarControl1.Name = "progressBarControl1";
+            this.progressBarControl1.Size = new System.Drawing.Size(150, 18);
             // 
-            // m_ThreadPool
+            // xtraTabControl1
             // 
-            this.m_ThreadPool.Controls.Add(this.m_ConsumerPool);
-            this.m_ThreadPool.Controls.Add(this._ImporterPool);
-            this.m_ThreadPool.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_ThreadPool.Name = "m_ThreadPool";
-            this.m_ThreadPool.SelectedTabPage = this.m_ConsumerPool;
+            this.xtraTabControl1.Controls.Add(this.xtraTabPage1);
+            this.xtraTabControl1.Controls.Add(this.xtraTabPage2);
+            this.xtraTabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.xtraTabControl1.Name = "xtraTabControl1";
+            this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
             // 
-            // m_ConsumerPool
+            // xtraTabPage1
             // 
-            this.m_ConsumerPool.Controls.Add(this._Dic);
-            this.m_ConsumerPool.Name = "m_ConsumerPool";
-            this.m_ConsumerPool.Text = "采集";
+            this.xtraTabPage1.Controls.Add(this.splitContainerControl1);
+            this.xtraTabPage1.Name = "xtraTabPage1";
+            this.xtraTabPage1.Text = "采集";
             // 
-            // _Dic
+            // splitContainerControl1
             // 
-            this._Dic.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._Dic.Name = "_Dic";
-            this._Dic.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            this._Dic.Panel1.Controls.Add(this._PoolPool);
-            this._Dic.Panel1.Controls.Add(this.model);
-            this._Dic.Panel2Collapsed = true;
-            this._Dic.Size = new System.Drawing.Size(1000, 570);
-            this._Dic.SplitterDistance = 400;
+            this.splitContainerControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainerControl1.Name = "splitContainerControl1";
+            this.splitContainerControl1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainerControl1.Panel1.Controls.Add(this.groupControlBrowser);
+            this.splitContainerControl1.Panel1.Controls.Add(this.gridControlData);
+            this.splitContainerControl1.Panel2Collapsed = true;
+            this.splitContainerControl1.Size = new System.Drawing.Size(1000, 570);
+            this.splitContainerControl1.SplitterDistance = 400;
             // 
-            // _PoolPool
+            // groupControlBrowser
             // 
-            this._PoolPool.Dock = System.Windows.Forms.DockStyle.Fill;
-            this._PoolPool.Name = "_PoolPool";
-            this._PoolPool.Text = "浏览器";
+            this.groupControlBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupControlBrowser.Name = "groupControlBrowser";
+            this.groupControlBrowser.Text = "浏览器";
             // 
-            // model
+            // gridControlData
             // 
-            this.model.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.model.MainView = this.authentication;
-            this.model.Name = "model";
-            this.model.Size = new System.Drawing.Size(1000, 150);
-            this.model.ViewCollection.Add(this.authentication);
+            this.gridControlData.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.gridControlData.MainView = this.gridViewData;
+            this.gridControlData.Name = "gridControlData";
+            this.gridControlData.Size = new System.Drawing.Size(1000, 150);
+            this.gridControlData.ViewCollection.Add(this.gridViewData);
             // 
-            // authentication
+            // gridViewData
             // 
-            this.authentication.GridControl = this.model;
-            this.authentication.Name = "authentication";
+            this.gridViewData.GridControl = this.gridControlData;
+            this.gridViewData.Name = "gridViewData";
             // 
-            // _ImporterPool
+            // xtraTabPage2
             // 
-            this._ImporterPool.Controls.Add(this.m_ProccesorPool);
-            this._ImporterPool.Name = "_ImporterPool";
-            this._ImporterPool.Text = "运行日志";
+            this.xtraTabPage2.Controls.Add(this.richEditControlLog);
+            this.xtraTabPage2.Name = "xtraTabPage2";
+            this.xtraTabPage2.Text = "运行日志";
             // 
-            // m_ProccesorPool
+            // richEditControlLog
             // 
-            this.m_ProccesorPool.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.m_ProccesorPool.Name = "m_ProccesorPool";
-            this.m_ProccesorPool.ReadOnly = true;
+            this.richEditControlLog.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.richEditControlLog.Name = "richEditControlLog";
+            this.richEditControlLog.ReadOnly = true;
             // 
-            // _Container
+            // barManager1
             // 
-            this._Container.DockControls.Add(this._Value);
-            this._Container.DockControls.Add(this.m_Listener);
-            this._Container.DockControls.Add(this.adapter);
-            this._Container.DockControls.Add(this.m_Configuration);
-            this._Container.Form = this;
-            this._Container.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this._Database,
-            this._Client,
-            this._Class,
-            this._Manager,
-            this.m_Reg,
-            this.tests,
-            this.proc,
-            this._CallbackPool,
-            this.requestPool});
+            this.barManager1.DockControls.Add(this.barDockControlTop);
+            this.barManager1.DockControls.Add(this.barDockControlBottom);
+            this.barManager1.DockControls.Add(this.barDockControlLeft);
+            this.barManager1.DockControls.Add(this.barDockControlRight);
+            this.barManager1.Form = this;
+            this.barManager1.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem1,
+            this.barButtonItem2,
+            this.barButtonItem3,
+            this.barButtonItem4,
+            this.barButtonItem6,
+            this.barButtonItem7,
+            this.barButtonItem8,
+            this.barButtonItem9,
+            this.barButtonItem10});
             // 
-            // _Value, m_Listener, adapter, m_Configuration
+            // barDockControlTop, barDockControlBottom, barDockControlLeft, barDockControlRight
             // 
-            this._Value.Dock = System.Windows.Forms.DockStyle.Top;
-            this._Value.Manager = this._Container;
-            this._Value.Size = new System.Drawing.Size(1000, 0);
-            this.m_Listener.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.m_Listener.Manager = this._Container;
-            this.m_Listener.Size = new System.Drawing.Size(1000, 0);
-            this.adapter.Dock = System.Windows.Forms.DockStyle.Left;
-            this.adapter.Manager = this._Container;
-            this.adapter.Size = new System.Drawing.Size(0, 640);
-            this.m_Configuration.Dock = System.Windows.Forms.DockStyle.Right;
-            this.m_Configuration.Manager = this._Container;
-            this.m_Configuration.Size = new System.Drawing.Size(0, 640);
+            this.barDockControlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControlTop.Manager = this.barManager1;
+            this.barDockControlTop.Size = new System.Drawing.Size(1000, 0);
+            this.barDockControlBottom.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControlBottom.Manager = this.barManager1;
+            this.barDockControlBottom.Size = new System.Drawing.Size(1000, 0);
+            this.barDockControlLeft.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControlLeft.Manager = this.barManager1;
+            this.barDockControlLeft.Size = new System.Drawing.Size(0, 640);
+            this.barDockControlRight.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControlRight.Manager = this.barManager1;
+            this.barDockControlRight.Size = new System.Drawing.Size(0, 640);
             // 
-            // _Queue
+            // barManager2
             // 
-            this._Queue.DockControls.Add(this.m_Reponse);
-            this._Queue.DockControls.Add(this.strategy);
-            this._Queue.DockControls.Add(this._Info);
-            this._Queue.DockControls.Add(this.m_Writer);
-            this._Queue.Form = this;
-            this._Queue.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
-            this._Advisor,
-            this.m_Struct});
+            this.barManager2.DockControls.Add(this.barDockControl1);
+            this.barManager2.DockControls.Add(this.barDockControl2);
+            this.barManager2.DockControls.Add(this.barDockControl3);
+            this.barManager2.DockControls.Add(this.barDockControl4);
+            this.barManager2.Form = this;
+            this.barManager2.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.barEditItem1,
+            this.barButtonItem5});
             // 
-            // m_Reponse, strategy, _Info, m_Writer
+            // barDockControl1, barDockControl2, barDockControl3, barDockControl4
             // 
-            this.m_Reponse.Dock = System.Windows.Forms.DockStyle.Top;
-            this.m_Reponse.Manager = this._Queue;
-            this.m_Reponse.Size = new System.Drawing.Size(1000, 0);
-            this.strategy.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.strategy.Manager = this._Queue;
-            this.strategy.Size = new System.Drawing.Size(1000, 0);
-            this._Info.Dock = System.Windows.Forms.DockStyle.Left;
-            this._Info.Manager = this._Queue;
-            this._Info.Size = new System.Drawing.Size(0, 640);
-            this.m_Writer.Dock = System.Windows.Forms.DockStyle.Right;
-            this.m_Writer.Manager = this._Queue;
-            this.m_Writer.Size = new System.Drawing.Size(0, 640);
+            this.barDockControl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.barDockControl1.Manager = this.barManager2;
+            this.barDockControl1.Size = new System.Drawing.Size(1000, 0);
+            this.barDockControl2.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.barDockControl2.Manager = this.barManager2;
+            this.barDockControl2.Size = new System.Drawing.Size(1000, 0);
+            this.barDockControl3.Dock = System.Windows.Forms.DockStyle.Left;
+            this.barDockControl3.Manager = this.barManager2;
+            this.barDockControl3.Size = new System.Drawing.Size(0, 640);
+            this.barDockControl4.Dock = System.Windows.Forms.DockStyle.Right;
+            this.barDockControl4.Manager = this.barManager2;
+            this.barDockControl4.Size = new System.Drawing.Size(0, 640);
             // 
-            // _Advisor
+            // barEditItem1
             // 
-            this._Advisor.Caption = "_Advisor";
+            this.barEditItem1.Caption = "barEditItem1";
             // 
-            // _Database..requestPool
+            // barButtonItem1..barButtonItem10
             // 
-            this._Database.Caption = "关键词模式";
-            this._Database.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.SearchRule);
-            this._Client.Caption = "页面模式";
-            this._Client.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.FlushRule);
-            this._Class.Caption = "店铺模式";
-            this._Class.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.CollectRule);
-            this._Manager.Caption = "_Manager";
-            this._Manager.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.ResetRule);
-            this.m_Struct.Caption = "m_Struct";
-            this.m_Struct.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.PostRule);
-            this.m_Reg.Caption = "m_Reg";
-            this.m_Reg.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.GetRule);
-            this.tests.Caption = "tests";
-            this.proc.Caption = "proc";
-            this._CallbackPool.Caption = "_CallbackPool";
-            this.requestPool.Caption = "requestPool";
+            this.barButtonItem1.Caption = "关键词模式";
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.barButtonItem2.Caption = "页面模式";
+            this.barButtonItem2.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.barButtonItem3.Caption = "店铺模式";
+            this.barButtonItem3.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
+            this.barButtonItem4.Caption = "barButtonItem4";
+            this.barButtonItem4.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem4_ItemClick);
+            this.barButtonItem5.Caption = "barButtonItem5";
+            this.barButtonItem5.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem5_ItemClick);
+            this.barButtonItem6.Caption = "m_Reg";
+            this.barButtonItem6.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem6_ItemClick);
+            this.barButtonItem7.Caption = "tests";
+            this.barButtonItem8.Caption = "proc";
+            this.barButtonItem9.Caption = "barButtonItem9";
+            this.barButtonItem10.Caption = "barButtonItem10";
             // 
             // 
-            // m_Watcher
+            // popupMenuCollect
             // 
-            this.m_Watcher.AddItems(new DevExpress.XtraBars.BarItem[] {
-            this._Database,
-            this._Client,
-            this._Class});
-            this.m_Watcher.Manager = this._Container;
-            this.m_Watcher.Name = "m_Watcher";
+            this.popupMenuCollect.AddItems(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem1,
+            this.barButtonItem2,
+            this.barButtonItem3});
+            this.popupMenuCollect.Manager = this.barManager1;
+            this.popupMenuCollect.Name = "popupMenuCollect";
             // 
-            // _Role
+            // popupMenuView
             // 
-            this._Role.AddItems(new DevExpress.XtraBars.BarItem[] {
-            this.m_Reg,
-            this.tests,
-            this.proc});
-            this._Role.Manager = this._Container;
-            this._Role.Name = "_Role";
+            this.popupMenuView.AddItems(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem6,
+            this.barButtonItem7,
+            this.barButtonItem8});
+            this.popupMenuView.Manager = this.barManager1;
+            this.popupMenuView.Name = "popupMenuView";
             // 
-            // m_ItemPool
+            // popupMenu1
             // 
-            this.m_ItemPool.AddItems(new DevExpress.XtraBars.BarItem[] {
-            this._CallbackPool,
-            this.requestPool});
-            this.m_ItemPool.Manager = this._Container;
-            this.m_ItemPool.Name = "m_ItemPool";
+            this.popupMenu1.AddItems(new DevExpress.XtraBars.BarItem[] {
+            this.barButtonItem9,
+            this.barButtonItem10});
+            this.popupMenu1.Manager = this.barManager1;
+            this.popupMenu1.Name = "popupMenu1";
             // 
             // SubPanelJdCollect
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1000, 640);
-            this.Controls.Add(this.m_ThreadPool);
+            this.Controls.Add(this.xtraTabControl1);
             this.Controls.Add(this.panelToolbar);
-            this.Controls.Add(this.adapter);
-            this.Controls.Add(this.m_Configuration);
-            this.Controls.Add(this.m_Listener);
-            this.Controls.Add(this._Value);
-            this.Controls.Add(this._Info);
-            this.Controls.Add(this.m_Writer);
-            this.Controls.Add(this.strategy);
-            this.Controls.Add(this.m_Reponse);
+            this.Controls.Add(this.barDockControlLeft);
+            this.Controls.Add(this.barDockControlRight);
+            this.Controls.Add(this.barDockControlBottom);
+            this.Controls.Add(this.barDockControlTop);
+            this.Controls.Add(this.barDockControl3);
+            this.Controls.Add(this.barDockControl4);
+            this.Controls.Add(this.barDockControl2);
+            this.Controls.Add(this.barDockControl1);
             this.Name = "SubPanelJdCollect";
             this.Text = "京东采集窗口";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.DeleteRule);
-            this.Load += new System.EventHandler(this.CustomizeRule);
-            this.Shown += new System.EventHandler(this.ChangeRule);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.SubPanelJdCollect_FormClosing);
+            this.Load += new System.EventHandler(this.SubPanelJdCollect_Load);
+            this.Shown += new System.EventHandler(this.SubPanelJdCollect_Shown);
             this.panelToolbar.ResumeLayout(false);
             this.panelToolbar.PerformLayout();
-            this.m_ThreadPool.ResumeLayout(false);
-            this.m_ConsumerPool.ResumeLayout(false);
-            this._ImporterPool.ResumeLayout(false);
-            this._Dic.ResumeLayout(false);
-            this._PoolPool.ResumeLayout(false);
+            this.xtraTabControl1.ResumeLayout(false);
+            this.xtraTabPage1.ResumeLayout(false);
+            this.xtraTabPage2.ResumeLayout(false);
+            this.splitContainerControl1.ResumeLayout(false);
+            this.groupControlBrowser.ResumeLayout(false);
             this.ResumeLayout(false);
         }
         #endregion

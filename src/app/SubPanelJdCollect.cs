@@ -48,19 +48,19 @@ namespace app
         #endregion
 
         #region 字段
-        bool _Ref;
+        bool isLoginInitialized;
 
-        bool m_Error;
+        bool isStop;
 
-        int _Params;
+        int pageOutputCount;
 
-        DataTable _Predicate;
+        DataTable collectTable;
 
-        ChromiumWebBrowser _Parser;
+        ChromiumWebBrowser browser;
 
         public wltparse.EngineControl _engine_control;
 
-        JdLinkEntryCustom list;
+        JdLinkEntryCustom linkEntryCustom;
 
         string template;
 
@@ -70,93 +70,93 @@ namespace app
 
         JObject _Base;
 
-        List<string> schema;
+        List<string> collectLinks;
 
-        IContainer m_Map;
+        IContainer components;
 
-        SimpleButton _Stub;
+        SimpleButton btnCollect;
 
-        GridControl model;
+        GridControl gridControlData;
 
-        GridView authentication;
+        GridView gridViewData;
 
-        SimpleButton _Printer;
+        SimpleButton btnClearSession;
 
-        PopupMenu m_Watcher;
+        PopupMenu popupMenuCollect;
 
-        BarButtonItem _Database;
+        BarButtonItem barButtonItem1;
 
-        BarButtonItem _Client;
+        BarButtonItem barButtonItem2;
 
-        BarButtonItem _Class;
+        BarButtonItem barButtonItem3;
 
-        BarButtonItem _Manager;
+        BarButtonItem barButtonItem4;
 
-        BarManager _Container;
+        BarManager barManager1;
 
-        BarDockControl _Value;
+        BarDockControl barDockControlTop;
 
-        BarDockControl m_Listener;
+        BarDockControl barDockControlBottom;
 
-        BarDockControl adapter;
+        BarDockControl barDockControlLeft;
 
-        BarDockControl m_Configuration;
+        BarDockControl barDockControlRight;
 
-        BarManager _Queue;
+        BarManager barManager2;
 
-        BarDockControl m_Reponse;
+        BarDockControl barDockControl1;
 
-        BarDockControl strategy;
+        BarDockControl barDockControl2;
 
-        BarDockControl _Info;
+        BarDockControl barDockControl3;
 
-        BarDockControl m_Writer;
+        BarDockControl barDockControl4;
 
-        BarEditItem _Advisor;
+        BarEditItem barEditItem1;
 
-        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit _Server;
+        DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit1;
 
-        BarButtonItem m_Struct;
+        BarButtonItem barButtonItem5;
 
-        SplitContainerControl _Dic;
+        SplitContainerControl splitContainerControl1;
 
-        DropDownButton producer;
+        DropDownButton dropDownButtonCollect;
 
-        PopupMenu _Role;
+        PopupMenu popupMenuView;
 
-        BarButtonItem m_Reg;
+        BarButtonItem barButtonItem6;
 
-        BarButtonItem tests;
+        BarButtonItem barButtonItem7;
 
-        BarButtonItem proc;
+        BarButtonItem barButtonItem8;
 
-        SimpleButton m_RulePool;
+        SimpleButton btnContinueCollect;
 
-        GroupControl _PoolPool;
+        GroupControl groupControlBrowser;
 
-        DevExpress.XtraBars.Alerter.AlertControl m_AlgoPool;
+        DevExpress.XtraBars.Alerter.AlertControl alertControl1;
 
-        DropDownButton filterPool;
+        DropDownButton dropDownButtonView;
 
-        wltui.Controls.VLine m_RulesPool;
+        wltui.Controls.VLine vLine1;
 
-        RichEditControl m_ProccesorPool;
+        RichEditControl richEditControlLog;
 
-        ProgressBarControl eventPool;
+        ProgressBarControl progressBarControl1;
 
-        XtraTabControl m_ThreadPool;
+        XtraTabControl xtraTabControl1;
 
-        XtraTabPage m_ConsumerPool;
+        XtraTabPage xtraTabPage1;
 
-        XtraTabPage _ImporterPool;
+        XtraTabPage xtraTabPage2;
 
-        BarButtonItem _CallbackPool;
+        BarButtonItem barButtonItem9;
 
-        PopupMenu m_ItemPool;
+        PopupMenu popupMenu1;
 
-        BarButtonItem requestPool;
+        BarButtonItem barButtonItem10;
 
-        wltui.Controls.ContinueButton _FieldPool;
+        wltui.Controls.ContinueButton continueButton1;
         #endregion
         #region 入口对象用到的成员
         /// <summary>
@@ -178,7 +178,7 @@ namespace app
         /// </summary>
         public List<string> getLinkFilter()
         {
-            return schema ?? new List<string>();
+            return collectLinks ?? new List<string>();
         }
         #endregion
         #region 构造函数
@@ -186,22 +186,22 @@ namespace app
         public SubPanelJdCollect()
         {
             InitializeComponent();
-            list = new JdLinkEntryCustom(this);
+            linkEntryCustom = new JdLinkEntryCustom(this);
         }
         #endregion
         #region 初始化Cef内核
 
-        void CustomizeRule(object first, EventArgs col)
+        void SubPanelJdCollect_Load(object sender, EventArgs e)
         {
 
             
         }
 
-        bool DisableRule()
+        bool InitBrowser()
         {
             return true;
         }
-        public void SetupCef(string v = "")
+        public void SetupCef(string html = "")
         {
         }
         #endregion
@@ -209,9 +209,9 @@ namespace app
         #region 脚本执行完毕
         /// <summary>
         /// The parameters match FormClosingEventHandler, so this can handle the form's FormClosing
-        /// event; setting b.Cancel to true there keeps the window open.
+        /// event; setting e.Cancel to true there keeps the window open.
         /// </summary>
-        void DeleteRule(object ident, System.Windows.Forms.FormClosingEventArgs b)
+        void SubPanelJdCollect_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
         }
         #region 搜索
@@ -227,7 +227,7 @@ namespace app
         }
         #region 当前项发送修改
 
-        void ChangeRule(object param, EventArgs vis)
+        void SubPanelJdCollect_Shown(object sender, EventArgs e)
         {
 
             
@@ -235,7 +235,7 @@ namespace app
         #endregion
 
         #region 采集顶部刷新数据任务btn按钮动作
-        void ConcatRule(object key, EventArgs b)
+        void btnCollect_Click(object sender, EventArgs e)
         {
             
         }
@@ -245,21 +245,21 @@ namespace app
 
         #region 泊体处理
 
-        void FillRule(object i, EventArgs vis)
+        void btnClearSession_Click(object sender, EventArgs e)
         {
             
         }
 
         #endregion
         #region 采集数据统一管理
-        void PrintRule(object last, EventArgs b)
+        void btnContinueCollect_Click(object sender, EventArgs e)
         {
-            list.ContinueButtonProc();
+            linkEntryCustom.ContinueButtonProc();
         }
         #endregion
 
         #region 根据选择的网站执行对应的采集页面类型入口
-        void CloneRule(object sender, EventArgs selection)
+        void dropDownButtonView_Click(object sender, EventArgs e)
         {
 
           
@@ -271,24 +271,24 @@ namespace app
         /// The signature matches the DevExpress ItemClickEventHandler, so this can be attached to
         /// the ItemClick event of any BarButtonItem on the bar managers.
         /// </summary>
-        void SearchRule(object asset, ItemClickEventArgs cust)
+        void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            list.LastBarButtonItem = _Database;
-            list.ByKeywordMode();
+            linkEntryCustom.LastBarButtonItem = barButtonItem1;
+            linkEntryCustom.ByKeywordMode();
         }
 
-        void FlushRule(object reference, ItemClickEventArgs connection)
+        void barButtonItem2_ItemClick(object sender, ItemClickEventArgs e)
         {
-            list.LastBarButtonItem = _Client;
-            list.ByPageMode();
+            linkEntryCustom.LastBarButtonItem = barButtonItem2;
+            linkEntryCustom.ByPageMode();
         }
 
         #region 采集数据同步报错
-        void ValidateRule(string res)
+        void SetCollectMode(string mode)
         {	
 		}
         #endregion
-        void UpdateRule(string value, BarButtonItem connection)
+        void SetMenuItemChecked(string text, BarButtonItem item)
         {
 
            
@@ -297,16 +297,16 @@ namespace app
         #region 写log日志
 
         #region 采集日志
-        void CollectRule(object def, ItemClickEventArgs visitor)
+        void barButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
-            list.LastBarButtonItem = _Class;
-            list.ByJdShopMode();
+            linkEntryCustom.LastBarButtonItem = barButtonItem3;
+            linkEntryCustom.ByJdShopMode();
         }
 
         #endregion
         #region 结果展示
 
-        void ResetRule(object v, ItemClickEventArgs cont)
+        void barButtonItem4_ItemClick(object sender, ItemClickEventArgs e)
         {
 
             
@@ -315,42 +315,42 @@ namespace app
         #endregion
 
         #region 任务
-        protected override void WndProc(ref System.Windows.Forms.Message setup)
+        protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            base.WndProc(ref setup);
+            base.WndProc(ref m);
         }
         #region 引擎run
 
-        void RunRule(wltcs.Util.BigParam asset)
+        void RunCollect(wltcs.Util.BigParam param)
         {
         }
         #endregion
 
         #region 引擎over
 
-        void ForgotRule(object first)
+        void OnDataReceived(object data)
         {
         }
         #region 返回当前任务url集合, 传给watcher对象
-        void CreateRule(List<string> key)
+        void LoadLinks(List<string> links)
         {
         }
         #endregion
         #endregion
         #endregion
         #region 引擎Taskover
-        void CalcRule()
+        void RefreshTable()
         {
 
             
         }
 
-        void CountRule(string text, string map)
+        void ShowStatus(string message, string color)
         {
         }
         #endregion
 
-        void ViewRule()
+        void ResetTable()
         {
 
            
@@ -360,9 +360,9 @@ namespace app
         #region 当前登录状态
         /// <summary>
         /// The defaults let a caller pass only the status text: result then falls back to an empty
-        /// string and appendhelper to true.
+        /// string and showTemplate to true.
         /// </summary>
-        public void BestSetStatusLogMethod(string ident, string result = "", bool appendhelper = true)
+        public void BestSetStatusLogMethod(string status, string result = "", bool showTemplate = true)
         {
         }
         #endregion
@@ -370,17 +370,17 @@ namespace app
         /// When no colour is given, the log line is tagged "BLACK"; callers pass another colour
         /// name for a different colour.
         /// </summary>
-        public void AddLocalLog(string spec, string vis = "BLACK")
+        public void AddLocalLog(string msg, string color = "BLACK")
         {
         }
         #region 加载网页
 
-        public void BestLoadUrlMethod(string spec, int ordPtr)
+        public void BestLoadUrlMethod(string url, int timeout)
         {
         }
         #endregion
         #region 滚动条拉到底
-        public int BestScrolMultiToEndMethod(int no_item, int max_b = 500, int third = 2)
+        public int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
         {
             return 0;
         }
@@ -395,37 +395,37 @@ namespace app
             return null;
         }
         #region 系统日志输出
-        void CalculateRule(string param, string counter = "BLACK")
+        void AddLog(string info, string color = "BLACK")
         {
         }
         #region 向Parser推送数据
 
-        public void BestSaveRecordMethod(List<object> last)
+        public void BestSaveRecordMethod(List<object> records)
         {
         }
         #endregion
         #endregion
         #region 设置数据推送按钮的可见性
-        public void BestSetContinueButtonVisible(bool getinstance)
+        public void BestSetContinueButtonVisible(bool visible)
         {
         }
         #region 设置进度条位置
 
-        public void BestSetProgressBarPosition(int insertVAt)
+        public void BestSetProgressBarPosition(int position)
         {
         }
         #region 设置进度条位置
 
-        public void BestSetProgressBarMaxValue(int row_info)
+        public void BestSetProgressBarMaxValue(int maxValue)
         {
         }
         #region 获取url地对应的数据条数
-        public int BestGetUICount(string item)
+        public int BestGetUICount(string mode)
         {
             return 0;
         }
         #region 点击指定URL处
-        public void BestWkClickMethod(string key)
+        public void BestWkClickMethod(string path)
         {
         }
         #endregion
@@ -434,7 +434,7 @@ namespace app
             return IntPtr.Zero;
         }
         #region 当前网址下第一次采集到的连接数数据结束时
-        public void BestTaskFinishedMethod(int next_task)
+        public void BestTaskFinishedMethod(int count)
         {
         }
         #endregion
@@ -447,23 +447,23 @@ namespace app
         #endregion
 
         #region 启用繁殖运行
-        void SelectRule(object v, EventArgs result)
+        void btnGo_Click(object sender, EventArgs e)
         {
         }
 
-        void PostRule(object i, ItemClickEventArgs pol)
+        void barButtonItem5_ItemClick(object sender, ItemClickEventArgs e)
         {
         }
         #endregion
         #region 对比数据数量
 
-        void CompareRule(object instance, ItemClickEventArgs col)
+        void CompareRule(object sender, ItemClickEventArgs e)
         {
             
         }
         #endregion
         #region 改变运行速度
-        void InitRule(object i, ItemClickEventArgs pol)
+        void InitRule(object sender, ItemClickEventArgs e)
         {
         }
         #endregion
@@ -486,7 +486,7 @@ namespace app
 
         #region 控件动作服务
 
-        void GetRule(object first, ItemClickEventArgs pred)
+        void barButtonItem6_ItemClick(object sender, ItemClickEventArgs e)
         {
             
         }
@@ -495,7 +495,7 @@ namespace app
         /// The parameters match MouseEventHandler, so this handles a mouse event on a control
         /// rather than a bar item click.
         /// </summary>
-        void LoginRule(object task, MouseEventArgs visitor)
+        void btnLogin_MouseClick(object sender, MouseEventArgs e)
         {
             
 
@@ -503,12 +503,12 @@ namespace app
         #endregion
 
         #region 事件池
-        protected override void Dispose(bool updatelast)
+        protected override void Dispose(bool disposing)
         {
-            base.Dispose(updatelast);
+            base.Dispose(disposing);
         }
         #region 页面控制
-        void ReadRule()
+        void OnPageLoadEnd()
         {
             
         }
