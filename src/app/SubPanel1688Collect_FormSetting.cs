@@ -9,9 +9,9 @@ namespace app
         /// <summary>
         /// Keeps the panel; the panel has no member a hook below could hand on to.
         /// </summary>
-        public SubPanel1688Collect_FormSetting(SubPanel1688Collect asset)
+        public SubPanel1688Collect_FormSetting(SubPanel1688Collect panel)
         {
-            m_panel = asset;
+            m_panel = panel;
         }
 
         public override void ClearSession()
@@ -32,23 +32,23 @@ namespace app
             return default(string);
         }
 
-        public override void BestLoadUrlMethod(string param, int ID_caller)
+        public override void BestLoadUrlMethod(string url, int timeout)
         {
         }
 
-        public override void BestSetStatusLogMethod(string asset, string vis="", bool norole=true) { }
+        public override void BestSetStatusLogMethod(string status, string result="", bool showTemplate=true) { }
         #endregion
 
         /// <summary>
         /// Always returns zero; the defaults of 500 and 2 apply only when a caller leaves those
         /// arguments out.
         /// </summary>
-        public override int BestScrolMultiToEndMethod(int num_item, int regLow=500, int rowcontrol=2)
+        public override int BestScrolMultiToEndMethod(int topValue, int resultcount=500, int size_third=2)
         {
             return 0;
         }
 
-        public override void BestWkClickMethod(string value)
+        public override void BestWkClickMethod(string path)
         {
         }
 
@@ -56,19 +56,19 @@ namespace app
         {
         }
 
-        public override void BestSaveRecordMethod(object info)
+        public override void BestSaveRecordMethod(object record)
         {
         }
-        public override void BestSetRequestHandler(CefSharp.IRequestHandler setup)
+        public override void BestSetRequestHandler(CefSharp.IRequestHandler handler)
         {
         }
-        public override void BestSetProgressBarPosition(int identZ)
+        public override void BestSetProgressBarPosition(int position)
         {
         }
-        public override void BestSetProgressBarMaxValue(int no__res)
+        public override void BestSetProgressBarMaxValue(int maxValue)
         {
         }
-        public override void BestSetProgressBarVisible(bool isitem)
+        public override void BestSetProgressBarVisible(bool visible)
         {}
         /// <summary>
         /// Always reports zero, so a caller that loops up to this count does no work.
@@ -78,7 +78,7 @@ namespace app
             return default(int);
         }
 
-        public override void BestSetContinueButtonVisible(bool explicitdef)
+        public override void BestSetContinueButtonVisible(bool visible)
         {
         }
 

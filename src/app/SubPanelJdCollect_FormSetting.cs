@@ -25,9 +25,9 @@ namespace app
        /// Keeps the panel; each hook below hands on to the panel's member of the same purpose.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public SubPanelJdCollect_FormSetting(SubPanelJdCollect instance)
+       public SubPanelJdCollect_FormSetting(SubPanelJdCollect panel)
        {
-           m_panel = instance;
+           m_panel = panel;
        }
 
 
@@ -56,30 +56,30 @@ namespace app
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestLoadUrlMethod(string item, int ivkHigh)
+       public override void BestLoadUrlMethod(string url, int timeout)
        {
-           m_panel.BestLoadUrlMethod(item, ivkHigh);
+           m_panel.BestLoadUrlMethod(url, timeout);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetStatusLogMethod(string instance, string reg = "", bool isstate = true)
+       public override void BestSetStatusLogMethod(string status, string result = "", bool showTemplate = true)
        {
-           m_panel.BestSetStatusLogMethod(instance, reg, isstate);
+           m_panel.BestSetStatusLogMethod(status, result, showTemplate);
        }
 
        /// <summary>
        /// Defaults are 500 and 2 when callers omit them.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override int BestScrolMultiToEndMethod(int version_key, int indexOf_pred = 500, int pool = 2)
+       public override int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
        {
-           return m_panel.BestScrolMultiToEndMethod(version_key, indexOf_pred, pool);
+           return m_panel.BestScrolMultiToEndMethod(topValue, resultcount, size_third);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestWkClickMethod(string res)
+       public override void BestWkClickMethod(string path)
        {
-           m_panel.BestWkClickMethod(res);
+           m_panel.BestWkClickMethod(path);
        }
 
        /// <summary>
@@ -91,33 +91,33 @@ namespace app
            m_panel.BestTaskFinishedMethod(m_panel.ReturnCollectedCount);
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSaveRecordMethod(object v)
+       public override void BestSaveRecordMethod(object record)
        {
-           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { v });
+           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { record });
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetRequestHandler(IRequestHandler init)
+       public override void BestSetRequestHandler(IRequestHandler handler)
        {
            // The JD panel sets no request handler of its own.
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarPosition(int sum_var1)
+       public override void BestSetProgressBarPosition(int position)
        {
-           m_panel.BestSetProgressBarPosition(sum_var1);
+           m_panel.BestSetProgressBarPosition(position);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarMaxValue(int insertIAt)
+       public override void BestSetProgressBarMaxValue(int maxValue)
        {
-           m_panel.BestSetProgressBarMaxValue(insertIAt);
+           m_panel.BestSetProgressBarMaxValue(maxValue);
        }
 
        /// <summary>
        /// The panel has no progress bar visibility of its own, so this does nothing.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarVisible(bool ireguired)
+       public override void BestSetProgressBarVisible(bool visible)
        {
        }
 
@@ -131,9 +131,9 @@ namespace app
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetContinueButtonVisible(bool isvalue)
+       public override void BestSetContinueButtonVisible(bool visible)
        {
-           m_panel.BestSetContinueButtonVisible(isvalue);
+           m_panel.BestSetContinueButtonVisible(visible);
        }
 
        /// <summary>

@@ -25,9 +25,9 @@ namespace app
        /// Keeps the panel; each hook below hands on to the panel's member of the same purpose.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public SubPanelPddCollect_FormSetting(SubPanelPddCollect def)
+       public SubPanelPddCollect_FormSetting(SubPanelPddCollect panel)
        {
-           m_panel = def;
+           m_panel = panel;
        }
 
 
@@ -56,30 +56,30 @@ namespace app
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestLoadUrlMethod(string i, int minord)
+       public override void BestLoadUrlMethod(string url, int timeout)
        {
-           m_panel.BestLoadUrlMethod(i, minord);
+           m_panel.BestLoadUrlMethod(url, timeout);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetStatusLogMethod(string asset, string col = "", bool useutil = true)
+       public override void BestSetStatusLogMethod(string status, string result = "", bool showTemplate = true)
        {
-           m_panel.BestSetStatusLogMethod(asset, col, useutil);
+           m_panel.BestSetStatusLogMethod(status, result, showTemplate);
        }
 
        /// <summary>
        /// Defaults are 500 and 2 when callers omit them.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override int BestScrolMultiToEndMethod(int ident_High, int cfg = 500, int length_consumer = 2)
+       public override int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
        {
-           return m_panel.BestScrolMultiToEndMethod(ident_High, cfg, length_consumer);
+           return m_panel.BestScrolMultiToEndMethod(topValue, resultcount, size_third);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestWkClickMethod(string res)
+       public override void BestWkClickMethod(string path)
        {
-           m_panel.BestWkClickMethod(res);
+           m_panel.BestWkClickMethod(path);
        }
 
        /// <summary>
@@ -91,33 +91,33 @@ namespace app
            m_panel.BestTaskFinishedMethod(m_panel.ReturnCollectedCount);
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSaveRecordMethod(object reference)
+       public override void BestSaveRecordMethod(object record)
        {
-           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { reference });
+           m_panel.BestSaveRecordMethod(new System.Collections.Generic.List<object> { record });
        }
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetRequestHandler(IRequestHandler i)
+       public override void BestSetRequestHandler(IRequestHandler handler)
        {
-           m_panel.BestSetRequestHandler(i);
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarPosition(int vmax)
-       {
-           m_panel.BestSetProgressBarPosition(vmax);
+           m_panel.BestSetRequestHandler(handler);
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarMaxValue(int item_offset)
+       public override void BestSetProgressBarPosition(int position)
        {
-           m_panel.BestSetProgressBarMaxValue(item_offset);
+           m_panel.BestSetProgressBarPosition(position);
+       }
+
+       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+       public override void BestSetProgressBarMaxValue(int maxValue)
+       {
+           m_panel.BestSetProgressBarMaxValue(maxValue);
        }
 
        /// <summary>
        /// The panel has no progress bar visibility of its own, so this does nothing.
        /// </summary>
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarVisible(bool isvar1)
+       public override void BestSetProgressBarVisible(bool visible)
        {
        }
 
@@ -131,9 +131,9 @@ namespace app
        }
 
        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetContinueButtonVisible(bool isitem)
+       public override void BestSetContinueButtonVisible(bool visible)
        {
-           m_panel.BestSetContinueButtonVisible(isitem);
+           m_panel.BestSetContinueButtonVisible(visible);
        }
 
        /// <summary>

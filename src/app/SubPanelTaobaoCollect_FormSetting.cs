@@ -10,9 +10,9 @@ namespace app
         /// Keeps the panel; a hook hands on to the panel where the panel has a member of the same
         /// purpose.
         /// </summary>
-        public SubPanelTaobaoCollect_FormSetting(SubPanelTaobaoCollect v)
+        public SubPanelTaobaoCollect_FormSetting(SubPanelTaobaoCollect panel)
         {
-            m_panel = v;
+            m_panel = panel;
         }
 
         public override void ClearSession() {}
@@ -34,11 +34,11 @@ namespace app
             return default(string);
         }
 
-        public override void BestLoadUrlMethod(string last, int tokensize)
+        public override void BestLoadUrlMethod(string url, int timeout)
         {
         }
 
-        public override void BestSetStatusLogMethod(string res, string selection="", bool istemp=true) { }
+        public override void BestSetStatusLogMethod(string status, string result="", bool showTemplate=true) { }
         #endregion
 
 
@@ -46,12 +46,12 @@ namespace app
         /// Always returns zero whatever the step count, delay and repeat arguments are; the
         /// defaults of 500 and 2 apply only when a caller leaves them out.
         /// </summary>
-        public override int BestScrolMultiToEndMethod(int setupend, int previous_visitor = 500, int role_Y = 2)
+        public override int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
         {
             return default(int);
         }
 
-        public override void BestWkClickMethod(string i)
+        public override void BestWkClickMethod(string path)
         {
         }
 
@@ -59,19 +59,19 @@ namespace app
         {
         }
 
-        public override void BestSaveRecordMethod(object init)
+        public override void BestSaveRecordMethod(object record)
         {
         }
-        public override void BestSetRequestHandler(CefSharp.IRequestHandler first)
+        public override void BestSetRequestHandler(CefSharp.IRequestHandler handler)
         {
         }
-        public override void BestSetProgressBarPosition(int spec_low)
+        public override void BestSetProgressBarPosition(int position)
         {
         }
-        public override void BestSetProgressBarMaxValue(int last_Z)
+        public override void BestSetProgressBarMaxValue(int maxValue)
         {
         }
-        public override void BestSetProgressBarVisible(bool hasident)
+        public override void BestSetProgressBarVisible(bool visible)
         {}
         /// <summary>
         /// Always reports zero, so a caller that loops up to this count does no work.
@@ -81,9 +81,9 @@ namespace app
             return default(int);
         }
 
-        public override void BestSetContinueButtonVisible(bool hasinit)
+        public override void BestSetContinueButtonVisible(bool visible)
         {
-            m_panel.BestSetContinueButtonVisible(hasinit);
+            m_panel.BestSetContinueButtonVisible(visible);
         }
 
 
