@@ -133,7 +133,7 @@ namespace app
             {
                 if (!IsShopStdLocation(keyword_file_list[i], entry.JD_SHOP_STD_LOCATION_FILTER))
                     continue;
-                Logger.GetLogger().InfoFormat("【{0}】读取【{2}】/{1}条页面集合！", this.m_jd_task.label16.Text, keyword_file_list.Count, i + 1);;
+                Logger.GetLogger().InfoFormat("【{0}】读取【{2}】/{1}条页面集合！", this.m_jd_task.label16.Text, keyword_file_list.Count, i + 1);
             }
             return true;
         }
@@ -142,7 +142,7 @@ namespace app
         /// Aborts the processor if it is alive and then drops the reference, so the next run starts
         /// from null. A null processor is left as is.
         /// </summary>
-        private bool StopRule()
+        private bool StopCollectThread()
         {
             if (m_jd_task.proccesor != null)
             {
@@ -153,12 +153,12 @@ namespace app
             return true;
         }
 
-        public bool IsPageStdLocation(string val, string page_c)
+        public bool IsPageStdLocation(string url, string filter)
         {
             return true;
         }
 
-        public bool IsShopStdLocation(string val, string shop_c)
+        public bool IsShopStdLocation(string url, string filter)
         {
             return true;
         }

@@ -142,7 +142,7 @@ namespace app
         /// Aborts the processor if it is alive and then drops the reference, so the next run starts
         /// from null. A null processor is left as is.
         /// </summary>
-        private bool ResolveRule()
+        private bool StopCollectThread()
         {
             if (m_pdd_task.proccesor != null)
             {
@@ -153,12 +153,12 @@ namespace app
             return true;
         }
 
-        public bool IsPageStdLocation(string v, string page_connection)
+        public bool IsPageStdLocation(string url, string filter)
         {
             return true;
         }
 
-        public bool IsShopStdLocation(string v, string connection)
+        public bool IsShopStdLocation(string url, string filter)
         {
             return true;
         }
