@@ -13,34 +13,34 @@ using wltui;
 namespace app
 {
     /// <summary>
-    /// Shop-wide price change panel; the merchant button starts and stops the price run.
+    /// Shop-wide price change panel; the btnSearchStart button starts and stops the price run.
     /// </summary>
     public class PriceChangeSetting : DevExpress.XtraEditors.XtraForm
     {
         private System.ComponentModel.IContainer components = null;
         private DevExpress.XtraEditors.TextEdit textEdit1;
-        private DevExpress.XtraEditors.TextEdit _Page;
-        private DevExpress.XtraEditors.ComboBoxEdit registry;
+        private DevExpress.XtraEditors.TextEdit textEdit2;
+        private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit1;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit2;
         private DevExpress.XtraEditors.LabelControl labelControl1;
         private DevExpress.XtraEditors.LabelControl labelControl2;
         private DevExpress.XtraEditors.LabelControl labelControl3;
-        private DevExpress.XtraEditors.SimpleButton merchant;
-        private DevExpress.XtraEditors.SimpleButton m_Status;
+        private DevExpress.XtraEditors.SimpleButton btnSearchStart;
+        private DevExpress.XtraEditors.SimpleButton _ExitButton;
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit3;
         private DevExpress.XtraEditors.LabelControl labelControl4;
 
         public PriceChangeSetting()
         {
             InitializeComponent();
-            // Selects the first entry of registry when the form opens.
-            registry.SelectedIndex = 0;
+            // Selects the first entry of comboBoxEdit1 when the form opens.
+            comboBoxEdit1.SelectedIndex = 0;
             // Both buttons start hidden; SearchStart is reachable only after something shows
-            // merchant.
-            merchant.Visible =
-            m_Status.Visible = false;
+            // btnSearchStart.
+            btnSearchStart.Visible =
+            _ExitButton.Visible = false;
             // Page value defaults to the text "100".
-            _Page.Text = "100";
+            textEdit2.Text = "100";
         }
 
         //点击发布价格数据
@@ -68,7 +68,7 @@ namespace app
                         if ((logger as Logger).Exit())
                         {
                             (logger as Logger).set_dicNames(false);
-                            wltui.Invokes.setText(this.merchant, "解锁");
+                            wltui.Invokes.setText(this.btnSearchStart, "解锁");
                             wltui.Invokes.openMessage1(Resources.Message1_2, 0);
                             return;
                         }
@@ -81,15 +81,15 @@ namespace app
                 }
                 else
                 {
-                    wltui.Invokes.setText(this.merchant, "停止");
+                    wltui.Invokes.setText(this.btnSearchStart, "停止");
                     (logger as Logger).set_dicNames(true);
                     var doWork = TbProductEXMgr.SearchPriceData(logger);
                     // When the work ends by itself, this clears the flag and restores the "解锁"
                     // caption.
-                    doWork.Exited += (asset, token) =>
+                    doWork.Exited += (worker, args) =>
                     {
                         (logger as Logger).set_dicNames(false);
-                        wltui.Invokes.setText(this.merchant, "解锁");
+                        wltui.Invokes.setText(this.btnSearchStart, "解锁");
                     };
                 }                    
             }
@@ -111,14 +111,14 @@ namespace app
         {
             this.components = new System.ComponentModel.Container();
             this.textEdit1 = new DevExpress.XtraEditors.TextEdit();
-            this._Page = new DevExpress.XtraEditors.TextEdit();
-            this.registry = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.textEdit2 = new DevExpress.XtraEditors.TextEdit();
+            this.comboBoxEdit1 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.comboBoxEdit2 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl1 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl2 = new DevExpress.XtraEditors.LabelControl();
             this.labelControl3 = new DevExpress.XtraEditors.LabelControl();
-            this.merchant = new DevExpress.XtraEditors.SimpleButton();
-            this.m_Status = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSearchStart = new DevExpress.XtraEditors.SimpleButton();
+            this._ExitButton = new DevExpress.XtraEditors.SimpleButton();
             this.comboBoxEdit3 = new DevExpress.XtraEditors.ComboBoxEdit();
             this.labelControl4 = new DevExpress.XtraEditors.LabelControl();
             this.SuspendLayout();
@@ -132,23 +132,23 @@ namespace app
             this.textEdit1.Name = "textEdit1";
             this.textEdit1.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl2, _Page
+            // labelControl2, textEdit2
             // 
             this.labelControl2.Location = new System.Drawing.Point(12, 41);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Text = "labelControl2";
-            this._Page.Location = new System.Drawing.Point(100, 38);
-            this._Page.Name = "_Page";
-            this._Page.Size = new System.Drawing.Size(200, 20);
+            this.textEdit2.Location = new System.Drawing.Point(100, 38);
+            this.textEdit2.Name = "textEdit2";
+            this.textEdit2.Size = new System.Drawing.Size(200, 20);
             // 
-            // labelControl3, registry, comboBoxEdit2
+            // labelControl3, comboBoxEdit1, comboBoxEdit2
             // 
             this.labelControl3.Location = new System.Drawing.Point(12, 67);
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Text = "labelControl3";
-            this.registry.Location = new System.Drawing.Point(100, 64);
-            this.registry.Name = "registry";
-            this.registry.Size = new System.Drawing.Size(95, 20);
+            this.comboBoxEdit1.Location = new System.Drawing.Point(100, 64);
+            this.comboBoxEdit1.Name = "comboBoxEdit1";
+            this.comboBoxEdit1.Size = new System.Drawing.Size(95, 20);
             this.comboBoxEdit2.Location = new System.Drawing.Point(205, 64);
             this.comboBoxEdit2.Name = "comboBoxEdit2";
             this.comboBoxEdit2.Size = new System.Drawing.Size(95, 20);
@@ -162,21 +162,21 @@ namespace app
             this.comboBoxEdit3.Name = "comboBoxEdit3";
             this.comboBoxEdit3.Size = new System.Drawing.Size(200, 20);
             // 
-            // merchant
+            // btnSearchStart
             // 
-            this.merchant.Location = new System.Drawing.Point(144, 124);
-            this.merchant.Name = "merchant";
-            this.merchant.Size = new System.Drawing.Size(75, 23);
-            this.merchant.Text = "解锁";
-            this.merchant.Click += new System.EventHandler(this.SearchStart);
+            this.btnSearchStart.Location = new System.Drawing.Point(144, 124);
+            this.btnSearchStart.Name = "btnSearchStart";
+            this.btnSearchStart.Size = new System.Drawing.Size(75, 23);
+            this.btnSearchStart.Text = "解锁";
+            this.btnSearchStart.Click += new System.EventHandler(this.SearchStart);
             // 
-            // m_Status
+            // _ExitButton
             // 
-            this.m_Status.Location = new System.Drawing.Point(225, 124);
-            this.m_Status.Name = "m_Status";
-            this.m_Status.Size = new System.Drawing.Size(75, 23);
-            this.m_Status.Text = "退出";
-            this.m_Status.Click += new System.EventHandler(this._ExitButton_Click);
+            this._ExitButton.Location = new System.Drawing.Point(225, 124);
+            this._ExitButton.Name = "_ExitButton";
+            this._ExitButton.Size = new System.Drawing.Size(75, 23);
+            this._ExitButton.Text = "退出";
+            this._ExitButton.Click += new System.EventHandler(this._ExitButton_Click);
             // 
             // PriceChangeSetting
             // 
@@ -186,14 +186,14 @@ namespace app
             this.Controls.Add(this.labelControl1);
             this.Controls.Add(this.textEdit1);
             this.Controls.Add(this.labelControl2);
-            this.Controls.Add(this._Page);
+            this.Controls.Add(this.textEdit2);
             this.Controls.Add(this.labelControl3);
-            this.Controls.Add(this.registry);
+            this.Controls.Add(this.comboBoxEdit1);
             this.Controls.Add(this.comboBoxEdit2);
             this.Controls.Add(this.labelControl4);
             this.Controls.Add(this.comboBoxEdit3);
-            this.Controls.Add(this.merchant);
-            this.Controls.Add(this.m_Status);
+            this.Controls.Add(this.btnSearchStart);
+            this.Controls.Add(this._ExitButton);
             this.Name = "PriceChangeSetting";
             this.Text = "店铺改价设置";
             this.ResumeLayout(false);
