@@ -81,11 +81,11 @@ namespace app
         /// <summary>
         /// 关键字生成新标题。
         /// </summary>
-        public static string get_new_name(string title, wltcs.Util.BigParam connection)
+        public static string get_new_name(string title, wltcs.Util.BigParam rules)
         {
             // Only rule2 (the _ReplaceRules text) drives the new title; rule1 is not consulted
             // here.
-            string r2_find = connection.getParam_Str("rule2");
+            string r2_find = rules.getParam_Str("rule2");
 
 
             //获取第一个词//第一个词直接加

@@ -85,7 +85,7 @@ namespace app
             wltui.Invokes.InvokeEditorEnd(wltui.Invokes.cast_edit(sender));
         }
 
-        private void ClearLogException(object sender, KeyPressEventArgs e)
+        private void textEdit1_KeyPress(object sender, KeyPressEventArgs e)
         {
         }
 
@@ -297,7 +297,7 @@ namespace app
             this.textEdit1.Location = new System.Drawing.Point(120, 207);
             this.textEdit1.Name = "textEdit1";
             this.textEdit1.Size = new System.Drawing.Size(352, 20);
-            this.textEdit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ClearLogException);
+            this.textEdit1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textEdit1_KeyPress);
             // 
             // labelControl6, comboBoxEdit1, textEdit2
             // 
