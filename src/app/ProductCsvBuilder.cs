@@ -197,24 +197,24 @@ namespace app {
         /// Only rules with index 971 supply the header columns. A rule is skipped when ToEval
         /// returns null or its column is not among them, and only header position 6 writes rows.
         /// </summary>
-        public void AddProduct(JObject key) {
+        public void AddProduct(JObject product) {
             List<string> hd_title = this.m_Rule.Where(p => p.index == 971).ToList().Select(p => p.column).ToList();
             StringBuilder mws_s2c = new StringBuilder();
             
             for(Int32 i = 0; i < this.m_Rule.Count; i++) {
-                List<string> kui = this.m_Rule[i].ToEval(key);
+                List<string> kui = this.m_Rule[i].ToEval(product);
                 if (kui == null) {
                     continue;
                 }
                 String mcc = kui[0]; String opz = kui[1];
-                Int32 finis_0 = hd_title.FindIndex(p=>p == this.m_Rule[i].column);
-                if (finis_0 < 0){
+                Int32 header_index = hd_title.FindIndex(p=>p == this.m_Rule[i].column);
+                if (header_index < 0){
                     continue;
                 }
                 
                 List<String> m_Result = StringComb.ed2d(mws_s2c.T2S().ToArray(), new string[] { opz });
                 
-                switch(finis_0) {
+                switch(header_index) {
                     case 6:
                         for(int j = 0;j < m_Result.Count; j++) {
                             FileInfo info = new FileInfo(this.CsvFileBaseName);
