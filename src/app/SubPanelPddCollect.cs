@@ -247,7 +247,7 @@ namespace app
                 // newer one on a thread-pool thread.
                 _engine_control.OnBrowserExecuteJavaScript_new += (script) => this.browser.RunScriptByThreadPoolExecute(script);
 
-                _engine_control.OnBrowserBestScrolMethod += (asset_min, resultcount) => BestScrolMultiToEndMethod(asset_min, resultcount);
+                _engine_control.OnBrowserBestScrolMethod += (topValue, resultcount) => BestScrolMultiToEndMethod(topValue, resultcount);
                 // The first argument to PageDzCutMehtod is always 100 here; only the save path and
                 // cut size come from the engine.
                 _engine_control.OnBrowserScreenBitMapBestCutMehtod += (imgsvrpath, cutwidth, cutheight) => PageDzCutMehtod(100, imgsvrpath, cutwidth, cutheight);
