@@ -1,207 +1,160 @@
-using CefSharp;
-using HtmlAgilityPack;
-using Newtonsoft.Json;
 using System;
-using wlt;
-using wlt.WebDevUtils;
-using wltimg;
 
 namespace app
 {
-    /// <summary>
-    /// Every base hook is overridden with an empty default, so this settings adapter drives no
-    /// browser, status, progress or saving behaviour.
-    /// </summary>
     public class SubPanel1688Collect_FormSetting : FormSettingBase
     {
-        /// <summary>
-        /// The panel argument is neither stored nor used.
-        /// </summary>
-        public SubPanel1688Collect_FormSetting(SubPanel1688Collect i)
-        {
+        private SubPanel1688Collect m_panel;
 
+        /// <summary>
+        /// Keeps the panel; the panel has no member a hook below could hand on to.
+        /// </summary>
+        public SubPanel1688Collect_FormSetting(SubPanel1688Collect panel)
+        {
+            m_panel = panel;
         }
 
         public override void ClearSession()
         {
-            
         }
-
-        
-
-        public override void SetViewModelMixed()
-        {
-            
-        }
-
+        public override void SetViewModelMixed() {}
+        #region
+        /// <summary>
+        /// Always returns null, so a caller reading the page HTML through this hook gets nothing to
+        /// parse.
+        /// </summary>
         public override string BestGetHtmlMethod()
         {
-            // Returns null rather than an empty string, so callers reading page HTML here must
-            // handle null.
-            return null;
+            return default(string);
         }
-
         public override string BestGetUrlMethod()
         {
-            // The address comes back as null as well, never as an empty string.
-            return null;
+            return default(string);
         }
 
-        public override void BestLoadUrlMethod(string item, int ord_counter)
+        public override void BestLoadUrlMethod(string url, int timeout)
         {
-            return;
         }
 
-        public override void BestSetStatusLogMethod(string last, string result = "", bool rolereguired = true)
-        {
-            return;
-        }
+        public override void BestSetStatusLogMethod(string status, string result="", bool showTemplate=true) { }
+        #endregion
 
         /// <summary>
-        /// Always reports zero regardless of the target or step arguments, as if nothing was
-        /// scrolled.
+        /// Always returns zero; the defaults of 500 and 2 apply only when a caller leaves those
+        /// arguments out.
         /// </summary>
-        public override int BestScrolMultiToEndMethod(int asset, int vislength = 500, int comp = 2)
+        public override int BestScrolMultiToEndMethod(int topValue, int resultcount=500, int size_third=2)
         {
             return 0;
         }
 
-        public override void BestWkClickMethod(string res)
+        public override void BestWkClickMethod(string path)
         {
-            
         }
 
         public override void BestTaskFinishedMethod()
         {
-            
         }
 
-        public override void BestSaveRecordMethod(object first)
+        public override void BestSaveRecordMethod(object record)
         {
-            return;
         }
-
-        public override void BestSetRequestHandler(IRequestHandler item)
+        public override void BestSetRequestHandler(CefSharp.IRequestHandler handler)
         {
-            return;
         }
-
-        public override void BestSetProgressBarPosition(int setup)
+        public override void BestSetProgressBarPosition(int position)
         {
-            return;
         }
-
-        public override void BestSetProgressBarMaxValue(int sumspec)
+        public override void BestSetProgressBarMaxValue(int maxValue)
         {
-            return;
         }
-
-        public override void BestSetProgressBarVisible(bool useres)
-        {
-            return;
-        }
-
+        public override void BestSetProgressBarVisible(bool visible)
+        {}
+        /// <summary>
+        /// Always reports zero, so a caller that loops up to this count does no work.
+        /// </summary>
         public override int BestGetUICount()
         {
-            return 0;
+            return default(int);
         }
 
-        public override void BestSetContinueButtonVisible(bool isconfig)
+        public override void BestSetContinueButtonVisible(bool visible)
         {
-            return;
         }
 
+        /// <summary>
+        /// Returns IntPtr.Zero, which is not a valid window handle.
+        /// </summary>
         public override IntPtr BestGetHWnd()
         {
-            return IntPtr.Zero;
-        }
-
-        internal static void SetObserver() {
-            return;
+            return default(IntPtr);
         }
 
         /// <summary>
-        /// This is the only observer query that answers true, whatever state the other empty
-        /// observer members are in.
-        /// </summary>
-        internal static bool QueryObserver()
-        {
-            return true;
-        }
-
-        internal static SubPanel1688Collect_FormSetting CountObserver()
-        {
-            return null;
-        }
-
-        internal static void RateObserver(object b) {
-            return;
-        }
-
-        internal static void CollectObserver(object b) {
-            return;
-        }
-
-        internal static object VisitObserver(object b) {
-            return null;
-        }
-
-        internal static object MoveObserver(object b)
-        {
-            return null;
-        }
-
-        internal static void RemoveObserver(object b, object c, int previous_ivk) {
-            return;
-        }
-
-        internal static void SetupObserver(object b, object c) {
-            return;
-        }
-
-        internal static void PrepareObserver(object b, int no_task) {
-            return;
-        }
-
-        internal static void ManageObserver(object b, int last_X) {
-            return;
-        }
-
-        internal static object EnableObserver(int row_v)
-        {
-            return null;
-        }
-
-        internal static int FillObserver(object b, object c)
-        {
-            return 0;
-        }
-
-        internal static void RestartObserver(object b, bool applyi) {
-            return;
-        }
-
-        internal static IntPtr CompareObserver(object b)
-        {
-            return IntPtr.Zero;
-        }
-        
-        /// <summary>
-        /// Runs once, before the first use of this type; AddObserver is empty, so type
-        /// initialisation has no side effects.
+        /// Runs once per process, before this type is first used; the calls run in this order, and
+        /// an exception here makes the type unusable from then on.
         /// </summary>
         static SubPanel1688Collect_FormSetting()
         {
-            AddObserver();
+            LoginObserver();
+            ReadObserver();
         }
 
-        internal static void AddObserver()
+        /// <summary>
+        /// Always returns true, whatever is passed or set.
+        /// </summary>
+        internal static bool DisableObserver()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Always returns null rather than an instance.
+        /// </summary>
+        internal static SubPanel1688Collect_FormSetting InterruptObserver()
+        {
+            return default(SubPanel1688Collect_FormSetting);
+        }
+        internal static void ConcatObserver(object init)
+        {
+          
+        }
+        internal static void RateObserver(object init)
+        {
+            return;
+        }
+        internal static object FlushObserver(object init)
+        {
+            return default(object);
+        }
+        internal static object CalculateObserver( object init)
+        {
+            return default(object);
+        }
+        internal static void PushObserver( object init, int rowfirst)
+        {
+        }
+        internal static object FillObserver( int paramsize)
+        {
+            return default(object);
+        }
+        /// <summary>
+        /// Always returns zero, whatever the two arguments are.
+        /// </summary>
+        internal static int ForgotObserver( object init, object vis)
+        {
+            return 0;
+        }
+        internal static IntPtr StartObserver(object init)
+        {
+
+            return default(IntPtr);
+        }
+        internal static void LoginObserver( )
         {
         }
 
-        
-        
+        internal static void ReadObserver()
+        {
+        }
     }
-
-
 }

@@ -1,234 +1,170 @@
 using System;
-using System.Windows.Forms;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Serialization;
-using app;
-using app.routes;
-using app.model;
-using ralmevel.ui;
-using ralmevel.lib;
-using ralmevel.lib.cs;
-using ralmevel.lib.cs.DbContainer;
-using app.scope;
-using app.helper;
-using app.workers;
-using ralmevel;
-using draviren.cs;
-using CefSharp;
-using DevExpress.XtraRichEdit.API.Native;
-using System.Collections.Concurrent;
-using ralmevel.img;
-using DevExpress.XtraEditors;
-using esvital.inter;
-using pjqiW8FOIq6aTqW514.fx;
-using wltparse.cs.CRSHMAAT;
-using pKhmCs5wq1UTJYICmX.Dictionaries;
-
 
 namespace app
 {
-   /// <summary>
-   /// Panel settings for the Taobao collect panel. It overrides the same base hooks as the other
-   /// two panels.
-   /// </summary>
-   public class SubPanelTaobaoCollect_FormSetting : FormSettingBase
+    public class SubPanelTaobaoCollect_FormSetting : FormSettingBase
     {
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public SubPanelTaobaoCollect_FormSetting(SubPanelTaobaoCollect v) { }
+        private SubPanelTaobaoCollect m_panel;
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ClearSession()
+        /// <summary>
+        /// Keeps the panel; a hook hands on to the panel where the panel has a member of the same
+        /// purpose.
+        /// </summary>
+        public SubPanelTaobaoCollect_FormSetting(SubPanelTaobaoCollect panel)
+        {
+            m_panel = panel;
+        }
+
+        public override void ClearSession() {}
+        public override void SetViewModelMixed() {}
+        #region
+        /// <summary>
+        /// Always returns null, so a caller reading the page HTML through this hook gets nothing to
+        /// parse.
+        /// </summary>
+        public override string BestGetHtmlMethod()
+        {
+            return default(string);
+        }
+        /// <summary>
+        /// Always returns null rather than the current address.
+        /// </summary>
+        public override string BestGetUrlMethod()
+        {
+            return default(string);
+        }
+
+        public override void BestLoadUrlMethod(string url, int timeout)
         {
         }
 
+        public override void BestSetStatusLogMethod(string status, string result="", bool showTemplate=true) { }
+        #endregion
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SetViewModelMixed() { }
 
-         
-       /// <summary>
-       /// Returns null. Callers must handle a null page source.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override string BestGetHtmlMethod()
-       {
-           return null;
-       }
-
-       /// <summary>
-       /// Returns null. Callers must handle a null address.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override string BestGetUrlMethod()
-       {
-           return null;
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestLoadUrlMethod(string res, int indexOfivk)
-       {
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetStatusLogMethod(string first, string connection = "", bool comparehelper = true)
-       {
-       }
-
-       /// <summary>
-       /// The default arguments are 500 and 2. The result is always 0.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override int BestScrolMultiToEndMethod(int version_key, int cfgmin = 500, int cID = 2)
-       {
-           return 0;
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestWkClickMethod(string value)
-       {
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestTaskFinishedMethod()
-       {
-       }
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSaveRecordMethod(object res)
-       {
-       }
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetRequestHandler(IRequestHandler v)
-       {
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarPosition(int mean_key)
-       {
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarMaxValue(int lengthident)
-       {
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetProgressBarVisible(bool issetup)
-       {
-       }
-
-       /// <summary>
-       /// Always 0, so any loop bounded by this count does no work.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override int BestGetUICount()
-       {
-           return 0;
-       }
-
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override void BestSetContinueButtonVisible(bool setitem)
-       {
-       }
-
-       /// <summary>
-       /// Returns IntPtr.Zero, the null window handle.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       public override IntPtr BestGetHWnd()
-       {
-           return IntPtr.Zero;
-       }
-
-       /// <summary>
-       /// Runs once, before first use of the type. Queue setup comes before LoginTemplate.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       static  SubPanelTaobaoCollect_FormSetting()
+        /// <summary>
+        /// Always returns zero whatever the step count, delay and repeat arguments are; the
+        /// defaults of 500 and 2 apply only when a caller leaves them out.
+        /// </summary>
+        public override int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
         {
-            ContainerQueueDic.SetupQueue();
-            LoginTemplate();
+            return default(int);
         }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void AwakeTemplate()
-       {
-       }
+        public override void BestWkClickMethod(string path)
+        {
+        }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void ReadTemplate()
-       {
-       }
+        public override void BestTaskFinishedMethod()
+        {
+        }
 
-       /// <summary>
-       /// Always true.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static bool CalculateTemplate()
-       {
-           return true;
-       }
+        public override void BestSaveRecordMethod(object record)
+        {
+        }
+        public override void BestSetRequestHandler(CefSharp.IRequestHandler handler)
+        {
+        }
+        public override void BestSetProgressBarPosition(int position)
+        {
+        }
+        public override void BestSetProgressBarMaxValue(int maxValue)
+        {
+        }
+        public override void BestSetProgressBarVisible(bool visible)
+        {}
+        /// <summary>
+        /// Always reports zero, so a caller that loops up to this count does no work.
+        /// </summary>
+        public override int BestGetUICount()
+        {
+            return default(int);
+        }
 
-       /// <summary>
-       /// Always null. Callers must not dereference the result.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static SubPanelTaobaoCollect_FormSetting FlushTemplate()
-       {
-           return null;
-       }
+        public override void BestSetContinueButtonVisible(bool visible)
+        {
+            m_panel.BestSetContinueButtonVisible(visible);
+        }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void MapTemplate(object b)
-       {
-       }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void LogoutTemplate(object b)
-       {
-       }
+        /// <summary>
+        /// Returns IntPtr.Zero, which is not a valid window handle for any call that needs one.
+        /// </summary>
+        public override IntPtr BestGetHWnd()
+        {
+            return default(IntPtr);
+        }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static object GetTemplate(object b)
-       {
-           return null;
-       }
+        /// <summary>
+        /// Runs once, before the first instance or static member of this class is used; the calls
+        /// run in this fixed order, and an exception here makes the type unusable for the rest of
+        /// the process.
+        /// </summary>
+        static SubPanelTaobaoCollect_FormSetting()
+        {
+            AssetTask();
+            ForgotTask();
+            QueryTask();
+        }
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void QueryTemplate(object b, object i, int sizeord)
-       {
-       }
+        internal static void ForgotTask()
+        {
+            
+        }
+        internal static void StartTask()
+        {
+        }
+        /// <summary>
+        /// Always succeeds, whatever state the class is in.
+        /// </summary>
+        internal static bool PushTask()
+        {
+            return true;
+        }
+        /// <summary>
+        /// Always returns null rather than an instance.
+        /// </summary>
+        internal static SubPanelTaobaoCollect_FormSetting FillTask()
+        {
+            return default(SubPanelTaobaoCollect_FormSetting);
+        }
+        internal static void LoginTask( object init)
+        {
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void AssetTemplate(object b, object i)
-       {
-       }
+        }
+        internal static void ReadTask( object init)
+        {
 
-       /// <summary>
-       /// Always 0 for any pair of arguments.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static int InsertTemplate(object b, object i)
-       {
-           return 0;
-       }
+        }
+        internal static object SortTask(object init)
+        {
+            return default(object);
+        }
+        internal static object InsertTask(object init)
+        {
+            return default(object);
+        }
+        internal static void PublishTask(object init, object vis, int setupZ)
+        {
 
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void RemoveTemplate(object b, bool setdef)
-       {
-       }
+        }
+        internal static void DeleteTask(object init, object typenew)
+        {}
+        /// <summary>
+        /// Always returns zero, whatever is passed in.
+        /// </summary>
+        internal static int WriteTask(object init, object typenew)
+        {
+            return default(int);
+        }
+        internal static IntPtr VisitTask(object init)
+        {
+            return default(IntPtr);
+        }
 
-       /// <summary>
-       /// Returns the null handle for any argument.
-       /// </summary>
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static IntPtr CustomizeTemplate(object b)
-       {
-           return IntPtr.Zero;
-       }
-       [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-       internal static void LoginTemplate()
-       {
-       }
+        internal static void AssetTask()
+        {
+        }
+        internal static void QueryTask() { }
     }
 }
