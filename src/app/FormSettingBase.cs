@@ -16,8 +16,8 @@ namespace app
         public wltparse.EngineControl _engine_control;
         public CefSharp.WinForms.ChromiumWebBrowser _browser;
 
-        private bool m_TagTag;
-        private int m_MappingTag;
+        private bool m_isCollecting;
+        private int m_sleepLong;
 
         private static FormSettingBase CreateDatabase;
 
@@ -26,12 +26,12 @@ namespace app
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return m_TagTag;
+                return m_isCollecting;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                m_TagTag = value;
+                m_isCollecting = value;
             }
         }
 
@@ -40,28 +40,28 @@ namespace app
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return m_MappingTag;
+                return m_sleepLong;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                m_MappingTag = value;
+                m_sleepLong = value;
             }
         }
 
-        private string singletonTag;
+        private string m_saveDirRoot;
 
         public string SaveDirRoot
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return singletonTag;
+                return m_saveDirRoot;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                singletonTag = value;
+                m_saveDirRoot = value;
             }
         }
 
@@ -69,7 +69,7 @@ namespace app
         /// Starts as an empty set, so reads never return null unless a caller assigns null through
         /// the setter.
         /// </summary>
-        private HashSet<string> modelTag = new HashSet<string>();
+        private HashSet<string> m_commentIdSet = new HashSet<string>();
         /// <summary>
         /// The setter replaces the whole set, so references held to the old set stop reflecting the
         /// current state.
@@ -79,12 +79,12 @@ namespace app
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return modelTag;
+                return m_commentIdSet;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                modelTag = value;
+                m_commentIdSet = value;
             }
         }
 
@@ -97,7 +97,7 @@ namespace app
             return null;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestLoadUrlMethod(string ident, int idx_visitor)
+        public virtual void BestLoadUrlMethod(string url, int timeout)
         {
         }
 
@@ -117,32 +117,32 @@ namespace app
 
 
         /// <summary>
-        /// Defaults are 500 for caller_Position and 2 for dic_min. The base returns 0.
+        /// Defaults are 500 for duration and 2 for dic_min. The base returns 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int BestScrolMultiToEndMethod(int spec, int caller_Position = 500, int dic_min = 2)
+        public virtual int BestScrolMultiToEndMethod(int scrollTop, int duration = 500, int dic_min = 2)
         {
             return 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestWkClickMethod(string ident)
+        public virtual void BestWkClickMethod(string name)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestSetRequestHandler(CefSharp.IRequestHandler setup)
+        public virtual void BestSetRequestHandler(CefSharp.IRequestHandler handler)
         {
         }
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestSetProgressBarPosition(int init_size)
+        public virtual void BestSetProgressBarPosition(int position)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestSetProgressBarMaxValue(int insert_TASKAt)
+        public virtual void BestSetProgressBarMaxValue(int maxValue)
         {
         }
 
@@ -171,7 +171,7 @@ namespace app
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestSetContinueButtonVisible(bool createconfig)
+        public virtual void BestSetContinueButtonVisible(bool visible)
         {
         }
 
@@ -186,11 +186,11 @@ namespace app
         }
 
         /// <summary>
-        /// ivk defaults to an empty string and verifyres to true. The base ignores all three
+        /// result defaults to an empty string and showTemplate to true. The base ignores all three
         /// arguments.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestSetStatusLogMethod(string res, string ivk = "", bool verifyres = true)
+        public virtual void BestSetStatusLogMethod(string status, string result = "", bool showTemplate = true)
         {
         }
 

@@ -67,106 +67,106 @@ namespace app
 
         string m_SetterClient;
 
-        private System.ComponentModel.IContainer _ConfigClient;
+        private System.ComponentModel.IContainer components;
 
-        private SimpleButton m_ResolverClient;
+        private SimpleButton simpleButton1;
 
-        private SimpleButton m_IdentifierClient;
+        private SimpleButton simpleButton2;
 
-        private BarManager eventClient;
+        private BarManager barManager1;
 
-        private BarDockControl invocationClient;
+        private BarDockControl barDockControlTop;
 
-        private BarDockControl _RequestClient;
-        private BarDockControl m_ComposerClient;
-        private BarDockControl m_IssuerClient;
+        private BarDockControl barDockControlBottom;
+        private BarDockControl barDockControlLeft;
+        private BarDockControl barDockControlRight;
 
-        private DropDownButton _ComparatorClient;
+        private DropDownButton dropDownButton1;
 
-        private BarButtonItem _DescriptorClient;
+        private BarButtonItem barButtonItem1;
 
-        private DevExpress.XtraBars.BarButtonItem exceptionClient;
-        private PopupMenu watcherClient;
-        private BarButtonItem m_ObjectClient;
-        private BarButtonItem m_MapperClient;
-        private BarManager _TokenClient;
-        private BarDockControl _TemplateClient;
-        private BarDockControl _ParameterClient;
+        private DevExpress.XtraBars.BarButtonItem barButtonItem2;
+        private PopupMenu popupMenu1;
+        private BarButtonItem barButtonItem3;
+        private BarButtonItem barButtonItem4;
+        private BarManager barManager2;
+        private BarDockControl barDockControl1;
+        private BarDockControl barDockControl2;
 
-        private BarDockControl facadeClient;
+        private BarDockControl barDockControl3;
 
-        private BarDockControl m_ValClient;
+        private BarDockControl barDockControl4;
 
-        private BarEditItem _ProccesorClient;
+        private BarEditItem barEditItem1;
 
-        private RepositoryItemTextEdit m_PoolClient;
+        private RepositoryItemTextEdit repositoryItemTextEdit1;
 
-        private BarButtonItem ruleClient;
+        private BarButtonItem barButtonItem5;
 
-        private SplitContainerControl m_CollectionClient;
+        private SplitContainerControl splitContainerControl1;
 
-        private DropDownButton m_SystemClient;
+        private DropDownButton dropDownButton2;
 
-        private PopupMenu _UtilsClient;
+        private PopupMenu popupMenu2;
 
-        private BarButtonItem _ContextClient;
+        private BarButtonItem barButtonItem6;
 
-        private BarButtonItem codeClient;
-        private BarButtonItem taskClient;
+        private BarButtonItem barButtonItem7;
+        private BarButtonItem barButtonItem8;
 
-        private GroupControl _InfoClient;
+        private GroupControl groupControl1;
 
-        private AlertControl m_MerchantClient;
+        private AlertControl alertControl1;
 
-        private VLine m_ProcessClient;
+        private VLine vLine1;
 
-        private DropDownButton _StubClient;
-        private PopupMenu dicClient;
-        private BarButtonItem interceptorClient;
-        private BarButtonItem _MessageClient;
+        private DropDownButton dropDownButton3;
+        private PopupMenu popupMenu3;
+        private BarButtonItem barButtonItem9;
+        private BarButtonItem barButtonItem10;
 
-        private DropDownButton methodClient;
+        private DropDownButton dropDownButton4;
 
-        private PopupMenu m_ContainerClient;
+        private PopupMenu popupMenu4;
 
-        private BarButtonItem filterClient;
+        private BarButtonItem barButtonItem11;
 
-        private BarButtonItem refClient;
-        private BarButtonItem _RegistryClient;
+        private BarButtonItem barButtonItem12;
+        private BarButtonItem barButtonItem13;
 
-        private SimpleButton predicateClient;
+        private SimpleButton simpleButton3;
 
-        private DropDownButton _ParserClient;
+        private DropDownButton dropDownButton5;
 
-        private PopupMenu creatorClient;
+        private PopupMenu popupMenu5;
 
-        private BarButtonItem m_InstanceClient;
+        private BarButtonItem barButtonItem14;
 
-        private BarButtonItem m_StatusClient;
-        private BarButtonItem m_ObserverClient;
+        private BarButtonItem barButtonItem15;
+        private BarButtonItem barButtonItem16;
 
-        private BarButtonItem m_ServerClient;
-        private BarButtonItem _CustomerClient;
+        private BarButtonItem barButtonItem17;
+        private BarButtonItem barButtonItem18;
 
-        private DevExpress.XtraEditors.DropDownButton m_RecordClient;
+        private DevExpress.XtraEditors.DropDownButton dropDownButton6;
 
-        private PopupMenu m_AccountClient;
+        private PopupMenu popupMenu6;
 
-        private BarButtonItem stateClient;
+        private BarButtonItem barButtonItem19;
 
-        private BarButtonItem m_ParamsClient;
+        private BarButtonItem barButtonItem20;
 
-        private SimpleButton _ImporterClient;
+        private SimpleButton simpleButton4;
 
-        private ComboBoxEdit serviceClient;
-        private ProgressBarControl rulesClient;
-        private DevExpress.XtraGrid.GridControl fieldClient;
-        private DevExpress.XtraGrid.Views.Grid.GridView reponseClient;
-        private SimpleButton _AuthenticationClient;
-        private ContinueButton m_DispatcherClient;
-        private System.Windows.Forms.StatusStrip initializerClient;
-        private System.Windows.Forms.ToolStripStatusLabel m_InterpreterClient;
-        private SimpleButton m_ListenerClient;
+        private ComboBoxEdit comboBoxEdit1;
+        private ProgressBarControl progressBarControl1;
+        private DevExpress.XtraGrid.GridControl gridControl1;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
+        private SimpleButton simpleButton5;
+        private ContinueButton continueButton1;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
+        private SimpleButton simpleButton6;
 
         /// <summary>
         /// Static, so one reference is shared by every instance in the AppDomain; assigning it from
@@ -211,7 +211,7 @@ namespace app
         /// 设置Continue按钮是否显示
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetContinueButtonVisible(bool evaluateinstance)
+        public void BestSetContinueButtonVisible(bool visible)
         {
         }
 
@@ -369,31 +369,31 @@ namespace app
         }
 
         /// <summary>
-        /// The defaults for ivk and wantserv are fixed into callers at compile time; callers built
+        /// The defaults for result and showTemplate are fixed into callers at compile time; callers built
         /// against other defaults keep their old values until recompiled.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetStatusLogMethod(string first, string ivk = "", bool wantserv = true)
+        public void BestSetStatusLogMethod(string status, string result = "", bool showTemplate = true)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestLoadUrlMethod(string def, int vis)
+        public void BestLoadUrlMethod(string url, int timeout)
         {
         }
 
         /// <summary>
-        /// pol defaults to 500 and thirdZ to 2 when omitted; like all optional parameters, these
+        /// duration defaults to 500 and thirdZ to 2 when omitted; like all optional parameters, these
         /// values are compiled into each call site.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int BestScrolMultiToEndMethod(int firstLow, int pol = 500, int thirdZ = 2)
+        public int BestScrolMultiToEndMethod(int scrollTop, int duration = 500, int thirdZ = 2)
         {
             return default(int);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestWkClickMethod(string ident)
+        public void BestWkClickMethod(string name)
         {
         }
 
@@ -418,7 +418,7 @@ namespace app
         /// 保存结果到数据库
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSaveRecordMethod(object task)
+        public void BestSaveRecordMethod(object record)
         {
         }
 
@@ -426,7 +426,7 @@ namespace app
         /// 加载网页后的当前UI数量
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public int BestGetUICount(string spec)
+        public int BestGetUICount(string url)
         {
             return default(int);
         }
@@ -436,22 +436,22 @@ namespace app
         /// without this form depending on a concrete type.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetRequestHandler(IRequestHandler item)
+        public void BestSetRequestHandler(IRequestHandler handler)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetProgressBarPosition(int flags_item)
+        public void BestSetProgressBarPosition(int position)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetProgressBarMaxValue(int version_value)
+        public void BestSetProgressBarMaxValue(int maxValue)
         {
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void BestSetProgressBarVisible(bool requiresparam)
+        public void BestSetProgressBarVisible(bool visible)
         {
         }
 
@@ -566,7 +566,7 @@ namespace app
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetIcon(Bitmap ident)
+        public void SetIcon(Bitmap icon)
         {
         }
 
