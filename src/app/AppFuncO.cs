@@ -33,9 +33,9 @@ namespace app
         public String MainName { get; set; }
         public String SubName { get; set; }
 
-        public CollectorObject(string ident)
+        public CollectorObject(string collector)
         {
-            Collector = ident;
+            Collector = collector;
         }
 
         # region
@@ -47,8 +47,7 @@ namespace app
 
         internal static CollectorObject MoveCallback ( )
         {
-            CollectorObject collectorObject = (CollectorObject)null;
-            return collectorObject;
+            return null;
         }
 
         internal static void UpdateCallback ( )
@@ -101,8 +100,7 @@ namespace app
 
         internal static CollectParamFactory CreateCallback ( )
         {
-            CollectParamFactory collectParamFactory = (CollectParamFactory)null;
-            return collectParamFactory;
+            return null;
         }
 
         internal static void TestCallback ( )
@@ -119,7 +117,7 @@ namespace app
     public class SpiderSetupInfo
     {
         private string publisherClient = "";
-        private JObject m_ConsumerClient = (JObject)null;
+        private JObject m_ConsumerClient = null;
         private SpiderBase _HelperClient = null;
         private EntryBase _ProcClient = null;
         private tbBase itemTag = null;
@@ -137,8 +135,7 @@ namespace app
 
         internal static SpiderSetupInfo IncludeDatabase ( )
         {
-            SpiderSetupInfo spiderSetupInfo = (SpiderSetupInfo)null;
-            return spiderSetupInfo;
+            return null;
         }
 
         internal static void DefineDatabase ( )

@@ -20,30 +20,30 @@ namespace app
 {
     public class CommFormSetting : FormSettingBase
     {
-        private SubFormComm m_WorkerClient;
+        private SubFormComm m_form;
 
         internal static CommFormSetting FillCallback;
 
-        public CommFormSetting ( SubFormComm config )
+        public CommFormSetting ( SubFormComm form )
         {
-            this.m_WorkerClient = config;
+            this.m_form = form;
         }
 
         public override void ClearSession ( )
         {
             // Work items and sessions are cleared in memory before the database tables are
             // dropped.
-            this.m_WorkerClient.ItemCollection.ClearItems();
-            this.m_WorkerClient.SessionCollection.ClearSessions();
+            this.m_form.ItemCollection.ClearItems();
+            this.m_form.SessionCollection.ClearSessions();
             // Every collection except "collector" is dropped, so collector definitions survive a
             // session clear while collected records and other tables are removed. Renaming that
             // collection would get it dropped too.
-            foreach ( object db in this.m_WorkerClient.Sql._cLiteDB.GetCollectionNames() )
+            foreach ( object db in this.m_form.Sql._cLiteDB.GetCollectionNames() )
             {
                 string str = db.ToString();
                 if ( str != "collector" )
                 {
-                    this.m_WorkerClient.Sql.dropTable(str);
+                    this.m_form.Sql.dropTable(str);
                 }
             }
         }
@@ -57,54 +57,54 @@ namespace app
 
         public override string BestGetHtmlMethod ( )
         {
-            return this.m_WorkerClient.UIWeb.GetSourceCode();
+            return this.m_form.UIWeb.GetSourceCode();
         }
 
         public override string BestGetUrlMethod ( )
         {
-            return this.m_WorkerClient.UIWeb.Address;
+            return this.m_form.UIWeb.Address;
         }
 
-        public override void BestLoadUrlMethod ( string param, int mean_col )
+        public override void BestLoadUrlMethod ( string url, int timeout )
         {
-            // mean_col is not used; only the URL is passed to the browser.
-            this.m_WorkerClient.UIWeb.LoadUrl(param);
+            // timeout is not used; only the URL is passed to the browser.
+            this.m_form.UIWeb.LoadUrl(url);
         }
 
-        public override void BestSetStatusLogMethod ( string setup, string cfg = "", bool ispool = true )
+        public override void BestSetStatusLogMethod ( string status, string result = "", bool showTemplate = true )
         {
-            // Status updates go through SafeSetStatus with an empty final argument. cfg and ispool
+            // Status updates go through SafeSetStatus with an empty final argument. result and showTemplate
             // are passed on unchanged.
-            draviren.tbGlobal.SafeSetStatus(this.m_WorkerClient.LogLabel, setup, cfg, ispool, "");
+            draviren.tbGlobal.SafeSetStatus(this.m_form.LogLabel, status, result, showTemplate, "");
         }
 
         /// <summary>
-        /// Scrolls the page to vertical position taskY over indexOf_caller milliseconds, for
-        /// example taskY 3000 with the default 500 gives a half-second scroll to y=3000.
+        /// Scrolls the page to vertical position scrollTop over duration milliseconds, for
+        /// example scrollTop 3000 with the default 500 gives a half-second scroll to y=3000.
         /// positionpool is not used here.
         /// </summary>
-        public override int BestScrolMultiToEndMethod ( int taskY, int indexOf_caller = 500, int positionpool = 2 )
+        public override int BestScrolMultiToEndMethod ( int scrollTop, int duration = 500, int positionpool = 2 )
         {
             long x;
             long y;
             // Reads the current horizontal offset (x); the vertical offset (y) is read but not
             // returned.
-            this.m_WorkerClient.UIWeb.GetScrollOffsetMethod(out x, out y);
+            this.m_form.UIWeb.GetScrollOffsetMethod(out x, out y);
             // Convert.ToInt32 throws OverflowException if the horizontal offset does not fit in an
             // int.
             int num = System.Convert.ToInt32( x );
             // The jQuery animate call runs asynchronously in the page, so the offset returned
             // below is the one read before the scroll starts. A caller that wants the new position
             // must read it again after the animation time has passed.
-            this.m_WorkerClient.UIWeb.ExecuteScriptAsync("$('body, html').animate({ scrollTop : " + taskY + "}, " + indexOf_caller + ");");
+            this.m_form.UIWeb.ExecuteScriptAsync("$('body, html').animate({ scrollTop : " + scrollTop + "}, " + duration + ");");
             return num;
         }
 
-        public override void BestWkClickMethod ( string item )
+        public override void BestWkClickMethod ( string name )
         {
             // If an item with this name already exists, nothing is created, so repeated clicks do
             // not duplicate items.
-            if ( this.m_WorkerClient.ItemCollection.FindItem(item) != null )
+            if ( this.m_form.ItemCollection.FindItem(name) != null )
                 return;
             wltapp.CollectWorkItem collectWorkItem = new wltapp.CollectWorkItem(false);
             collectWorkItem.ToolTip = "\t";
@@ -119,87 +119,87 @@ namespace app
             // The item is looked up through the skin item of the config for the current address.
             // If it is not found, or is not a CollectWorkItem, collectWorkItem is null and the
             // next line throws.
-            wltapp.CollectWorkItem collectWorkItem = this.m_WorkerClient.ItemCollection.FindItem(wltcs.ClientConfigger.getInstance(this.m_WorkerClient.UIWeb.Address).SkinItem) as wltapp.CollectWorkItem;
+            wltapp.CollectWorkItem collectWorkItem = this.m_form.ItemCollection.FindItem(wltcs.ClientConfigger.getInstance(this.m_form.UIWeb.Address).SkinItem) as wltapp.CollectWorkItem;
             // The item is removed only when at most one session is left. Otherwise it stays for
             // the remaining sessions.
             if (collectWorkItem.Session <= 1)
-                this.m_WorkerClient.ItemCollection.RemoveItem(( DevExpress.XtraBars.BarItem ) collectWorkItem);
+                this.m_form.ItemCollection.RemoveItem(( DevExpress.XtraBars.BarItem ) collectWorkItem);
             // Filling the bar to its maximum marks the task as finished, whether or not the item
             // was removed.
-            this.BestSetProgressBarPosition(this.m_WorkerClient.ProgressBar.Properties.Maximum);
+            this.BestSetProgressBarPosition(this.m_form.ProgressBar.Properties.Maximum);
         }
 
-        public override void BestSaveRecordMethod ( object config )
+        public override void BestSaveRecordMethod ( object record )
         {
-            wltcs.tbMarketConfigger marketConfigger = (wltcs.tbMarketConfigger)null;
+            wltcs.tbMarketConfigger marketConfigger = null;
             // This is a linear scan over all stored configs. When several share the same unid, the
             // last match wins, though only null versus non-null matters for the choice below.
-            foreach ( object tbMarketConfigger in this.m_WorkerClient.Sql.LoadConfigFromDB() )
+            foreach ( object stored in this.m_form.Sql.LoadConfigFromDB() )
             {
                 // Both sides are cast with "as". A config that is not a tbMarketConfigger gives
                 // null, and reading unid on it throws.
-                if ( ( tbMarketConfigger as wltcs.tbMarketConfigger ).unid == ( config as wltcs.tbMarketConfigger ).unid )
-                    marketConfigger = tbMarketConfigger as wltcs.tbMarketConfigger;
+                if ( ( stored as wltcs.tbMarketConfigger ).unid == ( record as wltcs.tbMarketConfigger ).unid )
+                    marketConfigger = stored as wltcs.tbMarketConfigger;
             }
             // This is an upsert keyed on unid: insert when no stored config has it, update
             // otherwise.
             if ( marketConfigger == null )
-                this.m_WorkerClient.Sql.insert(config);
+                this.m_form.Sql.insert(record);
             else
-                this.m_WorkerClient.Sql.update(config);
+                this.m_form.Sql.update(record);
         }
 
-        public override void BestSetRequestHandler ( CefSharp.IRequestHandler def )
+        public override void BestSetRequestHandler ( CefSharp.IRequestHandler handler )
         {
         }
 
-        public override void BestSetProgressBarPosition ( int spec_end )
+        public override void BestSetProgressBarPosition ( int position )
         {
             // A fresh config is built for each call, and progress, count or visibility is set on
             // it together with the current address as ident. The matching Refresh handler of its
             // SpiderStruct then runs on the progress bar's UI thread.
             wltcs.ClientConfigger clientConfigger = new wltcs.ClientConfigger( new wltcs.tbMarketConfigger() );
-            clientConfigger.progress = spec_end;
-            clientConfigger.ident = this.m_WorkerClient.UIWeb.Address;
+            clientConfigger.progress = position;
+            clientConfigger.ident = this.m_form.UIWeb.Address;
             // If SpiderObj is not a SpiderStruct, spiderStruct is null and building the delegate
             // throws.
             wltcs.SpiderStruct spiderStruct = clientConfigger.SpiderObj as wltcs.SpiderStruct;
             // BeginInvoke posts the refresh without waiting for it, so this method returns before
             // the bar changes. It needs the bar's window handle to have been created.
-            this.m_WorkerClient.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshProgressHandler));
+            this.m_form.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshProgressHandler));
         }
 
-        public override void BestSetProgressBarMaxValue ( int index_config )
+        public override void BestSetProgressBarMaxValue ( int maxValue )
         {
             wltcs.ClientConfigger clientConfigger = new wltcs.ClientConfigger( new wltcs.tbMarketConfigger() );
-            clientConfigger.count_list = index_config;
-            clientConfigger.ident = this.m_WorkerClient.UIWeb.Address;
+            clientConfigger.count_list = maxValue;
+            clientConfigger.ident = this.m_form.UIWeb.Address;
             wltcs.SpiderStruct spiderStruct = clientConfigger.SpiderObj as wltcs.SpiderStruct;
-            this.m_WorkerClient.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshCountHandler));
+            this.m_form.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshCountHandler));
         }
 
-        public override void BestSetProgressBarVisible ( bool isvar1 )
+        public override void BestSetProgressBarVisible ( bool visible )
         {
             wltcs.ClientConfigger clientConfigger = new wltcs.ClientConfigger( new wltcs.tbMarketConfigger() );
-            clientConfigger.Visiable = isvar1;
-            clientConfigger.ident = this.m_WorkerClient.UIWeb.Address;
+            clientConfigger.Visiable = visible;
+            clientConfigger.ident = this.m_form.UIWeb.Address;
             wltcs.SpiderStruct spiderStruct = clientConfigger.SpiderObj as wltcs.SpiderStruct;
-            this.m_WorkerClient.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshVisibleHandler));
+            this.m_form.ProgressBar.BeginInvoke((System.Delegate) new System.Action(spiderStruct.RefreshVisibleHandler));
         }
 
         public override int BestGetUICount ( )
         {
-            return this.m_WorkerClient.UIWeb.Count;
+            return this.m_form.UIWeb.Count;
         }
 
-        public override void BestSetContinueButtonVisible ( bool compareident )
+        public override void BestSetContinueButtonVisible ( bool visible )
         {
-            this.m_WorkerClient.ContinueBtn.Visible = compareident;
+            this.m_form.ContinueBtn.Visible = visible;
         }
 
         public override System.IntPtr BestGetHWnd ( )
         {
-            return this.m_WorkerClient.UIWeb.IntPtr;
+            return this.m_form.UIWeb.IntPtr;
         }
 
         # region
@@ -219,8 +219,7 @@ namespace app
 
         internal static CommFormSetting InterruptCallback ( )
         {
-            CommFormSetting commFormSetting = (CommFormSetting)null;
-            return commFormSetting;
+            return null;
         }
 
         internal static void StopCallback ( object b )
@@ -233,14 +232,12 @@ namespace app
 
         internal static object DeleteCallback ( object b )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object CallCallback ( object b )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void ComputeCallback ( object b, object c, int vis )
@@ -261,14 +258,12 @@ namespace app
 
         internal static object SetupCallback ( int indexOf_res )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static System.IntPtr VerifyCallback ( object b )
         {
-            System.IntPtr zero = System.IntPtr.Zero;
-            return zero;
+            return System.IntPtr.Zero;
         }
 
         internal static void FlushCallback ( )

@@ -29,33 +29,31 @@ namespace app
         /// up first, then the spider and entry are linked to each other, then order, config and
         /// publisher are set, and only then does the worker start.
         /// </summary>
-        public static void set_spider_entry ( string instance, app.SpiderSetupInfo second, SubFormComm c, DevExpress.XtraBars.PopupMenu ord2 )
+        public static void set_spider_entry ( string name, app.SpiderSetupInfo setupInfo, SubFormComm form, DevExpress.XtraBars.PopupMenu menu )
         {
             // FindItem must return an item for this name, or setting Tag throws. The setup info is
             // stored in Tag so the item can reach its collector later.
-            DevExpress.XtraBars.BarItem barItem1 = c.ItemCollection.FindItem(instance);
-            barItem1.Tag = ( object ) second;
-            DevExpress.XtraBars.BarItem barItem2 = barItem1;
-            second.TableObj.BestInitSchemaMethod();
-            second.SpiderObj.BestSetWindowMethod(c);
-            second.EntryObj.BestSetSpiderMethod(second.SpiderObj);
-            second.SpiderObj.BestSetEntryMethod(second.EntryObj);
-            second.SpiderObj.BestSetOrderMethod(c.ItemCollection.GetSortedItems(instance));
+            DevExpress.XtraBars.BarItem barItem = form.ItemCollection.FindItem(name);
+            barItem.Tag = setupInfo;
+            setupInfo.TableObj.BestInitSchemaMethod();
+            setupInfo.SpiderObj.BestSetWindowMethod(form);
+            setupInfo.EntryObj.BestSetSpiderMethod(setupInfo.SpiderObj);
+            setupInfo.SpiderObj.BestSetEntryMethod(setupInfo.EntryObj);
+            setupInfo.SpiderObj.BestSetOrderMethod(form.ItemCollection.GetSortedItems(name));
             // The config is initialised with false before sorting and startup, so the worker
             // starts with the config already set.
-            second.SpiderObj.BestInitConfigMethod(false);
-            second.SpiderObj.BestSortPublisherMethod(c.ItemCollection.GetPublisher(instance), barItem2);
+            setupInfo.SpiderObj.BestInitConfigMethod(false);
+            setupInfo.SpiderObj.BestSortPublisherMethod(form.ItemCollection.GetPublisher(name), barItem);
             // The worker is started last, once every dependency above has been set.
-            second.SpiderObj.RunWorkerStartup();
+            setupInfo.SpiderObj.RunWorkerStartup();
         }
 
         /// <summary>
         /// Always returns null. Callers must handle a null result.
         /// </summary>
-        public static SpiderSetupInfo get_setup_info ( string last )
+        public static SpiderSetupInfo get_setup_info ( string name )
         {
-            SpiderSetupInfo spiderSetupInfo = (SpiderSetupInfo)null;
-            return spiderSetupInfo;
+            return null;
         }
 
         public SpiderFactory ( )
@@ -67,8 +65,7 @@ namespace app
 
         internal static object NewCallback ( object b )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void CheckCallback ( object b, object c )
@@ -77,8 +74,7 @@ namespace app
 
         internal static object SetCallback ( object b )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void EnableCallback ( object b, object c )
@@ -92,26 +88,22 @@ namespace app
 
         internal static SpiderFactory StartCallback ( )
         {
-            SpiderFactory spiderFactory = (SpiderFactory)null;
-            return spiderFactory;
+            return null;
         }
 
         internal static object RestartCallback ( int indexOf_res )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object SearchCallback ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ConnectCallback ( object b )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void InitCallback ( object b, object c )
@@ -124,8 +116,7 @@ namespace app
 
         internal static object ForgotCallback ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void SortCallback ( object b, object c )
@@ -138,8 +129,7 @@ namespace app
 
         internal static object PublishCallback ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void RegisterCallback ( object b, object c )
@@ -148,80 +138,67 @@ namespace app
 
         internal static object RevertCallback ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object CustomizeDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object SelectDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ListDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object PostDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ReadDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object RunDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ResolveDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ManageDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object ResetDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object VisitDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object FindDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static object DisableDatabase ( )
         {
-            object obj = (object)null;
-            return obj;
+            return null;
         }
 
         internal static void InvokeDatabase ( )
