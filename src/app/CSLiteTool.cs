@@ -16,29 +16,29 @@ namespace app
         public static CSLiteTool GetInstance(string dbFile)
         {
             // The lock ensures two threads calling at the same time cannot open the file twice.
-            lock(singletonClient)
+            lock(s_syncRoot)
             {
-                if(m_MappingClient==null)
+                if(s_instance==null)
                 {
-                    m_MappingClient = new CSLiteTool();
+                    s_instance = new CSLiteTool();
                     // dbFile is used only by the first call. Later calls return the database
                     // already open, whatever path they pass.
-                    m_MappingClient._ModelClient = new LiteDatabase(dbFile);
+                    s_instance.m_db = new LiteDatabase(dbFile);
                 }
             }
-            return m_MappingClient;
+            return s_instance;
         }
 
-        private static CSLiteTool m_MappingClient = null;
+        private static CSLiteTool s_instance = null;
 
-        private static object singletonClient = new object();
+        private static object s_syncRoot = new object();
 
         /// <summary>
         /// Every caller shares this instance, and nothing in this class disposes it.
         /// </summary>
-        public LiteDatabase Db { get { return _ModelClient; } }
+        public LiteDatabase Db { get { return m_db; } }
 
-        private LiteDatabase _ModelClient = null;
+        private LiteDatabase m_db = null;
 
         protected CSLiteTool()
         {

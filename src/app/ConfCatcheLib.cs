@@ -24,40 +24,40 @@ namespace app
         }
         public static ConfCatcheLib GetRef()
         {
-            lock (_ItemClient)
+            lock (s_syncRoot)
             {
-                if (m_Proc == null)
+                if (s_instance == null)
                 {
-                    m_Proc = new ConfCatcheLib();
+                    s_instance = new ConfCatcheLib();
                 }
             }
-            return ConfCatcheLib.m_Proc;
+            return ConfCatcheLib.s_instance;
         }
 
         /// <summary>
         /// Overwrites any existing entry with the same key. Each call rewrites the whole file.
         /// </summary>
-        public void Add(string init, JObject cont)
+        public void Add(string key, JObject value)
         {
-            this.bigParam.SetValue(init, cont);
+            this.bigParam.SetValue(key, value);
             this.SaveConf();
         }
 
-        public bool Remove(string def)
+        public bool Remove(string key)
         {
-            bool result = this.bigParam.Remove(def);
+            bool result = this.bigParam.Remove(key);
             this.SaveConf();
             return result;
         }
 
-        public bool Exist(string reference)
+        public bool Exist(string key)
         {
-            return this.bigParam.GetValue(reference) != null;
+            return this.bigParam.GetValue(key) != null;
         }
 
-        public JToken GetValue(string info)
+        public JToken GetValue(string key)
         {
-            return this.bigParam.GetValue(info);
+            return this.bigParam.GetValue(key);
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace app
         public void LoadConf()
         {
             string currentDirectory = Directory.GetCurrentDirectory();
-            string text = (File.Exists(currentDirectory + "/" + this.m_tag) ? File.ReadAllText(currentDirectory + "/" + this.m_tag, Encoding.UTF8) : "{}");
+            string text = (File.Exists(currentDirectory + "/" + this.m_fileName) ? File.ReadAllText(currentDirectory + "/" + this.m_fileName, Encoding.UTF8) : "{}");
             if (text.Trim().Length == 0)
             {
                 text = "{}";
@@ -82,13 +82,13 @@ namespace app
         /// </summary>
         public void SaveConf()
         {
-            File.WriteAllText(Directory.GetCurrentDirectory() + "/" + this.m_tag, this.bigParam.ToString(), Encoding.UTF8);
+            File.WriteAllText(Directory.GetCurrentDirectory() + "/" + this.m_fileName, this.bigParam.ToString(), Encoding.UTF8);
             this.LoadConf();
         }
 
-        private static ConfCatcheLib m_Proc;
-        private static object _ItemClient = new object();
+        private static ConfCatcheLib s_instance;
+        private static object s_syncRoot = new object();
         private BigParam bigParam;
-        private string m_tag = "./confb/remem.a";
+        private string m_fileName = "./confb/remem.a";
     }
 }

@@ -7,7 +7,7 @@ namespace app
 {
     public partial class PddCats
     {
-        private static PddCats m_Proc;
+        private static PddCats s_instance;
         private Newtonsoft.Json.Linq.JObject poolMethod;
         [MethodImpl(MethodImplOptions.NoInlining)] protected PddCats()
         {
@@ -18,9 +18,9 @@ namespace app
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] public static PddCats GetRef()
         {
-            if (m_Proc == null)
-                m_Proc = new PddCats();
-            return m_Proc;
+            if (s_instance == null)
+                s_instance = new PddCats();
+            return s_instance;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] private bool CalcResolver()
         {

@@ -72,10 +72,10 @@ namespace app
 
         #endregion
 
-        private static Dictionary<string, tbBase> clientTag;
+        private static Dictionary<string, tbBase> s_tables;
         internal static TableFactory QueryDatabase;
         /// <summary>
-        /// clientTag is assigned only after the four calls, so none of them may touch the registry,
+        /// s_tables is assigned only after the four calls, so none of them may touch the registry,
         /// because it is still null while they run.
         /// </summary>
         static TableFactory()
@@ -84,7 +84,7 @@ namespace app
                 CollectDatabase();
                 ValidateDatabase();
                 PopDatabase();
-                clientTag = new Dictionary<string, tbBase>();
+                s_tables = new Dictionary<string, tbBase>();
             }
         }
         /// <summary>
@@ -92,15 +92,15 @@ namespace app
         /// the last registration wins. The result is always true.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool add_table(string first, tbBase caller)
+        public static bool add_table(string name, tbBase table)
         {
-            if (clientTag.ContainsKey(first))
+            if (s_tables.ContainsKey(name))
             {
-                clientTag[first] = caller;
+                s_tables[name] = table;
             }
             else
             {
-                clientTag.Add(first, caller);
+                s_tables.Add(name, table);
             }
 
             return true;
@@ -112,13 +112,13 @@ namespace app
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static tbBase get_table(string name)
         {
-            if (clientTag.ContainsKey(name) == false)
+            if (s_tables.ContainsKey(name) == false)
             {
                 return null;
             }
             else
             {
-                return clientTag[name];
+                return s_tables[name];
             }
 
         }
@@ -128,9 +128,9 @@ namespace app
         /// makes JArray.Parse throw.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static JArray LoadFieldsRule(string info)
+        public static JArray LoadFieldsRule(string name)
         {
-            var configName = Path.Combine(AppDirectory, "config", @"loadtable-{0}.json".ee(info));
+            var configName = Path.Combine(AppDirectory, "config", @"loadtable-{0}.json".ee(name));
             if (File.Exists(configName) == false) return null;
             var configInfo = File.ReadAllText(configName);
             return JArray.Parse(configInfo);
@@ -140,9 +140,9 @@ namespace app
         /// Writes the field rules of the table registered under the name to its loadtable file.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void SaveFieldsRule(string config)
+        public static void SaveFieldsRule(string name)
         {
-            get_table(config).LoadFieldsRule().SerializeJsonIntoFile(Path.Combine(AppDirectory, "config", "loadtable-{0}.json".ee(config)));
+            get_table(name).LoadFieldsRule().SerializeJsonIntoFile(Path.Combine(AppDirectory, "config", "loadtable-{0}.json".ee(name)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -155,58 +155,57 @@ namespace app
         /// control afterwards.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void RemoveAllIfNeed(string setup)
+        public static void RemoveAllIfNeed(string name)
         {
-            if (clientTag.ContainsKey(setup) == false)
+            if (s_tables.ContainsKey(name) == false)
             {
                 return;
             }
             else
             {
-                clientTag[setup].DeleteAll();
+                s_tables[name].DeleteAll();
             }
         }
 
         /// <summary>
-        /// issecond true calls DeleteAll and false calls DeleteAllSub. The control is refreshed
+        /// drop true calls DeleteAll and false calls DeleteAllSub. The control is refreshed
         /// after either branch, and an unknown name is ignored.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void RemoveAll(string def, bool issecond)
+        public static void RemoveAll(string name, bool drop)
         {
 
-            if (!clientTag.ContainsKey(def))
+            if (!s_tables.ContainsKey(name))
             {
                 return;
             }
             else
             {
-                if (issecond)
+                if (drop)
                 {
-                    clientTag[def].DeleteAll();
+                    s_tables[name].DeleteAll();
                 }
                 else
                 {
-                    clientTag[def].DeleteAllSub();
+                    s_tables[name].DeleteAllSub();
                 }
-                clientTag[def].BestRefreshControlMethod();
+                s_tables[name].BestRefreshControlMethod();
             }
         }
 
         /// <summary>
-        /// Fills reg in place and returns it, or returns null when no table is registered under
-        /// asset. Only the target table's columns are visited, so extra rule or default fields are
+        /// Fills row in place and returns it, or returns null when no table is registered under
+        /// name. Only the target table's columns are visited, so extra rule or default fields are
         /// skipped.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DataRow GetDataRow(string asset, DataRow reg, object source, JArray attr2)
+        public static DataRow GetDataRow(string name, DataRow row, object source, JArray rules)
         {
-            tbBase tblDefalt = get_table(asset);
-            if (tblDefalt != null)
+            tbBase table = get_table(name);
+            if (table != null)
             {
-                DataTable dt = tblDefalt.BestGetDataTableMethod();
-                var refdr = tblDefalt.DefaultColumns;
-                DataRow dr = reg;
+                DataTable dt = table.BestGetDataTableMethod();
+                var defaults = table.DefaultColumns;
 
                 // Each column first takes its value from DefaultColumns, and enabled rules may
                 // then overwrite it.
@@ -217,47 +216,47 @@ namespace app
                         var dc = dt.Columns[i];
 
                         string str_val = string.Empty;
-                        if (refdr.Columns.Contains(dc.ColumnName))
+                        if (defaults.Columns.Contains(dc.ColumnName))
                         {
                             // new DateTime(1000) is 1000 ticks, just after 0001-01-01. Any earlier
                             // default date, including DateTime.MinValue, is written as null
                             // instead of a date.
-                            str_val = refdr[dc.ColumnName] is DateTime && ((DateTime)refdr[dc.ColumnName]) < (new DateTime(1000)) ? null : refdr[dc.ColumnName].ObjectToString();
+                            str_val = defaults[dc.ColumnName] is DateTime && ((DateTime)defaults[dc.ColumnName]) < (new DateTime(1000)) ? null : defaults[dc.ColumnName].ObjectToString();
                             // Non-string columns cannot take "" or the text "null", so these
                             // become DBNull. String columns keep them as text.
                             if (("".Equals(str_val) || "null".Equals(str_val)) && typeof(String).Equals(dc.DataType) == false)
                             {
                                 str_val = null;
                             }
-                            dr[dc.ColumnName] = (object)str_val ?? DBNull.Value;
+                            row[dc.ColumnName] = (object)str_val ?? DBNull.Value;
                         }
 
                         // Rules are applied in array order, so when several enabled rules name the
                         // same column, the last one wins. The column match is case-insensitive.
-                        foreach (var drItem in attr2)
+                        foreach (var rule in rules)
                         {
-                            if (drItem.Value<bool>("enable") == false)
+                            if (rule.Value<bool>("enable") == false)
                             {
                                 continue;
                             }
 
-                            if (drItem.Value<string>("source_attr").Equals(dc.ColumnName, StringComparison.OrdinalIgnoreCase))
+                            if (rule.Value<string>("source_attr").Equals(dc.ColumnName, StringComparison.OrdinalIgnoreCase))
                             {
                                 // The value is read from the property named by src_attr through
                                 // reflection. A missing property makes the lookup return null, and
                                 // the exception that follows is caught below.
-                                str_val = source.GetType().GetProperty(drItem.Value<string>("src_attr")).GetValue(source, null).ObjectToString();
+                                str_val = source.GetType().GetProperty(rule.Value<string>("src_attr")).GetValue(source, null).ObjectToString();
                                 // For non-string columns, an empty or "null" value is skipped, so
                                 // the default written above stays in place.
                                 if (!"".Equals(    str_val   ) && (!"null".Equals(   str_val  )) && typeof(String).Equals(dc.DataType) == false)
                                 {
-                                    dr[dc.ColumnName] = str_val;
+                                    row[dc.ColumnName] = str_val;
                                 }
                                 else
                                 {
                                     if (typeof(String) == dc.DataType)
                                     {
-                                        dr[dc.ColumnName] = str_val;
+                                        row[dc.ColumnName] = str_val;
                                     }
                                 }
                             }
@@ -268,16 +267,16 @@ namespace app
                     {
                         // A failure affects only this column. It is logged, and the loop moves on
                         // to the remaining columns.
-                        tblDefalt.MessageError("GetDataRow" + e.Message + e.ToString());
+                        table.MessageError("GetDataRow" + e.Message + e.ToString());
                     }
                     catch (Exception e)
                     {
 
-                        tblDefalt.MessageError("GetDataRow" + e.Message + e.ToString());
+                        table.MessageError("GetDataRow" + e.Message + e.ToString());
                     }
                 }
 
-                return dr;
+                return row;
 
             }
 
@@ -285,15 +284,15 @@ namespace app
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void ExportSaveAs(string task, string reg, string field)
+        public static void ExportSaveAs(string exportMenu, string name, string path)
         {
-            // task must be a JSON array whose first element holds exportMenuData. Otherwise Parse
+            // exportMenu must be a JSON array whose first element holds exportMenuData. Otherwise Parse
             // or the indexer throws before any file work happens.
-            JArray opa = JArray.Parse(task)[0].Value<JArray>("exportMenuData");
-            var tb = get_table(reg);
+            JArray rules = JArray.Parse(exportMenu)[0].Value<JArray>("exportMenuData");
+            var table = get_table(name);
 
-            var dt = tb == null ? null : tb.BestGetDataTableMethod();
-            FileInfo fi = new FileInfo(field);
+            var dt = table == null ? null : table.BestGetDataTableMethod();
+            FileInfo fi = new FileInfo(path);
             // The target folder is created first, so an export into a new directory does not fail.
             if (Directory.Exists(fi.DirectoryName) == false) Directory.CreateDirectory(fi.DirectoryName);
 
@@ -302,19 +301,19 @@ namespace app
             if ((dt == null) || dt.Rows.Count == 0)
             {
                 dt = new DataTable();
-                foreach (var opaItem in opa)
+                foreach (var rule in rules)
                 {
-                    if (opaItem.Value<bool>("enable") == false)
+                    if (rule.Value<bool>("enable") == false)
                     {
                         continue;
                     }
 
-                    var colname = opaItem.Value<string>("source_attr");
+                    var colname = rule.Value<string>("source_attr");
                     dt.Columns.Add(colname);
                 }
             }
 
-            ExportTableFactory.exportJson(field, dt, opa);
+            ExportTableFactory.exportJson(path, dt, rules);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

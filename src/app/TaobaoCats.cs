@@ -13,26 +13,26 @@ namespace app
         /// <summary>
         /// Lazily created single instance, shared by every caller of GetRef.
         /// </summary>
-        private static TaobaoCats m_Val;
-        private JObject proccesor = new JObject();
+        private static TaobaoCats s_instance;
+        private JObject m_names = new JObject();
         [MethodImpl(MethodImplOptions.NoInlining)]
         private TaobaoCats()
         {
             // Loads taobao_cats.js once per instance. The cast throws if "data:0" is not a JSON
             // object.
             draviren.jsonhelper json = utils.getAppHelper().getConfigAsJson("taobao_cats.js");
-            this.proccesor = (JObject)json.Value("data:0");
+            this.m_names = (JObject)json.Value("data:0");
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static TaobaoCats GetRef()
         {
             // The config file is read only on the first call. Later calls reuse the same mapping.
-            if (TaobaoCats.m_Val == null)
+            if (TaobaoCats.s_instance == null)
             {
-                TaobaoCats.m_Val = new TaobaoCats();
+                TaobaoCats.s_instance = new TaobaoCats();
             }
-            return TaobaoCats.m_Val;
+            return TaobaoCats.s_instance;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private bool PrintMapping()
@@ -40,12 +40,12 @@ namespace app
             return true;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public string get_name(string param)
+        public string get_name(string catId)
         {
             // A missing key or a null value both come back as "", so callers never receive null.
-            var v = this.proccesor.Value<string>(param);
-            if (v == null) return "";
-            return v;
+            var name = this.m_names.Value<string>(catId);
+            if (name == null) return "";
+            return name;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int get_count()

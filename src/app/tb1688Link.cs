@@ -24,9 +24,9 @@ namespace app
 		/// </summary>
 		public const string ExportName = "商品链接数据";
 
-		private static tb1688Link m_StateMapping;
+		private static tb1688Link s_instance;
 
-		private static object paramsMapping;
+		private static object s_syncRoot;
 
 
 		internal static tb1688Link RegisterProduct;
@@ -83,7 +83,7 @@ namespace app
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void InsertRecord(object setup)
+		public override void InsertRecord(object record)
 		{
 		}
 
@@ -93,7 +93,7 @@ namespace app
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void RemoveAll(bool issetup)
+		public override void RemoveAll(bool confirm)
 		{
 		}
 
@@ -109,7 +109,7 @@ namespace app
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override DataRow GetDataRow(DataRow info, object cont, JArray state)
+		public override DataRow GetDataRow(DataRow row, object source, JArray rules)
 		{
 			return null;
 		}

@@ -45,45 +45,43 @@ namespace app
 			ReadConfiguration();
 		}
 
-		private static tb1688Sku m_WorkerMapping;
+		private static tb1688Sku s_instance;
 		/// <summary>
 		/// The instance is created lazily with no lock, so two threads calling this at the same
 		/// time can each build their own instance.
 		/// </summary>
 		public static tb1688Sku GetRef()
 		{
-			if (m_WorkerMapping == null)
+			if (s_instance == null)
 			{
-				m_WorkerMapping = new tb1688Sku();
+				s_instance = new tb1688Sku();
 			}
-			return m_WorkerMapping;
+			return s_instance;
 		}
 
 		public override JArray LoadFieldsRule()
 		{
-			var dbinstance = this;
 			//直接枚举
-			return EnumFieldsRule(dbinstance);
+			return EnumFieldsRule(this);
 		}
 
 		public override bool SaveFieldsRule()
 		{
 			//如果内容为空
-			var FunArray = _FieldsRule;
+			var fieldsRule = _FieldsRule;
 			// A null or empty rule array counts as success and writes nothing.
-			if (FunArray == null || FunArray.Count <= 0)
+			if (fieldsRule == null || fieldsRule.Count <= 0)
 			{
 				return true;
 			}
 			//列出对应的表
-			var dbinstance = this;
-			var dbi = dbinstance.ListRules<TableItem>();
+			var rows = ListRules<TableItem>();
 			//遍历内容
-			var rulesAttr = dbinstance.GetRulesAttr();
+			var rulesAttr = GetRulesAttr();
 			// Only length values starting with "0x" pass this test; a rule whose length is missing
 			// or in any other form is skipped and never becomes a record.
 			var LimitExpr = new Regex(@"^0x.*");
-			foreach (JToken column in FunArray.Children())
+			foreach (JToken column in fieldsRule.Children())
 			{
 				// Entries that are not JSON objects are skipped and never reach the rule-attribute
 				// lookups.
@@ -149,7 +147,7 @@ namespace app
 
 				// A record already exists when some row's sFromSrc holds the rule's GUID, where
 				// the new row below stores it.
-				if (dbi.LastOrDefault(new Func<TableItem, bool>(match => match.sFromSrc == (string)__fieldGUID)) == null)
+				if (rows.LastOrDefault(new Func<TableItem, bool>(match => match.sFromSrc == (string)__fieldGUID)) == null)
 				{
 					//md5不存在则创建
 					var newRuleConfigure = new TableItem();
@@ -175,7 +173,7 @@ namespace app
 					newRuleConfigure.sSkuImg = null;
 					newRuleConfigure.sInsertTime = null;
 					//通知写入更新
-					dbinstance.UpdateRecord(newRuleConfigure);
+					UpdateRecord(newRuleConfigure);
 				}
 			}
 			return true;
@@ -267,16 +265,16 @@ namespace app
 {
 	public partial class tb1688Sku
 	{
-		private static object m_PublisherMapping = null;
-		private static JArray consumerMapping;
-		public override void InsertRecord(object info)
+		private static object s_syncRoot = null;
+		private static JArray s_fieldsRule;
+		public override void InsertRecord(object record)
 		{
 		}
 		public override void RemoveAllIfNeed()
 		{
 			base.RemoveAllIfNeed();
 		}
-		public override void RemoveAll(bool wantinfo)
+		public override void RemoveAll(bool confirm)
 		{
 		}
 		public override LiteCollection<object> GetAllRecords()
@@ -284,7 +282,7 @@ namespace app
 			return null;
 		}
 
-		public override DataRow GetDataRow(DataRow reference, object col, JArray template)
+		public override DataRow GetDataRow(DataRow row, object source, JArray rules)
 		{
 			return null;
 		}

@@ -118,7 +118,7 @@ namespace app
             return true;
         }
 
-        public override void InsertRecord(object first)
+        public override void InsertRecord(object record)
         {
         }
 
@@ -126,7 +126,7 @@ namespace app
         {
         }
 
-        public override void RemoveAll(bool keyneeded)
+        public override void RemoveAll(bool confirm)
         {
         }
 
@@ -145,7 +145,7 @@ namespace app
         /// <summary>
         /// Returns null instead of the passed row, so callers must check before use.
         /// </summary>
-        public override DataRow GetDataRow(DataRow first, object selection, JArray comp)
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules)
         {
             return null;
         }

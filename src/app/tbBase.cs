@@ -19,14 +19,14 @@ namespace app
         public virtual string GetExportName() { return null; }
         public virtual JArray LoadFieldsRule() { return null; }
         public virtual bool SaveFieldsRule() { return true; }
-        public virtual void InsertRecord(Object config) { }
+        public virtual void InsertRecord(Object record) { }
         public virtual void RemoveAllIfNeed() { }
-        public virtual void RemoveAll(bool rejectinstance) { }
+        public virtual void RemoveAll(bool confirm) { }
         /// <summary>
         /// Default returns null, so a subclass that does not override it yields no collection.
         /// </summary>
         public virtual LiteDB.LiteCollection<Object> GetAllRecords() { return null; }
-        public virtual DataRow GetDataRow(DataRow i, Object cfg, JArray res) { return null; }
+        public virtual DataRow GetDataRow(DataRow row, Object source, JArray rules) { return null; }
         public virtual void ExportSaveAs(String reference, String caller) { }
 
         /// <summary>

@@ -21,8 +21,8 @@ namespace app
         /// needs a rebuild there if changed.
         /// </summary>
         public const string ExportName = "评论数据";
-        private static tbComment m_ReponseMapping = null;
-        private static object authenticationMapping = new Object();
+        private static tbComment s_instance = null;
+        private static object s_syncRoot = new Object();
         internal static tbComment GetProcess;
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace app
             return null;
         }
 
-        public override DataRow GetDataRow(DataRow asset, object second, JArray proc)
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules)
         {
             return null;
         }
@@ -144,7 +144,7 @@ namespace app
         {
         }
 
-        public override void RemoveAll(bool addident)
+        public override void RemoveAll(bool confirm)
         {
         }
 
@@ -165,7 +165,7 @@ namespace app
         {
         }
 
-        public override void InsertRecord(object value)
+        public override void InsertRecord(object record)
         {
         }
 

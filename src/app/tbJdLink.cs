@@ -205,11 +205,11 @@ namespace app
         /// <summary>
         /// 插入一条记录
         /// </summary>
-        public override void InsertRecord(object last)
+        public override void InsertRecord(object record)
         {
             // A non-TableItem argument becomes null through the as-cast and is passed to Insert as
             // null.
-            var item = last as TableItem;
+            var item = record as TableItem;
             LiteCollection<TableItem> c_table = GetTable<TableItem>();
             // Id is the [BsonId] key, so LiteDB fills it on insert when it is left at 0.
             c_table.Insert(item);
@@ -227,19 +227,19 @@ namespace app
             {
                 // The list view's AccessibleDescription acts as a switch: only the exact value
                 // "no" suppresses clearing, and any other value, including null, allows it.
-                bool disable = listview.AccessibleDescription != "no";
-                if (disable)
+                bool canClear = listview.AccessibleDescription != "no";
+                if (canClear)
                 {
                     var dlg = wltcs.MsgTipForm.ShowTip("正在清除数据库记录，请稍后......");
                     DbExec(false, () =>
                     {
                         var c_table = GetTable<TableItem>();
                         var c_count = c_table.Count();
-                        var flag = c_count == 0;
+                        var isEmpty = c_count == 0;
                         // Every stored Id passes the x.Id >= 0 test, so this removes all rows. The
                         // delete is skipped when the count is already zero, and the message still
                         // reports 0 records.
-                        if (flag == false) c_table.DeleteMany(x => x.Id >= 0);
+                        if (isEmpty == false) c_table.DeleteMany(x => x.Id >= 0);
                         // The completion text is posted back through the list view's thread
                         // because this callback runs inside DbExec.
                         Invoke(listview, (Action) delegate { dlg.ChangeText(string.Format("清除{0}条记录完成！", c_count)); });
@@ -248,19 +248,19 @@ namespace app
             });
         }
 
-        public override void RemoveAll(bool isv)
+        public override void RemoveAll(bool confirm)
         {
             var listview = GetGlobalListView();
             Invoke(listview, (Action) delegate
             {                
-                bool disable = listview.AccessibleDescription != "no";
-                if (disable)
+                bool canClear = listview.AccessibleDescription != "no";
+                if (canClear)
                 {
-                    // With isv false the table is cleared without a prompt; only isv true asks for
+                    // With confirm false the table is cleared without a prompt; only confirm true asks for
                     // confirmation first.
                     bool isSubmit=true;
                    
-                    if (isv) isSubmit = DoYouWantTo("是否清除数据库中所有记录？");
+                    if (confirm) isSubmit = DoYouWantTo("是否清除数据库中所有记录？");
                     if (isSubmit)
                     {
                         var dlg = wltcs.MsgTipForm.ShowTip("正在清除数据库记录，请稍后......");
@@ -270,11 +270,11 @@ namespace app
                             // The count is taken before deleting so the final message can report
                             // how many records were removed.
                             var c_count = c_table.Count();
-                            var flag = c_count == 0;
+                            var isEmpty = c_count == 0;
                             // This call is made directly inside the DbExec callback, while the
                             // final message below is posted through Invoke.
                             dlg.ChangeText(string.Format("清除表【{0}】...\n", TableName));
-                            if (flag == false) c_table.DeleteMany(x => x.Id >= 0);
+                            if (isEmpty == false) c_table.DeleteMany(x => x.Id >= 0);
                             Invoke(listview, (Action)delegate
                             {
                                 dlg.ChangeText(string.Format("清除{0}条记录完成！", c_count));
@@ -313,11 +313,11 @@ namespace app
             // unchanged.
             var target = GetAllLiteCollection();
 
-            foreach (var item3 in tbitems_sort)
+            foreach (var tableItem in tbitems_sort)
             {
                 // Each stored TableItem is converted to a CopyMachine before being added; the cast
                 // fails if MapHelper returns any other type.
-                var item = (CopyMachine) item3.MapHelper(typeof (CopyMachine));
+                var item = (CopyMachine) tableItem.MapHelper(typeof (CopyMachine));
                 target.Insert(item);
             }
 
@@ -328,14 +328,14 @@ namespace app
         /// <summary>
         /// 根据记录集和列集获取一条记录
         /// </summary>
-        /// <param name="connection"></param>
-        /// <param name="instance"></param>
-        /// <param name="consumer"></param>
+        /// <param name="source"></param>
+        /// <param name="row"></param>
+        /// <param name="rules"></param>
         /// <returns></returns>
-        public override DataRow GetDataRow(DataRow instance, object connection, JArray consumer)
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules)
         {
-            // The row is returned unchanged; connection and consumer are not read.
-            return instance;
+            // The row is returned unchanged; source and rules are not read.
+            return row;
         }
 
         #endregion

@@ -64,7 +64,7 @@ namespace app
 
         #region 文件操作功能按钮
 
-        public override void InsertRecord(object setup)
+        public override void InsertRecord(object record)
         {
             LiteCollection<TableItem> col = bllDB.GetCustomCollection<TableItem>(TableName);
 
@@ -85,16 +85,16 @@ namespace app
         }
 
         /// <summary>        /// 删除所有       /// </summary>
-        public override void RemoveAll(bool wantlast)
+        public override void RemoveAll(bool keepClearTime)
         {
             // Only this collection is dropped from the database file; the stored field rules and
             // settings stay, and the entry returned by FindItem(false) is updated below.
             var Deleted = bllDB.GetCustomDatabase(_OwnerDBName).DropCollection(TableName);
             // The entry's DepTable link is cleared so it no longer points at the dropped data.
             FindItem(false)["DepTable"] = "";         
-            // With wantlast true the clear time is kept in SingleVal, and CancelConfiguration is
+            // With keepClearTime true the clear time is kept in SingleVal, and CancelConfiguration is
             // then called with false so that time is not wiped.
-            if(wantlast)
+            if(keepClearTime)
                 FindItem(false)["SingleVal"] = ConfigurationHelp.GetNowTimeString();
             CancelConfiguration(false);
         }
@@ -125,10 +125,10 @@ namespace app
         /// <summary>
         /// 从json row转为TableItem
         /// </summary>
-        public override DataRow GetDataRow(DataRow value, object map, JArray filter)
+        public override DataRow GetDataRow(DataRow row, object map, JArray rules)
         {
             JObject val = (JObject)map;
-            return value;
+            return row;
         }
 
         public override void ExportSaveAs(string def, string b)

@@ -26,9 +26,9 @@ namespace app
         /// </summary>
         public const string ExportName = "商品链接数据";
 
-        private static tbLink globalMapping;
+        private static tbLink s_instance;
 
-        private static object m_BroadcasterMapping;
+        private static object s_syncRoot;
 
         internal static tbLink SetupProcess;
 
@@ -85,7 +85,7 @@ namespace app
             return true;
         }
 
-        public override void InsertRecord(object config)
+        public override void InsertRecord(object record)
         {
         }
 
@@ -100,7 +100,7 @@ namespace app
         /// The excludefirst flag decides whether the first record is kept when the table is
         /// cleared.
         /// </summary>
-        public override void RemoveAll(bool excludefirst)
+        public override void RemoveAll(bool confirm)
         {
         }
 
@@ -119,7 +119,7 @@ namespace app
         /// <summary>
         /// This fills the given DataRow from one record, using the field rules in serv.
         /// </summary>
-        public override DataRow GetDataRow(DataRow setup, object selection, JArray serv)
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules)
         {
             return null;
         }

@@ -50,13 +50,13 @@ namespace app {
             return true;
         }
 
-        public override void InsertRecord(object info) {
+        public override void InsertRecord(object record) {
         }
 
         public override void RemoveAllIfNeed() {
         }
 
-        public override void RemoveAll(bool readconfig) {
+        public override void RemoveAll(bool confirm) {
         }
 
         private void RemoveRecords(bool removeFile = true) {
@@ -66,7 +66,7 @@ namespace app {
             return null;
         }
 
-        public override DataRow GetDataRow(DataRow v, object connection, JArray third) {
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules) {
             return null;
         }
 

@@ -42,7 +42,7 @@ namespace app
         {
             return true;
         }
-        public override void InsertRecord(object res)
+        public override void InsertRecord(object record)
         {
         }
 
@@ -51,7 +51,7 @@ namespace app
         }
 
 
-        public override void RemoveAll(bool isreference)
+        public override void RemoveAll(bool confirm)
         { 
         }
         private void Refresh(bool validatelast = true)
@@ -62,7 +62,7 @@ namespace app
         public override LiteCollection<object> GetAllRecords() {
             return null;
         }
-        public override DataRow GetDataRow(DataRow spec, object token, JArray dir) {
+        public override DataRow GetDataRow(DataRow row, object source, JArray rules) {
             return null;
         }
         public override void ExportSaveAs(string init,string cfg) { 

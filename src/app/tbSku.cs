@@ -27,7 +27,7 @@ namespace app
 
         private static tbSku _instance;
 
-        private static object _tag;
+        private static object _syncRoot;
 
         private static JArray _fieldsRule;
 
@@ -95,7 +95,7 @@ namespace app
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void InsertRecord(object ident)
+		public override void InsertRecord(object record)
         {
         }
 
@@ -105,7 +105,7 @@ namespace app
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void RemoveAll(bool isconfig)
+		public override void RemoveAll(bool confirm)
         {
         }
 
@@ -120,13 +120,11 @@ namespace app
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override LiteCollection<object> GetAllRecords()
         {
-            LiteCollection<object> result;
-            result = null;
-            return result;
+            return null;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override DataRow GetDataRow(DataRow value, object key, JArray control)
+		public override DataRow GetDataRow(DataRow row, object key, JArray rules)
         {
             try
             {
@@ -137,32 +135,32 @@ namespace app
                 int.TryParse(Convert.ToString(key), out num);
                 // Both branches of this test store num, so the id column gets the parsed key, or 0
                 // when parsing failed.
-                value["id"] = ((num == 0) ? 0 : num);
+                row["id"] = ((num == 0) ? 0 : num);
                 // Every data column is reset to an empty string, so a reused row carries nothing
                 // over from an earlier record. The row's table must already have each of these
                 // columns, or the indexer throws.
-                value["sMd5Id"] = String.Empty;
-                value["sFromSrc"] = String.Empty;
-                value["sProductId"] = String.Empty;
-                value["sTitle"] = String.Empty;
-                value["sCat"] = String.Empty;
-                value["sSkuId"] = String.Empty;
-                value["sSkuInfo"] = String.Empty;
-                value["sSkuInfoEx"] = String.Empty;
-                value["sOrgPrice"] = String.Empty;
-                value["sPrmPrice"] = String.Empty;
+                row["sMd5Id"] = String.Empty;
+                row["sFromSrc"] = String.Empty;
+                row["sProductId"] = String.Empty;
+                row["sTitle"] = String.Empty;
+                row["sCat"] = String.Empty;
+                row["sSkuId"] = String.Empty;
+                row["sSkuInfo"] = String.Empty;
+                row["sSkuInfoEx"] = String.Empty;
+                row["sOrgPrice"] = String.Empty;
+                row["sPrmPrice"] = String.Empty;
                 // nStockCount is filled with a string like the other columns, which matches the
                 // string type of the SkuRecord property of the same name.
-                value["nStockCount"] = String.Empty;
-                value["sDeliveryAddr"] = String.Empty;
-                value["sPostage"] = String.Empty;
-                value["sWangWang"] = String.Empty;
-                value["sShopName"] = String.Empty;
-                value["sDetailUrl"] = String.Empty;
-                value["sCoreAttrs"] = String.Empty;
-                value["sSkuImg"] = String.Empty;
-                value["sInsertTime"] = String.Empty;
-                return value;
+                row["nStockCount"] = String.Empty;
+                row["sDeliveryAddr"] = String.Empty;
+                row["sPostage"] = String.Empty;
+                row["sWangWang"] = String.Empty;
+                row["sShopName"] = String.Empty;
+                row["sDetailUrl"] = String.Empty;
+                row["sCoreAttrs"] = String.Empty;
+                row["sSkuImg"] = String.Empty;
+                row["sInsertTime"] = String.Empty;
+                return row;
             }
             catch (Exception)
             {
