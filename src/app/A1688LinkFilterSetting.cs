@@ -63,74 +63,74 @@ namespace app {
         /// an object holding every key read below, or the casts fail.
         /// </summary>
         public void InitData() {
-            JObject siv_params = FilterSettingJsonFetcher.GetToken(Const.g_spider_a1688link)[0] as JObject;
+            JObject saved = FilterSettingJsonFetcher.GetToken(Const.g_spider_a1688link)[0] as JObject;
             // This runs before collectNoFilterValue is applied, because changing the mode rebuilds
             // the cmbCollection items.
-            cmbFilterType.SelectedIndex = (int)siv_params[ "filtertype" ];
+            cmbFilterType.SelectedIndex = (int)saved[ "filtertype" ];
 
             chkSearchOptions.UncheckAll();
-            var jArray = siv_params[ "pagenumber" ] as JArray;
+            var jArray = saved[ "pagenumber" ] as JArray;
             if ( jArray != null )
                 foreach ( string num in jArray ) {
                     // Saved option numbers are 1-based; item indexes are 0-based. A stored "3"
                     // checks the third item.
                     chkSearchOptions.SetItemChecked((int.Parse(num) - 1) , true);
                 }
-            cmbCollection.SelectedIndex = (int)siv_params["collectNoFilterValue"];
-            txtPageNumber.Text = ( string )siv_params["pageNumber"];
-            txtSearchTime.Text = ( string )siv_params["searchtime"];
-            txtPageStart.Text = ( string )siv_params["pagestart"];
-            txtPageLength.Text = ( string )siv_params["pagelong"];
-            txtMinVolume.Text = ( string )siv_params["mincmldzl"];
+            cmbCollection.SelectedIndex = (int)saved["collectNoFilterValue"];
+            txtPageNumber.Text = ( string )saved["pageNumber"];
+            txtSearchTime.Text = ( string )saved["searchtime"];
+            txtPageStart.Text = ( string )saved["pagestart"];
+            txtPageLength.Text = ( string )saved["pagelong"];
+            txtMinVolume.Text = ( string )saved["mincmldzl"];
 
             // A missing or non-object filterdata leaves the price box unchanged instead of
             // stopping the load.
             try {
-                JObject _Dictionary = ( JObject )siv_params[ "filterdata" ];
-                txtPriceRange.Text = _Dictionary[ "minprice" ] + " - " + _Dictionary[ "maxprice" ];
+                JObject filterData = ( JObject )saved[ "filterdata" ];
+                txtPriceRange.Text = filterData[ "minprice" ] + " - " + filterData[ "maxprice" ];
             } catch( Exception ) {
             }
 
         }
 
         /// <summary>
-        /// Writes the current control values into setup, replacing earlier values. Always returns
+        /// Writes the current control values into conf, replacing earlier values. Always returns
         /// true.
         /// </summary>
-        public bool SetConf( JObject setup ) {
+        public bool SetConf( JObject conf ) {
             // 搜索维度类型 模式 0 搜索 1 关键词 2 商品链接
-            setup[ "filtertype" ] = cmbFilterType.SelectedIndex;
+            conf[ "filtertype" ] = cmbFilterType.SelectedIndex;
 
             // 采集范围
-            setup[ "collectNoFilterValue" ] = cmbCollection.SelectedIndex;
+            conf[ "collectNoFilterValue" ] = cmbCollection.SelectedIndex;
 
             // 搜索维度1 模式  
-            var dic = setup[ "pagenumber" ] as JArray;
+            var pageNumbers = conf[ "pagenumber" ] as JArray;
             // An existing pagenumber array is reused and cleared rather than replaced, so no stale
             // numbers survive.
-            if ( dic == null ) {
-                dic = new JArray();
-                setup[ "pagenumber" ] = dic;
+            if ( pageNumbers == null ) {
+                pageNumbers = new JArray();
+                conf[ "pagenumber" ] = pageNumbers;
             }
-            dic.Clear();
+            pageNumbers.Clear();
             for ( int i = 0; i < chkSearchOptions.Items.Count; i++ ) {
                 if ( chkSearchOptions.GetItemChecked(i) ) {
                     // Stores 1-based numbers, the form that InitData and GetTargetUrl read back.
-                    dic.Add(i + 1);
+                    pageNumbers.Add(i + 1);
                 }
             }
             // 筛选搜索页数
-            setup[ "pageNumber" ] = txtPageNumber.Text;
+            conf[ "pageNumber" ] = txtPageNumber.Text;
             // 搜索维度2 搜索时效
-            setup["searchtime"] = txtSearchTime.Text;
+            conf["searchtime"] = txtSearchTime.Text;
 
             // 搜索页面起始位置
-            setup[ "pagestart" ] = txtPageStart.Text;
+            conf[ "pagestart" ] = txtPageStart.Text;
 
             // 搜索页面长度
-            setup[ "pagelong" ] = txtPageLength.Text;
+            conf[ "pagelong" ] = txtPageLength.Text;
 
-            setup[ "mincmldzl" ] = txtMinVolume.Text;
+            conf[ "mincmldzl" ] = txtMinVolume.Text;
 
             return true;
         }
@@ -148,18 +148,18 @@ namespace app {
                 filter.Add("collectNoFilter", new JObject());
             JObject temp = filter[ "filterdata" ] as JObject;
             temp.RemoveAll();
-            double intResult;
+            double parsed;
             // "10 - 25" gives min 10 and max 25. A part that does not parse becomes 0.
             if ( txtPriceRange.Text.Contains("-") ) {
                 string[] price = txtPriceRange.Text.Split( '-' );
                 // A text with more than one dash, such as "-5-10", gives three parts, so no price
                 // keys are added at all.
                 if ( price.Length == 2 ) {
-                    temp.Add( "minprice", double.TryParse( price[ 0 ], out intResult )
-                        ? intResult
+                    temp.Add( "minprice", double.TryParse( price[ 0 ], out parsed )
+                        ? parsed
                         : 0 );
-                    temp.Add( "maxprice", double.TryParse( price[ 1 ], out intResult )
-                        ? intResult
+                    temp.Add( "maxprice", double.TryParse( price[ 1 ], out parsed )
+                        ? parsed
                         : 0 );
                 }
             } else {
@@ -192,29 +192,29 @@ namespace app {
         }
 
         /// <summary>
-        /// Builds the search request address for one keyword. attr must hold filterdata with prices
+        /// Builds the search request address for one keyword. conf must hold filterdata with prices
         /// and a numeric pagelong, or the casts and int.Parse throw.
         /// </summary>
-        public static string GetTargetUrl(string first, JObject attr) {
+        public static string GetTargetUrl(string keyword, JObject conf) {
             // A value that already carries paging is taken to be a finished address and is
             // returned as is.
-            if (first != null && first.Contains("&beginPage"))
-                return first;
+            if (keyword != null && keyword.Contains("&beginPage"))
+                return keyword;
             string result = string.Empty;
-            bool hasCollectFilter = attr["collectNoFilter"] is JObject;
-            JObject collectFilter = hasCollectFilter ? attr["collectNoFilter"] as JObject : null;
+            bool hasCollectFilter = conf["collectNoFilter"] is JObject;
+            JObject collectFilter = hasCollectFilter ? conf["collectNoFilter"] as JObject : null;
             bool isAddCollection = hasCollectFilter && collectFilter.Count != 0;
             // Index 2 selects pub and index 3 selects brand. Any other non-empty filter falls back
             // to all.
-            bool isPub = isAddCollection && 2 == ( int )attr[ "collectNoFilterValue" ];
-            bool isBrand = isAddCollection && 3 == ( int )attr[ "collectNoFilterValue" ];
+            bool isPub = isAddCollection && 2 == ( int )conf[ "collectNoFilterValue" ];
+            bool isBrand = isAddCollection && 3 == ( int )conf[ "collectNoFilterValue" ];
             result += string.Format("https://search.1688.com/service/marketOfferResultViewService?keywords={0}",
-                ltproc.UrlEncodeByUtf8(first ?? "", "-"));
+                ltproc.UrlEncodeByUtf8(keyword ?? "", "-"));
 
-            result += "&beginPage=1&priceType=priceSectionFromTo&price_start=" + ( ( JObject )attr[ "filterdata" ] )["minprice"] +
-                      "&price_end=" + ( ( JObject )attr[ "filterdata" ] )[ "maxprice" ];
+            result += "&beginPage=1&priceType=priceSectionFromTo&price_start=" + ( ( JObject )conf[ "filterdata" ] )["minprice"] +
+                      "&price_end=" + ( ( JObject )conf[ "filterdata" ] )[ "maxprice" ];
             result += "&models=qrw,hyjb,component,timeout,pcpromotion,rpc,ctpy,ppyzh,360buying,olds";
-            JArray jArray = attr[ "pagenumber" ] as JArray;
+            JArray jArray = conf[ "pagenumber" ] as JArray;
             if ( jArray != null ) {
                 // Each checked option appends one more entry to the models list. Numbers outside 1
                 // to 5 add nothing.
@@ -245,7 +245,7 @@ namespace app {
             ;
             // pagelong goes through int.Parse, so text such as "10.5" or an empty value throws
             // here.
-            result += "&filt=y&filtId=-1&sugg=0_0&costtype=-1&sortType=va_certcount%3Adesc&showpage=undefined&pageSize=" + int.Parse(attr[ "pagelong" ].ToString()) +
+            result += "&filt=y&filtId=-1&sugg=0_0&costtype=-1&sortType=va_certcount%3Adesc&showpage=undefined&pageSize=" + int.Parse(conf[ "pagelong" ].ToString()) +
                       "&offset=22&mode=wholesale";
             string temp;
             if ( isAddCollection ) {

@@ -34,7 +34,7 @@ namespace app {
       /// <summary>
       /// Returns true without collecting anything.
       /// </summary>
-      public override bool do_task( FormSettingBase setting, BigParam param, bool outputserv = true ) {
+      public override bool do_task( FormSettingBase task_setting, BigParam param, bool isTaskSpider = true ) {
          return true;
       }
 

@@ -16,8 +16,8 @@ namespace app {
         private A1688LinkFilterSetting filterSettingsUC;
         private wltui.BstTableLayoutControl excelLayout;
 
-        public A1688LinkSpider_Keyword_Input( InputSetting value )
-            : base( value ) {
+        public A1688LinkSpider_Keyword_Input( InputSetting setting )
+            : base( setting ) {
             InitializeComponent();
         }
 
@@ -59,39 +59,39 @@ namespace app {
         /// <summary>
         /// Returns true only when keyword text was entered, and keyword is set only in that case.
         /// </summary>
-        public override bool GetConf( JObject spec, bool isvisitor = false ) {
+        public override bool GetConf( JObject conf, bool check = false ) {
             A1688LinkSpiderEntry.GetRef();
-            spec["searchtype"] = "keyword";
-            bool restart = mtxt_Keyword.EditValue != null && mtxt_Keyword.EditValue.ToString() != "";
-            if ( restart ) {
-                spec[ "keyword" ] = mtxt_Keyword.Text;
+            conf["searchtype"] = "keyword";
+            bool hasKeyword = mtxt_Keyword.EditValue != null && mtxt_Keyword.EditValue.ToString() != "";
+            if ( hasKeyword ) {
+                conf[ "keyword" ] = mtxt_Keyword.Text;
             }
-            // Filter settings overwrite any keys of the same name already in spec.
+            // Filter settings overwrite any keys of the same name already in conf.
             foreach ( JProperty prop in filterSettingsUC.GetConf().Properties() )
-                spec[ prop.Name ] = prop.Value;
-            spec["fileName"] = excelLayout.fileName;
-            spec["sheetName"] = excelLayout.sheetName;
-            spec["isContainsHeader"] = excelLayout.isContainsHeader;
-            spec["rowOffsetIndex"] = excelLayout.rowOffsetIndex;
-            spec["rowIncreaseIndex"] = excelLayout.rowIncreaseIndex;
-            spec["columnOffsetIndex"] = excelLayout.columnOffsetIndex;
-            spec["columnIncreaseIndex"] = excelLayout.columnIncreaseIndex;
-            spec["excelTypeIndex"] = excelLayout.excelTypeIndex;
-            return restart;
+                conf[ prop.Name ] = prop.Value;
+            conf["fileName"] = excelLayout.fileName;
+            conf["sheetName"] = excelLayout.sheetName;
+            conf["isContainsHeader"] = excelLayout.isContainsHeader;
+            conf["rowOffsetIndex"] = excelLayout.rowOffsetIndex;
+            conf["rowIncreaseIndex"] = excelLayout.rowIncreaseIndex;
+            conf["columnOffsetIndex"] = excelLayout.columnOffsetIndex;
+            conf["columnIncreaseIndex"] = excelLayout.columnIncreaseIndex;
+            conf["excelTypeIndex"] = excelLayout.excelTypeIndex;
+            return hasKeyword;
         }
 
-        public override void SetConf( JObject v ) {
+        public override void SetConf( JObject conf ) {
             // A missing keyword or file name becomes an empty string rather than null.
-            mtxt_Keyword.Text = ( string )v[ "keyword" ] ?? "";
-            excelLayout.SetFile(( string )v["fileName"] ?? "");
-            excelLayout.SetData(v);
+            mtxt_Keyword.Text = ( string )conf[ "keyword" ] ?? "";
+            excelLayout.SetFile(( string )conf["fileName"] ?? "");
+            excelLayout.SetData(conf);
         }
 
-        protected override void Dispose( bool isres ) {
-            if ( isres && ( components != null ) ) {
+        protected override void Dispose( bool disposing ) {
+            if ( disposing && ( components != null ) ) {
                 components.Dispose();
             }
-            base.Dispose( isres );
+            base.Dispose( disposing );
         }
     }
 }

@@ -21,7 +21,7 @@ namespace app
 		private IContainer components;
 		private BstTableLayoutControl layoutTable;
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public CommentSpider_Link_Input(InputSetting key) : base(key)
+		public CommentSpider_Link_Input(InputSetting setting) : base(setting)
 		{
 			// The filter control is initialised and docked before it is registered, so it is ready
 			// when the base class builds its filters.
@@ -41,7 +41,7 @@ namespace app
 			model.MethodRef = new EventHandler(this.OnTaskKeyChanged);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void OnTaskKeyChanged(object def, EventArgs attr)
+		private void OnTaskKeyChanged(object sender, EventArgs e)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -50,18 +50,18 @@ namespace app
 			return null;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override bool GetConf(JObject spec, bool getcounter = false)
+		public override bool GetConf(JObject conf, bool check = false)
 		{
 			return true;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override void SetConf(JObject def)
+		public override void SetConf(JObject conf)
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void Dispose(bool isres)
+		protected override void Dispose(bool disposing)
 		{
-			base.Dispose(isres);
+			base.Dispose(disposing);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace app
             }
         }
 
-        public virtual void LoadSpiderSubject(PopupMenu item)
+        public virtual void LoadSpiderSubject(PopupMenu menu)
         {
             
         }

@@ -13,21 +13,21 @@ namespace app
     /// </summary>
     public class InputSetting
     {
-        private string configurationTag;
-        private JArray attrTag;
-        private long _DecoratorTag;
+        private string m_defaultTaskName;
+        private JArray m_groupArray;
+        private long m_selectedGroupNodeId;
         private static InputSetting CompareDatabase;
         public string DefaultTaskName
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return configurationTag;
+                return m_defaultTaskName;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                configurationTag = value;
+                m_defaultTaskName = value;
             }
         }
 
@@ -36,12 +36,12 @@ namespace app
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return attrTag;
+                return m_groupArray;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                attrTag = value;
+                m_groupArray = value;
             }
         }
 
@@ -50,12 +50,12 @@ namespace app
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return _DecoratorTag;
+                return m_selectedGroupNodeId;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                _DecoratorTag = value;
+                m_selectedGroupNodeId = value;
             }
         }
         static InputSetting()

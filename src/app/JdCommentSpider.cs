@@ -32,7 +32,7 @@ namespace app
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public override bool do_task(FormSettingBase asset, BigParam second, bool isstate = true)
+		public override bool do_task(FormSettingBase task_setting, BigParam param, bool isTaskSpider = true)
 		{
 			return true;
 		}

@@ -40,7 +40,7 @@ namespace app
 		{
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public bool SetConf(JObject v)
+		public bool SetConf(JObject conf)
 		{
 			return true;
 		}
@@ -50,9 +50,9 @@ namespace app
 			return null;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void Dispose(bool outputdef)
+		protected override void Dispose(bool disposing)
 		{
-			base.Dispose(outputdef);
+			base.Dispose(disposing);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()

@@ -60,15 +60,15 @@ namespace app
         /// </summary>
         public string GetPrintStr()
         {
-            var plus = new JObject();
-            plus["总数量"] = this.TotalStat;
-            plus["完美数量"] = this.PerfectStat;
-            plus["重复抛弃数量"] = this.RepeatDropStat;
-            plus["过滤抛弃数量"] = this.FilterDropStat;
-            plus["广告抛弃数量"] = this.AdDropStat;
-            plus["其他抛弃数量"] = this.OtherDropStat;
+            var json = new JObject();
+            json["总数量"] = this.TotalStat;
+            json["完美数量"] = this.PerfectStat;
+            json["重复抛弃数量"] = this.RepeatDropStat;
+            json["过滤抛弃数量"] = this.FilterDropStat;
+            json["广告抛弃数量"] = this.AdDropStat;
+            json["其他抛弃数量"] = this.OtherDropStat;
 
-            return plus.ToString(Formatting.None);
+            return json.ToString(Formatting.None);
         }
 
 

@@ -47,7 +47,7 @@ namespace app
         /// Always reports success, whatever settings or parameters are passed. applyc defaults to
         /// true and is not read.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)] public override bool do_task(FormSettingBase instance, wltcs.Util.BigParam cfg, bool applyc = true)
+        [MethodImpl(MethodImplOptions.NoInlining)] public override bool do_task(FormSettingBase task_setting, wltcs.Util.BigParam param, bool isTaskSpider = true)
         {
             return true;
         }

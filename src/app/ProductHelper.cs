@@ -9,19 +9,19 @@ namespace app
             return null;
         }
 
-        public static string simple_url(string asset)
+        public static string simple_url(string url)
         {
-            string[] array = asset.Split(new char[] { '/' });
-            foreach (string asset2 in array)
+            string[] parts = url.Split(new char[] { '/' });
+            foreach (string part in parts)
             {
-                if (asset2.Contains(".jd.com"))
+                if (part.Contains(".jd.com"))
                 {
-                    return asset2;
+                    return part;
                 }
             }
             // Reached only when no segment matches. The input is included in the message so the
             // failing link shows up in logs.
-            throw new Exception("2010 无法找到伏击URL:" + asset);
+            throw new Exception("2010 无法找到伏击URL:" + url);
         }
     }
 }

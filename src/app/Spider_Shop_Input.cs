@@ -28,9 +28,9 @@ namespace app
         private System.ComponentModel.IContainer components;
         private wltui.BstTableLayoutControl tableLayout;
         /// <summary>
-        /// first supplies the initial setting for this panel; visitor is passed in by the caller.
+        /// setting supplies the initial setting for this panel; visitor is passed in by the caller.
         /// </summary>
-        public Spider_Shop_Input(InputSetting first, string visitor) {
+        public Spider_Shop_Input(InputSetting setting, string visitor) {
         }
         private void OnInputChanged(object sender, EventArgs e) {
         }
@@ -39,13 +39,13 @@ namespace app
         }
         /// <summary>
         /// As shown, this always returns true, so callers treat the configuration as accepted
-        /// whatever init holds.
+        /// whatever conf holds.
         /// </summary>
-        public override bool GetConf(JObject init, bool iscaller = false)
+        public override bool GetConf(JObject conf, bool check = false)
         {
             return true;
         }
-        public override void SetConf(JObject setup)
+        public override void SetConf(JObject conf)
         {
         }
         protected override void Dispose(bool disposing)

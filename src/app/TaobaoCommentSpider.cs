@@ -33,13 +33,13 @@ namespace app
                 if (reg == null)
                     return null;
 
-                var ff = new SpiderConf();
-                ff.name = TaobaoCommentSpider.SpiderName;
+                var conf = new SpiderConf();
+                conf.name = TaobaoCommentSpider.SpiderName;
                 // The site is looked up by the enum member's name, so renaming TaobaoMobile
                 // changes the lookup key.
-                ff.site = SiteManager.get_singleton().find(EnumWebSite.TaobaoMobile.ToString());
-                ff.cls = reg.cls;
-                return ff;
+                conf.site = SiteManager.get_singleton().find(EnumWebSite.TaobaoMobile.ToString());
+                conf.cls = reg.cls;
+                return conf;
             }
         }
 
@@ -61,7 +61,7 @@ namespace app
 
         }
 
-        public override bool do_task(FormSettingBase param, BigParam pol, bool filterreguired = true)
+        public override bool do_task(FormSettingBase task_setting, BigParam param, bool isTaskSpider = true)
         {
             return true;
         }

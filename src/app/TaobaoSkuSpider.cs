@@ -79,13 +79,13 @@ namespace app
         /// <summary>
         /// 实例化方法 入口
         /// </summary>
-        /// <param name="param">参数</param>
-        /// <param name="big_param">大参数</param>
+        /// <param name="task_setting">参数</param>
+        /// <param name="param">大参数</param>
         /// <param name="isTaskSpider">是不是任务</param>
         /// <returns></returns>
-        public override bool do_task(FormSettingBase param, wltcs.Util.BigParam big_param, bool isTaskSpider = true)
+        public override bool do_task(FormSettingBase task_setting, wltcs.Util.BigParam param, bool isTaskSpider = true)
         {
-            // As shown, always reports success without using param or big_param.
+            // As shown, always reports success without using task_setting or param.
             return true;
         }
 

@@ -54,7 +54,7 @@ namespace app
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void StopConfiguration(object param, EventArgs visitor)
+		private void StopConfiguration(object sender, EventArgs e)
         {
         }
 
@@ -100,7 +100,7 @@ namespace app
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private void CollectConfiguration(object config, EventArgs pol)
+		private void CollectConfiguration(object sender, EventArgs e)
         {
         }
 
@@ -109,15 +109,15 @@ namespace app
         {
             // bLevel is set before the object is stored, so _spiderInput never holds a half-set
             // instance. Each call replaces the stored input with a fresh one.
-            Spider_Input_Base spider_Input_Base = new Spider_Input_Base();
-            spider_Input_Base.bLevel = true;
-            return this._spiderInput = spider_Input_Base;
+            Spider_Input_Base input = new Spider_Input_Base();
+            input.bLevel = true;
+            return this._spiderInput = input;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		protected override void Dispose(bool allowinit)
+		protected override void Dispose(bool disposing)
         {
-            base.Dispose(allowinit);
+            base.Dispose(disposing);
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

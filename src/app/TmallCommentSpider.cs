@@ -23,13 +23,13 @@ namespace app
                 if (reg == null)
                     return null;
 
-                var ff = new SpiderConf();
-                ff.name = TmallCommentSpider.SpiderName;
+                var conf = new SpiderConf();
+                conf.name = TmallCommentSpider.SpiderName;
                 // The site is found by the name string of EnumWebSite.Tmall. A mismatch with the
                 // stored site names gives whatever find returns for an unknown key.
-                ff.site = SiteManager.get_singleton().find(EnumWebSite.Tmall.ToString());
-                ff.cls = reg.cls;
-                return ff;
+                conf.site = SiteManager.get_singleton().find(EnumWebSite.Tmall.ToString());
+                conf.cls = reg.cls;
+                return conf;
             }
         }
 
