@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 /// The same attribute is used on every member here.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-public override void StartDown(global::wltcs.Util.BigParam info,string[] cfg)
+public override void StartDown(global::wltcs.Util.BigParam param,string[] args)
 		{
         }
 

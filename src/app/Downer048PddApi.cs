@@ -20,7 +20,7 @@ using System.Runtime.CompilerServices;
 	/// second, so null or empty arguments cause no error.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-	public override void StartDown(global::wltcs.Util.BigParam spec, string[] second)
+	public override void StartDown(global::wltcs.Util.BigParam param, string[] args)
 	{
 	}
 

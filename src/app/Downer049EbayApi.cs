@@ -16,7 +16,7 @@ using System.Runtime.CompilerServices;
 /// Framework entry point. It returns immediately, so key and col may be null without an exception.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-public override void StartDown(global::wltcs.Util.BigParam key,string[] col)
+public override void StartDown(global::wltcs.Util.BigParam param,string[] args)
 		{
 }
 

@@ -17,7 +17,7 @@ using System.Runtime.CompilerServices;
 	/// Entry point called by the framework. It does no work and accepts null reference or b.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-	public override void StartDown(global::wltcs.Util.BigParam reference, string[] b)
+	public override void StartDown(global::wltcs.Util.BigParam param, string[] args)
 	{
 	}
 

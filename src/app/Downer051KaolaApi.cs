@@ -17,7 +17,7 @@ using System.Runtime.CompilerServices;
 	/// Framework entry point. It returns at once, and v and col are not read, so null is accepted.
 	/// </summary>
 	[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-	public override void StartDown(global::wltcs.Util.BigParam v, string[] col)
+	public override void StartDown(global::wltcs.Util.BigParam param, string[] args)
 	{
 	}
 

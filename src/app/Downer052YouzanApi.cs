@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 /// accepted.
 /// </summary>
 [global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.NoInlining)]
-public override void StartDown(global::wltcs.Util.BigParam task,string[] caller)
+public override void StartDown(global::wltcs.Util.BigParam param,string[] args)
 		{
 }
 
