@@ -117,16 +117,16 @@ namespace app
 
 
         /// <summary>
-        /// Defaults are 500 for duration and 2 for dic_min. The base returns 0.
+        /// Defaults are 500 for resultcount and 2 for size_third. The base returns 0.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual int BestScrolMultiToEndMethod(int scrollTop, int duration = 500, int dic_min = 2)
+        public virtual int BestScrolMultiToEndMethod(int topValue, int resultcount = 500, int size_third = 2)
         {
             return 0;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public virtual void BestWkClickMethod(string name)
+        public virtual void BestWkClickMethod(string path)
         {
         }
 
