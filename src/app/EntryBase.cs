@@ -54,7 +54,7 @@ namespace app
             return true;
         }
 
-        public bool IsPageStdLocation(string i, string selection)
+        public bool IsPageStdLocation(string url, string filter)
         {
             return true;
         }
@@ -88,7 +88,7 @@ namespace app
             return IsSuspendRecover;
         }
 
-        public bool IsShopStdLocation(string v, string second)
+        public bool IsShopStdLocation(string url, string filter)
         {
             return true;
         }
