@@ -9,7 +9,7 @@ namespace app
         {
             this.urlLabel = new DevExpress.XtraEditors.LabelControl();
             this.urlEdit = new DevExpress.XtraEditors.TextEdit();
-            this.loginButton = new wltui.Controls.BstBtn();
+            this.devToolsButton = new wltui.Controls.BstBtn();
             this.testButton = new wltui.Controls.BstBtn();
             this.tipLabel = new DevExpress.XtraEditors.LabelControl();
             this.browserPanel = new System.Windows.Forms.Panel();
@@ -33,14 +33,14 @@ namespace app
             this.urlEdit.Name = "urlEdit";
             this.urlEdit.Size = new Size(660, 24);
             // 
-            // loginButton
+            // devToolsButton
             // 
-            this.loginButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.loginButton.Location = new Point(750, 10);
-            this.loginButton.Name = "loginButton";
-            this.loginButton.Size = new Size(110, 28);
-            this.loginButton.Text = "开发工具";
-            this.loginButton.Click += new System.EventHandler(this.DevTools_Click);
+            this.devToolsButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.devToolsButton.Location = new Point(750, 10);
+            this.devToolsButton.Name = "devToolsButton";
+            this.devToolsButton.Size = new Size(110, 28);
+            this.devToolsButton.Text = "开发工具";
+            this.devToolsButton.Click += new System.EventHandler(this.DevTools_Click);
             // 
             // testButton
             // 
@@ -85,7 +85,7 @@ namespace app
             this.ClientSize = new Size(992, 686);
             this.Controls.Add(this.urlLabel);
             this.Controls.Add(this.urlEdit);
-            this.Controls.Add(this.loginButton);
+            this.Controls.Add(this.devToolsButton);
             this.Controls.Add(this.testButton);
             this.Controls.Add(this.tipLabel);
             this.Controls.Add(this.browserPanel);

@@ -16,7 +16,7 @@ namespace app
         private EngineControl _engine_control;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel browserPanel;
-        private wltui.Controls.BstBtn loginButton;
+        private wltui.Controls.BstBtn devToolsButton;
         private DevExpress.XtraEditors.TextEdit urlEdit;
         private DevExpress.XtraEditors.LabelControl urlLabel;
         private DevExpress.XtraEditors.LabelControl tipLabel;
