@@ -116,10 +116,10 @@ namespace app {
             paramPanel2.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             panelServer.Location = new Point(paramPanel2.Location.X + paramPanel2.Width + 25, paramPanel2.Location.Y);
             panelServer.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
-            // Moved into the scrollable dic after positioning, so they scroll with it.
-            dic.Controls.Add(paramPanel1);
-            dic.Controls.Add(paramPanel2);
-            dic.Controls.Add(panelServer);
+            // Moved into the scrollContainer after positioning, so they scroll with it.
+            scrollContainer.Controls.Add(paramPanel1);
+            scrollContainer.Controls.Add(paramPanel2);
+            scrollContainer.Controls.Add(panelServer);
         }
 
         private void ResetSpec() {
@@ -155,12 +155,12 @@ namespace app {
         /// <summary>
         /// Every child must be an HLine. Returns null for an empty panel.
         /// </summary>
-        private JArray GetParamArray(FlowLayoutPanel info) {
-            if (info.Controls.Count == 0) {
+        private JArray GetParamArray(FlowLayoutPanel flPnl) {
+            if (flPnl.Controls.Count == 0) {
                 return null;
             }
             JArray ja = new JArray();
-            foreach (Control item in info.Controls) {
+            foreach (Control item in flPnl.Controls) {
                 JObject spec = new JObject();
                 var imgbox = item as HLine;
                 string paramName = imgbox.Label;
@@ -236,8 +236,8 @@ namespace app {
         /// <summary>
         /// 清除当前控件以下的子控件
         /// </summary>
-        /// <param name="instance"></param>
-        private void ClearParamControls(Newtonsoft.Json.Linq.JArray instance, bool readOnly) {
+        /// <param name="paramArray"></param>
+        private void ClearParamControls(Newtonsoft.Json.Linq.JArray paramArray, bool readOnly) {
             while (lblPrice.Controls.Count > 0) {
                 lblPrice.Controls.Clear();
             }
@@ -455,35 +455,35 @@ namespace app {
         /// <summary>
         /// 按名称查找规格参数的位置
         /// </summary>
-        private int FindParamIndex(string spec, JArray c, int given = 1) {
-            // With given 1, returns the index of the first entry whose name matches, or -1.
+        private int FindParamIndex(string spec, JArray paramArray, int mode = 1) {
+            // With mode 1, returns the index of the first entry whose name matches, or -1.
             // Otherwise, a match has its name blanked and its index returned; with no match, a new
             // entry is appended and its index returned. For example, 3 entries with no match
             // append at index 3. Null entries are skipped.
             int index;
             bool isExist = false;
-            for (index = 0; index < c.Count; index++) {
-                if (c[index] == null) continue;
+            for (index = 0; index < paramArray.Count; index++) {
+                if (paramArray[index] == null) continue;
                 // Names are compared as text; an entry with no Property_name reads as "", so an
                 // empty spec matches it.
-                if (c[index]["Property_name"] + "" == spec) {
-                    if (given == 1) { //获取数据
+                if (paramArray[index]["Property_name"] + "" == spec) {
+                    if (mode == 1) { //获取数据
                         return index;
                     } else { //添加处理
-                        c[index]["Property_name"] = "";
+                        paramArray[index]["Property_name"] = "";
                         isExist = true;
                         break;
                     }
                 }
             }
-            if (given == 1) {
+            if (mode == 1) {
                 return -1;
             }
             if (isExist) {
                 return index;
             }
 
-            c.Add(new JObject(new JProperty("Property_name", spec)));
+            paramArray.Add(new JObject(new JProperty("Property_name", spec)));
             return index;
         }
 
@@ -580,7 +580,7 @@ namespace app {
 
             components = new System.ComponentModel.Container();
 
-            dic = new DevExpress.XtraEditors.XtraScrollableControl();
+            scrollContainer = new DevExpress.XtraEditors.XtraScrollableControl();
 
             paramPanel1 = new DevExpress.XtraEditors.PanelControl();
             linkadd1 = new DevExpress.XtraEditors.LabelControl();
@@ -631,7 +631,7 @@ namespace app {
             txtPrice = new DevExpress.XtraEditors.TextEdit();
             txtOriPrice = new DevExpress.XtraEditors.TextEdit();
 
-            dic.SuspendLayout();
+            scrollContainer.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(paramPanel1)).BeginInit();
             paramPanel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(paramPanel2)).BeginInit();
@@ -657,16 +657,16 @@ namespace app {
             btnEditSpec.Name = "btnEditSpec";
             btnEditSpec.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.btnEditSpec_ButtonClick);
             // 
-            // dic
+            // scrollContainer
             // 
-            dic.AutoScroll = true;
-            dic.BackColor = System.Drawing.Color.FromArgb(238, 245, 255);
-            dic.Dock = System.Windows.Forms.DockStyle.Fill;
-            dic.Location = new System.Drawing.Point(0, 0);
-            dic.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
-            dic.Name = "dic";
-            dic.Size = new System.Drawing.Size(1367, 600);
-            dic.TabIndex = 5001;
+            scrollContainer.AutoScroll = true;
+            scrollContainer.BackColor = System.Drawing.Color.FromArgb(238, 245, 255);
+            scrollContainer.Dock = System.Windows.Forms.DockStyle.Fill;
+            scrollContainer.Location = new System.Drawing.Point(0, 0);
+            scrollContainer.Margin = new System.Windows.Forms.Padding(8, 7, 8, 7);
+            scrollContainer.Name = "scrollContainer";
+            scrollContainer.Size = new System.Drawing.Size(1367, 600);
+            scrollContainer.TabIndex = 5001;
             // 
             // paramPanel
             // 
@@ -905,7 +905,7 @@ namespace app {
             AutoScaleDimensions = new System.Drawing.SizeF(9F, 18F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(1367, 600);
-            Controls.Add(dic);
+            Controls.Add(scrollContainer);
             Controls.Add(gridControl1);
             Controls.Add(barDockControlLeft);
             Controls.Add(barDockControlRight);
@@ -917,7 +917,7 @@ namespace app {
             Name = "ProductEditSkuInfo";
             Text = "ProductEditSkuInfo";
             Load += new System.EventHandler(this.ProductEditSkuInfo_Load);
-            dic.ResumeLayout(false);
+            scrollContainer.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(paramPanel1)).EndInit();
             paramPanel1.ResumeLayout(false);
             paramPanel1.PerformLayout();
@@ -934,7 +934,7 @@ namespace app {
 
         private DevExpress.XtraEditors.ButtonEdit btnEditSpec;
         private System.ComponentModel.IContainer components;
-        private DevExpress.XtraEditors.XtraScrollableControl dic;
+        private DevExpress.XtraEditors.XtraScrollableControl scrollContainer;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraGrid.Columns.GridColumn colExtra;
