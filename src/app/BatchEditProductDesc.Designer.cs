@@ -127,7 +127,7 @@ namespace app
             this.Controls.Add(this.btnOk);
             this.Controls.Add(this.btnCancel);
             this.Name = "BatchEditProductDesc";
-            this.Load += new EventHandler(this.Form7_Load);
+            this.Load += new EventHandler(this.BatchEditProductDesc_Load);
             this.ResumeLayout(false);
         }
     }

@@ -44,7 +44,7 @@ namespace app
             base.Dispose(disposing);
         }
 
-        private void Form7_Load(object sender,EventArgs e)
+        private void BatchEditProductDesc_Load(object sender,EventArgs e)
         {
         }
 
@@ -52,9 +52,9 @@ namespace app
         /// <summary>
         ///  返回修改后的简介
         /// </summary>    
-        public static string get_new_desc(string spec, BigParam token)
+        public static string get_new_desc(string desc, BigParam param)
         {
-            return spec;
+            return desc;
         }
 
         /// <summary>

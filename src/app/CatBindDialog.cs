@@ -236,7 +236,7 @@ namespace app
         }
 
 
-        public void BestAddStatusLog(string ident, string cfg = "BLACK")
+        public void BestAddStatusLog(string info, string color = "BLACK")
         {
         }
 
@@ -246,16 +246,16 @@ namespace app
         }
 
         //释放窗体
-        protected override void Dispose(bool updatekey)
+        protected override void Dispose(bool disposing)
         {
             // Owned components are released only on an explicit Dispose, never from the finalizer
             // path.
-            if (updatekey && (components != null))
+            if (disposing && (components != null))
             {
                 components.Dispose();
             }
 
-            base.Dispose(updatekey);
+            base.Dispose(disposing);
         }
 
         void BindSelectedRow()

@@ -37,7 +37,7 @@ namespace app
             this.okButton.Name = "okButton";
             this.okButton.Size = new Size(100, 30);
             this.okButton.Text = "确定";
-            this.okButton.Click += new System.EventHandler(this.AutoSlide_Click);
+            this.okButton.Click += new System.EventHandler(this.okButton_Click);
             // 
             // ImageStoreDialog
             // 

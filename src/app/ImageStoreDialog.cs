@@ -24,7 +24,7 @@ namespace app
 
         }
 
-        private void AutoSlide_Click(object sender, EventArgs e)
+        private void okButton_Click(object sender, EventArgs e)
         {
             // An index of -1 means no radio item is chosen. The index is later cast to
             // EImageStoreType, so a choice is required before saving.
