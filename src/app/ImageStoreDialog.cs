@@ -69,7 +69,7 @@ namespace app
             }
             else
             {
-                var ret = CloudFactory.GetCloudType().Save();
+                CloudFactory.GetCloudType().Save();
             }
         }
 

@@ -82,8 +82,7 @@ namespace app
             var path = null == this.InputUrl ? "http://" + BrowserFingerPrint.GetHost(finger_id) : this.InputUrl;
 
             // Gives the handler this dialog, its browser and its engine control.
-            var ret = handler.Setting(this, this._cef, this._engine_control);
-            if (!ret)
+            if (!handler.Setting(this, this._cef, this._engine_control))
             {
                 this.BestAddLocalLog("加载浏览器失败");
                 this.DialogResult = DialogResult.Cancel;
@@ -126,8 +125,7 @@ namespace app
             }
 
 
-            var is_logined = this.IsLogined;
-            if (is_logined)
+            if (this.IsLogined)
             {
                 // Uses the mall type of the current shop, not eMallType.
                 LoginHandlerBase handler = LoginHandlerFactory.GetLoginHandler(ShopNow.NowShop.MALL_TYPE);
