@@ -19,20 +19,20 @@ namespace app
         public override bool IsLogined(ref string res)
         {
             res = "";
-            string var1 = __get_http_get("http://fuwu.jd.com/follow/user/userinfo/get");
-            if (var1.IndexOf("\"statusCode\":0") == -1)
+            string body = __get_http_get("http://fuwu.jd.com/follow/user/userinfo/get");
+            if (body.IndexOf("\"statusCode\":0") == -1)
             {
                 return false;
             }
             else
             {
-                JObject var2 = JObject.Parse(var1);
+                JObject json = JObject.Parse(body);
                 // If "data" is missing or not an object, this is null and the next line throws.
                 // Each of the three fields must also be present.
-                JObject var3 = var2["data"] as JObject;
+                JObject data = json["data"] as JObject;
                 // For example, trademark "T", name "N" and contact "C" give "T|N|C". A field value
                 // that itself contains "|" makes the parts ambiguous for anyone splitting on it.
-                res = var3["beltalioTradeMark"].ToString() + "|" + var3["name"].ToString() + "|" + var3["contact"].ToString();
+                res = data["beltalioTradeMark"].ToString() + "|" + data["name"].ToString() + "|" + data["contact"].ToString();
                 return true;
             }
         }

@@ -7,11 +7,10 @@ namespace app
 {
     public class DSCLoginHandler : LoginHandlerBase
     {
-        public override bool IsLogined(ref string reference)
+        public override bool IsLogined(ref string url)
         {
-            // Always reports logged in and leaves reference unchanged.
-            bool flag = true;
-            return flag;
+            // Always reports logged in and leaves url unchanged.
+            return true;
         }
 
         public override ShopOBJ SaveConf()

@@ -8,9 +8,9 @@ namespace app
     public class EcshopLoginHandler : LoginHandlerBase
     {
         /// <summary>
-        /// Always false and leaves key untouched, so the login dialog goes on to load the browser.
+        /// Always false and leaves url untouched, so the login dialog goes on to load the browser.
         /// </summary>
-        public override bool IsLogined(ref string key)
+        public override bool IsLogined(ref string url)
         {
             return false;
         }
