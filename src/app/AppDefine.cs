@@ -23,9 +23,9 @@ namespace app
     {
         public string msg;
 
-        public ProductLoseExcept(string config = "")
+        public ProductLoseExcept(string msg = "")
         {
-            msg = config;
+            this.msg = msg;
         }
     }
 }

@@ -10,10 +10,10 @@ namespace app
         /// CatHandler集合的自动生成工厂产生需要处理的对象
         /// , 每个类型的平台对应一个结果集合
         /// </summary>
-        /// <param name="task"></param>
+        /// <param name="mallType"></param>
         /// <returns></returns>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static Cat_Handler_Base GetCatHandler(EMallType task)
+        public static Cat_Handler_Base GetCatHandler(EMallType mallType)
         {
             // Returns null for every platform, so callers must check the handler before calling
             // Setting or other members.

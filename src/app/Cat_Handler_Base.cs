@@ -15,30 +15,30 @@ namespace app
         /// Either callback may be null; AddStatusLog and UpdateSSMProg then skip that channel
         /// instead of throwing.
         /// </summary>
-        public void Setting(Action<string> task, Action<string, string> second)
-        { _act_ssm_prog = task; _act_status_msg = second; }
+        public void Setting(Action<string> act_ssm_prog, Action<string, string> act_status_msg)
+        { _act_ssm_prog = act_ssm_prog; _act_status_msg = act_status_msg; }
 
         public virtual void do_cat_tree_refresh_all() { }
         /// <summary>
         /// The base returns null, so callers must handle a null array.
         /// </summary>
-        public virtual JArray do_cat_auto_create(List<string> instance) { return null; }
+        public virtual JArray do_cat_auto_create(List<string> cats) { return null; }
 
         /// <summary>
         /// 写入Status log 含进度条的显示问题...
         /// </summary>
-        /// <param name="key"></param>
-        /// <param name="col"></param>
-        public void AddStatusLog(string key, string col)
+        /// <param name="info"></param>
+        /// <param name="color"></param>
+        public void AddStatusLog(string info, string color)
         {
             if (_act_status_msg != null)
-            { _act_status_msg(key, col); }
+            { _act_status_msg(info, color); }
         }
 
-        public void UpdateSSMProg(string setup)
+        public void UpdateSSMProg(string prog)
         {
             if (_act_ssm_prog != null)
-            { _act_ssm_prog(setup); }
+            { _act_ssm_prog(prog); }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace app
         /// <summary>
         /// Returns null for any list, so callers get no created categories.
         /// </summary>
-        public override JArray do_cat_auto_create(List<string> item)
+        public override JArray do_cat_auto_create(List<string> cats)
         {
             return null;
         }

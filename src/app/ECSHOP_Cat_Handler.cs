@@ -16,7 +16,7 @@ namespace app
         /// <summary>
         /// Returns null for any list, including null or empty, so callers must check the result.
         /// </summary>
-        public override JArray do_cat_auto_create(List<string> ident)
+        public override JArray do_cat_auto_create(List<string> cats)
         {
             return null;
         }

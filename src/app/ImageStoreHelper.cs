@@ -13,9 +13,9 @@ namespace app
         /// Every store type, known or not, resolves to the same MallGoodsList folder; the trailing
         /// backslash lets a file name be appended directly.
         /// </summary>
-        public static string GetInfo(EImageStoreType info)
+        public static string GetInfo(EImageStoreType type)
         {
-            switch (info)
+            switch (type)
             {
                 default:
                     return wltui.Controls.wcConst.IMGCachePath + "MallGoodsList\\";
