@@ -25,15 +25,15 @@ namespace app
         /// <summary>
         /// 从json字符串获取相应的JObject对象，并返回获得SKU具体的名称
         /// </summary>
-        /// <param name="setup">源json字符串</param>
+        /// <param name="sku">源json字符串</param>
         /// <returns></returns>
-        public static string get_skuclass_name(JObject setup)
+        public static string get_skuclass_name(JObject sku)
         {
             // A null record or one without "attr_val_id_list" yields null, not an empty name.
-            if (setup == null || setup["attr_val_id_list"] == null)
+            if (sku == null || sku["attr_val_id_list"] == null)
                 return null;
 
-            JArray attr_val_id_list = setup["attr_val_id_list"] as JArray;
+            JArray attr_val_id_list = sku["attr_val_id_list"] as JArray;
             // Elements are joined with underscores, so a list of 12 and 7 gives "12_7".
             return string.Join("_", attr_val_id_list);
         }
@@ -42,22 +42,22 @@ namespace app
         /// 获取SKU具体key，并写入传参的对象,再返回写入后的json参数串
         /// </summary>
         /// <param name="param">json字符串</param>
-        /// <param name="vis">JObject对象</param>
+        /// <param name="sku_obj">JObject对象</param>
         /// <returns></returns>
-        public static string build_sku_data(string param, JObject vis)
+        public static string build_sku_data(string param, JObject sku_obj)
         {
-            // A non-null vis wins, and param is then not parsed at all.
-            JObject tip = vis != null ? vis : JObject.Parse(param);
+            // A non-null sku_obj wins, and param is then not parsed at all.
+            JObject sku = sku_obj != null ? sku_obj : JObject.Parse(param);
 
-            var skuclass = ConnectField(tip);
+            var skuclass = BuildSkuClass(sku);
             // Price is the JSON text of these four keys copied from the record, in this order.
-            var price = StartField(tip, "original_price|market_price|old_price|wholesale_price", null, null);
+            var price = CopyFields(sku, "original_price|market_price|old_price|wholesale_price", null, null);
             // A missing dimension is sent as the string "0".
             var size = new 
                 { 
-                    width = tip["width"] != null ? tip["width"].ToString() : "0",
-                    height = tip["height"] != null ? tip["height"].ToString() : "0",
-                    depth = tip["depth"] != null ? tip["depth"].ToString() : "0"
+                    width = sku["width"] != null ? sku["width"].ToString() : "0",
+                    height = sku["height"] != null ? sku["height"].ToString() : "0",
+                    depth = sku["depth"] != null ? sku["depth"].ToString() : "0"
                 };
 
             JObject jo = new JObject();
@@ -73,12 +73,12 @@ namespace app
         /// <summary>
         /// Anything other than a JObject gives an empty string.
         /// </summary>
-        private static string ConnectField(object setup)
+        private static string BuildSkuClass(object sku)
         {
-            if (!(setup is JObject))
+            if (!(sku is JObject))
                 return "";
 
-            var set = setup as JObject;
+            var set = sku as JObject;
             // The record must carry attr_val_id_list; ToString on a missing key throws a
             // NullReferenceException.
             var attrList = set["attr_val_id_list"].ToString();
@@ -101,12 +101,12 @@ namespace app
             return attrList;
         }
 
-        private static string StartField(object reference, object reg, object filter, object last2)
+        private static string CopyFields(object record, object key_list, object filter, object last2)
         {
-            JObject source = reference as JObject,
+            JObject source = record as JObject,
                     result = new JObject();
 
-            var keys = (reg as string).Split('|');
+            var keys = (key_list as string).Split('|');
             foreach (string key in keys)
             {
                 result[key] = source[key];
