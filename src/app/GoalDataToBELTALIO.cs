@@ -10,7 +10,7 @@ namespace app
 {
     public partial class GoalDataToBELTALIO
     {
-        private Action<string> m_ProductWrapper = null;
+        private Action<string> m_Log = null;
         private static GoalDataToBELTALIO WriteCollection;
         /// <summary>
         /// Must be set before _to_beltalio_conf runs, since that method calls the delegate with no null
@@ -18,7 +18,7 @@ namespace app
         /// </summary>
         public void Setting(Action<string> log)
         {
-            this.m_ProductWrapper = log;
+            this.m_Log = log;
         }
         /// <summary>
         /// ident must contain "goods_id". A missing key makes ToString run on null and throw.
@@ -29,7 +29,7 @@ namespace app
         }
         public void _to_beltalio_conf(JObject setup)
         {
-            this.m_ProductWrapper("开启执行XJD生成（添加/修改）");
+            this.m_Log("开启执行XJD生成（添加/修改）");
             // FirstOrDefault returns null when no property has this name, and then
             // confProperty.Value throws. So the setup object must carry a "to_beltalio_conf" property.
             JProperty confProperty = setup.Properties().FirstOrDefault<JProperty>(o => o.Name == NameSpaceEx.to_node_name);

@@ -18,13 +18,13 @@ namespace app
         }
 
         // 当前参数对象
-        Action<string> _InfoException;
+        Action<string> _log;
         /// <summary>
         /// Only the last callback is kept; calling Setting again replaces the earlier one.
         /// </summary>
-        public void Setting(Action<string> res)
+        public void Setting(Action<string> log)
         {
-            _InfoException = res;
+            _log = log;
         }
 
         /// <summary>

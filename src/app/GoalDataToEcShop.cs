@@ -14,13 +14,13 @@ namespace app
         }
 
         // 当前参数对象
-        Action<string> _ParameterException;
+        Action<string> _log;
         /// <summary>
         /// Only the last callback is kept; calling Setting again replaces the earlier one.
         /// </summary>
-        public void Setting(Action<string> param)
+        public void Setting(Action<string> log)
         {
-            _ParameterException = param;
+            _log = log;
         }
 
         /// <summary>
