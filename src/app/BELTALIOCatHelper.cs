@@ -10,8 +10,8 @@ namespace app
 {
     public partial class BELTALIOCatHelper
     {
-        private JArray m_PrototypeWrapper = null;
-        private Action<string, string> m_IdentifierWrapper = null;
+        private JArray m_CatArr = null;
+        private Action<string, string> m_act_status_msg = null;
         internal static BELTALIOCatHelper RunCollection;
         /// <summary>
         /// Returns the field itself, so changes the caller makes to the array show up in this
@@ -19,35 +19,35 @@ namespace app
         /// </summary>
         public JArray GetCatArr()
         {
-            return this.m_PrototypeWrapper;
+            return this.m_CatArr;
         }
         /// <summary>
         /// Must be called before AddLocalLog or do_main, because both call the stored delegate
         /// without a null check.
         /// </summary>
-        public void Setting(Action<string, string> config)
+        public void Setting(Action<string, string> act_status_msg)
         {
-            this.m_IdentifierWrapper = config;
+            this.m_act_status_msg = act_status_msg;
         }
         /// <summary>
         /// Logs the requested ids, then builds the category data and processes them against the
-        /// first element of m_PrototypeWrapper. ComputeWrapper runs first because CalculateWrapper
-        /// needs m_PrototypeWrapper[0], so by then the array must be non-null and non-empty or the
+        /// first element of m_CatArr. ComputeWrapper runs first because CalculateWrapper
+        /// needs m_CatArr[0], so by then the array must be non-null and non-empty or the
         /// indexer throws.
         /// </summary>
-        public void do_main(List<string> value)
+        public void do_main(List<string> ids)
         {
-            this.AddLocalLog("当前执行参数:\r\nvar ids=[" + value.ToString(",") + "];", "BLACK");
+            this.AddLocalLog("当前执行参数:\r\nvar ids=[" + ids.ToString(",") + "];", "BLACK");
             this.ComputeWrapper();
             // The "as" cast passes null instead of throwing when the first element is not a
             // JObject.
-            this.CalculateWrapper(value, this.m_PrototypeWrapper[0] as JObject);
+            this.CalculateWrapper(ids, this.m_CatArr[0] as JObject);
         }
-        public void AddLocalLog(string i, string ivk = "BLACK")
+        public void AddLocalLog(string info, string color = "BLACK")
         {
             // The delegate receives the colour tag first and the message second, the reverse of
             // this method's parameter order.
-            this.m_IdentifierWrapper(ivk, i);
+            this.m_act_status_msg(color, info);
         }
         static BELTALIOCatHelper()
         {

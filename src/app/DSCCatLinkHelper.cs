@@ -10,7 +10,7 @@ using draviren;
 namespace app
 {
     /// <summary>
-    /// Checks each category in _ComparatorVisitor against each tag value, and reports status for
+    /// Checks each category in _CatArr against each tag value, and reports status for
     /// every pair that has no URL rule and no tag mapping.
     /// </summary>
     public class DSCCatLinkHelper
@@ -21,27 +21,27 @@ namespace app
         /// <returns></returns>
         public JArray GetCatArr()
         {
-            return _ComparatorVisitor;
+            return _CatArr;
         }
         /// <summary>
-        /// Must be called before do_main or AddLocalLog, because _ThreadVisitor is invoked without
+        /// Must be called before do_main or AddLocalLog, because _act_status_msg is invoked without
         /// a null check.
         /// </summary>
-        public void Setting(Action<string,string> first)
+        public void Setting(Action<string,string> act_status_msg)
         {
-            _ThreadVisitor = first;
+            _act_status_msg = act_status_msg;
         }
 
         /// <summary>
         /// Every element of the category array must be a JObject or the foreach cast throws. Status
         /// can be reported once per category and value pair.
         /// </summary>
-        public void do_main(List<string> i)
+        public void do_main(List<string> values)
         {
-            foreach (JObject catClass in _ComparatorVisitor)
+            foreach (JObject catClass in _CatArr)
             {
 
-                SelectVisitor(i,catClass);
+                SelectVisitor(values,catClass);
             }
         }
 
@@ -49,8 +49,8 @@ namespace app
 
 
 
-        private JArray _ComparatorVisitor;//连接过去，声明类型，文字内容
-        private Action<string,string> _ThreadVisitor;
+        private JArray _CatArr;//连接过去，声明类型，文字内容
+        private Action<string,string> _act_status_msg;
         #region 修改状态
 
 
@@ -58,21 +58,21 @@ namespace app
         /// <summary>
         /// 选中找到相应层次类别添加到数据库对应位置
         /// </summary>
-        /// <param name="res"></param>
-        /// <param name="visitor"></param>
-        private void SelectVisitor(List<string> res, JObject visitor)
+        /// <param name="values"></param>
+        /// <param name="cat"></param>
+        private void SelectVisitor(List<string> values, JObject cat)
         {
-            foreach (string s in res)
+            foreach (string s in values)
             {
-                ValidateVisitor(s, visitor);
+                ValidateVisitor(s, cat);
             }
         }
 
-        private void ValidateVisitor(string value, JObject col)
+        private void ValidateVisitor(string value, JObject cat)
         {
             // Both filters quote their values, so any apostrophe has to be doubled first.
-            DataRow[] rows = RuleHelper.GetInstance().rulcat_url_pack.Select("rulcaturlcatid='" + EscapeFilterValue(QCCatHelper.OrderConsumer.PartitionVisitor(col)) + "'");
-                DataRow[] ss = RuleHelper.GetInstance().cat_tag_map.Select("tag_value='" + EscapeFilterValue(value) + "' and tagcat_cat_link_id='" + EscapeFilterValue(col["id"]) + "'");
+            DataRow[] rows = RuleHelper.GetInstance().rulcat_url_pack.Select("rulcaturlcatid='" + EscapeFilterValue(QCCatHelper.OrderConsumer.PartitionVisitor(cat)) + "'");
+                DataRow[] ss = RuleHelper.GetInstance().cat_tag_map.Select("tag_value='" + EscapeFilterValue(value) + "' and tagcat_cat_link_id='" + EscapeFilterValue(cat["id"]) + "'");
 
 
             //找规则是否存在跳过规则URL域名是否存在，存在跳过
@@ -105,30 +105,30 @@ namespace app
         /// </summary>
         private void InvokeVisitor()
         {
-            _ThreadVisitor("更新实时状态...", "GREEN");
+            _act_status_msg("更新实时状态...", "GREEN");
             FormHelper.GetInstance().synccat_rulename = RuleHelper.GetInstance().m_RulName;
             FormHelper.GetInstance().synccat_label1 = "产品线分类业务:" + RuleHelper.GetInstance().m_CatAppName + " ";
-            _ThreadVisitor("------当前产品线分类业务:" + RuleHelper.GetInstance().m_CatAppName, "GREEN");
+            _act_status_msg("------当前产品线分类业务:" + RuleHelper.GetInstance().m_CatAppName, "GREEN");
             FormHelper.GetInstance().synccat_label2 = "目标地址:" + RuleHelper.GetInstance().m_mallapiurl + " ";
-            _ThreadVisitor("------目标地址:" + RuleHelper.GetInstance().m_mallapiurl, "GREEN");
+            _act_status_msg("------目标地址:" + RuleHelper.GetInstance().m_mallapiurl, "GREEN");
             
         }
-        private void SearchVisitor(string first,JObject connection)
+        private void SearchVisitor(string info,JObject cat)
         {
-            _ThreadVisitor(first + ":" + connection["title"]+"\n", "BLACK");
+            _act_status_msg(info + ":" + cat["title"]+"\n", "BLACK");
         }
 
 
         /// <summary>
         /// 日志缓存
         /// </summary>
-        /// <param name="init"></param>
-        /// <param name="connection"></param>
-        public void AddLocalLog(string init, string connection = "BLACK")
+        /// <param name="info"></param>
+        /// <param name="color"></param>
+        public void AddLocalLog(string info, string color = "BLACK")
         {
             // Screen first, then the local log, with the same color key.
-            _ThreadVisitor(init, connection);
-            LocalLogHelper.GetInstance().AddLocalLog(init, connection);
+            _act_status_msg(info, color);
+            LocalLogHelper.GetInstance().AddLocalLog(info, color);
         }
         #endregion
 
