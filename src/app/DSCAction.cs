@@ -30,30 +30,30 @@ namespace app
         /// to it as they are. It stays empty until SetShopUrl runs.
         /// </summary>
         public static string _shop_url = "";
-        private static Action<string, string> _AlgoVisitor;
+        private static Action<string, string> _act_status_msg;
 
         /// <summary>
         /// The URL is stored without checks, and the method always returns true.
         /// </summary>
-        public static bool SetShopUrl(string var1)
+        public static bool SetShopUrl(string url)
         {
-            DSCAction._shop_url = var1;
+            DSCAction._shop_url = url;
             return true;
         }
 
  
-        public static void Setting(Action<string, string> value)
+        public static void Setting(Action<string, string> act_status_msg)
         {
      
-            _AlgoVisitor = value;
+            _act_status_msg = act_status_msg;
         }
         /// <summary>
-        /// Messages are dropped without notice while no visitor has been set through Setting.
+        /// Messages are dropped without notice while no callback has been set through Setting.
         /// </summary>
-        public static void AddLocalLog(string item,  string caller = "BLACK")
+        public static void AddLocalLog(string info,  string color = "BLACK")
         {
-            if (_AlgoVisitor != null)
-                _AlgoVisitor(item, caller);
+            if (_act_status_msg != null)
+                _act_status_msg(info, color);
         }
         #region "品牌分类"
         //$ api_url/dsc/admin/brand.php  action:case 'add':  品牌添加
@@ -363,23 +363,23 @@ namespace app
             return false;
         }
         /// <summary>
-        /// The pattern is "&amp;{0}={1}", with selection as the field name and VallaLor.runtime as the
-        /// value. Because of the leading '&amp;', reference must already hold a field or a query
+        /// The pattern is "&amp;{0}={1}", with field as the field name and VallaLor.runtime as the
+        /// value. Because of the leading '&amp;', params_str must already hold a field or a query
         /// string.
         /// </summary>
-        private static void MapVisitor(ref string reference, object selection)
+        private static void MapVisitor(ref string params_str, object field)
         {
             string key;
-            if (selection != null)
+            if (field != null)
             {
-                key = "&{0}={1}".AddFormat(selection, VallaLor.runtime);
+                key = "&{0}={1}".AddFormat(field, VallaLor.runtime);
             }
             else
             {
                 key = "&sessionid={0}".AddFormat(VallaLor.runtime);
 
             }
-            reference = reference + key;
+            params_str = params_str + key;
 
         }
 
@@ -388,11 +388,11 @@ namespace app
         /// used from here. The appended pair then has an empty name. A cached value that is not a
         /// string fails the cast.
         /// </summary>
-        private static void ResolveVisitor(ref string item, object attr)
+        private static void ResolveVisitor(ref string params_str, object attr)
         {
             string reg = "";
             if (VallaLor.attr_cache.ContainsKey(attr)) reg = (string)VallaLor.attr_cache[attr];
-            MapVisitor(ref item, reg);
+            MapVisitor(ref params_str, reg);
 
         }
 
@@ -813,8 +813,8 @@ namespace app
         /// <summary>
         /// 添加SKU 分类
         /// </summary>
-        /// <param name="init">SKU分类名</param>
-        public  static void do_skuclass_add(string init)
+        /// <param name="skuclass_name">SKU分类名</param>
+        public  static void do_skuclass_add(string skuclass_name)
         {
             //商品分类     
             ///dsc/admin/specification.php?act=add
@@ -824,7 +824,7 @@ namespace app
             // that MapVisitor appends under sId.
             string data = "attr_id=&add_time=" +
                 wltcs.Util.UdtString.TimeStampNow + "&admin_name=" + VallaLor.runtime +
-                "&admin_id=54&name=" + init +
+                "&admin_id=54&name=" + skuclass_name +
                 "&cat_id=103138&action=insert";
 
             MapVisitor(ref data, "sId");

@@ -23,7 +23,7 @@ namespace app
         /// This always returns true, for any input including null or empty, so the result cannot
         /// tell a good address from a bad one.
         /// </summary>
-        public static bool SetShopUrl(string info)
+        public static bool SetShopUrl(string url)
         {
 
             return true;
@@ -75,11 +75,11 @@ namespace app
             }
         }
 
-        public static void Setting(Action<string, string> config)
+        public static void Setting(Action<string, string> act_status_msg)
         {
             // Each call replaces the callback stored before it. Only the last one is kept, and
             // null is stored as given.
-            ECShopAction.strategy = config;
+            ECShopAction._act_status_msg = act_status_msg;
         }
 
 
@@ -88,14 +88,14 @@ namespace app
         /// This stays null until Setting is called. Anything that invokes it must check for null
         /// first.
         /// </summary>
-        private static Action<string, string> strategy;
+        private static Action<string, string> _act_status_msg;
 
         /// <summary>
         /// The "BLACK" default is copied into each call site at compile time. Changing it only
         /// affects callers that are recompiled.
         /// </summary>
-        public static void AddLocalLog(string value,
-            string selection = "BLACK")
+        public static void AddLocalLog(string info,
+            string color = "BLACK")
         {
 
 
@@ -178,8 +178,8 @@ namespace app
         /// <summary>
         /// 添加商品分类
         /// </summary>
-        /// <param name="ident"></param>
-        public static void do_skuclass_add(string ident)
+        /// <param name="skuclass_name"></param>
+        public static void do_skuclass_add(string skuclass_name)
         {
 
         }
