@@ -33,15 +33,15 @@ namespace app
         /// <summary>
         /// 调取 ecshop 导入 BELTALIO 品牌数据 API
         /// </summary>
-        /// <param name="first"></param>
-        /// <param name="caller"></param>
-        /// <param name="serv"></param>
+        /// <param name="api_url"></param>
+        /// <param name="boundary"></param>
+        /// <param name="post_data"></param>
         /// <returns></returns>
-        public static string do_brand_add(string first, string caller, byte[] serv)
+        public static string do_brand_add(string api_url, string boundary, byte[] post_data)
         {
             // Accepts either the shop base address or the full endpoint. The path is appended only
             // when it is missing, so it is never doubled.
-            string url = first;
+            string url = api_url;
 
             new Func<object>(() =>
             {
@@ -59,9 +59,9 @@ namespace app
 
             // The header is built from the completed address, so the path has to be appended
             // first.
-            request.Headers.Add("t", _get_brand_add_header(url, caller, serv.Length, "*", "*"));
+            request.Headers.Add("t", _get_brand_add_header(url, boundary, post_data.Length, "*", "*"));
 
-            byte[] data = serv;
+            byte[] data = post_data;
 
             // ContentLength must be set before GetRequestStream. HttpWebRequest refuses the change
             // once the stream is open.
@@ -100,16 +100,16 @@ namespace app
         /// <summary>
         /// 根据POST地址,POST模型创建POST内容头
         /// </summary>
-        /// <param name="res">POST地址</param>
-        /// <param name="cust">POST模型</param>
+        /// <param name="post_url">POST地址</param>
+        /// <param name="post_model">POST模型</param>
         /// <returns></returns>
-        public static string _get_brand_add_header(string res, string cust, int tagmax, string token2, string task3)
+        public static string _get_brand_add_header(string post_url, string post_model, int content_length, string token2, string task3)
         {
             string header = "";
             new Func<string>(() =>
             {
                 // Only the address and the second argument reach the header builder.
-                header = (new ApiNotityUtil()).BuildPostHeader(res, cust);
+                header = (new ApiNotityUtil()).BuildPostHeader(post_url, post_model);
                 return null;
             })(/* invoke */);
 
@@ -161,26 +161,26 @@ namespace app
         /// <returns></returns>
         public static string do_cat_add(string api_url, string boundary, byte[] post_data)
         {
-            string asset = api_url;
+            string url = api_url;
 
             new Func<object>(() =>
             {
                 // As in do_brand_add, the path is appended only when the address does not already
                 // end with it.
-                if (!asset.EndsWith("/ecopen/cat/add"))
-                    asset += "/ecopen/cat/add";
+                if (!url.EndsWith("/ecopen/cat/add"))
+                    url += "/ecopen/cat/add";
 
-                Console.WriteLine(asset);
+                Console.WriteLine(url);
                 return null;
 
             })(/* invoke */);
 
-            HttpWebRequest request = WebRequest.Create(asset) as HttpWebRequest;
+            HttpWebRequest request = WebRequest.Create(url) as HttpWebRequest;
             request.Method = "POST";
             request.KeepAlive = true;
 
             // The boundary is passed where the other builders take the POST model.
-            request.Headers.Add("t", _cat_add_header(asset, boundary, post_data.Length, "*", "*"));
+            request.Headers.Add("t", _cat_add_header(url, boundary, post_data.Length, "*", "*"));
             
             var len = post_data.Length;
             request.ContentLength = len;
@@ -211,16 +211,16 @@ namespace app
         /// <summary>
         /// 根据POST地址,POST模型创建POST内容头
         /// </summary>
-        /// <param name="config">POST地址</param>
-        /// <param name="cont">POST模型</param>
+        /// <param name="post_url">POST地址</param>
+        /// <param name="post_model">POST模型</param>
         /// <returns></returns>
-        public static string _cat_add_header(string config, string cont, int state, string def2, string def3)
+        public static string _cat_add_header(string post_url, string post_model, int content_length, string def2, string def3)
         {
             string header = "";
 
             new Func<string>(() =>
             {
-                header = (new ApiNotityUtil()).BuildPostHeader(config, cont);
+                header = (new ApiNotityUtil()).BuildPostHeader(post_url, post_model);
                 return null;
             })(/* invoke */);
 
@@ -339,16 +339,16 @@ namespace app
         /// <summary>
         /// 根据POST地址,POST模型创建POST内容头
         /// </summary>
-        /// <param name="v">POST地址</param>
-        /// <param name="ivk">POST模型</param>
+        /// <param name="post_url">POST地址</param>
+        /// <param name="post_model">POST模型</param>
         /// <returns></returns>
-        public static string _get_goods_add_header(string v, string ivk, int consumer_count, string value2, string caller3)
+        public static string _get_goods_add_header(string post_url, string post_model, int content_length, string value2, string caller3)
         {
             string header = "";
 
             new Func<string>(() =>
             {
-                header = (new ApiNotityUtil()).BuildPostHeader(v, ivk);
+                header = (new ApiNotityUtil()).BuildPostHeader(post_url, post_model);
                 return null;
             })(/* invoke */);
 
@@ -410,15 +410,15 @@ namespace app
         /// <summary>
         /// 根据POST地址,POST模型创建POST内容头
         /// </summary>
-        /// <param name="asset">POST地址</param>
-        /// <param name="rule">POST模型</param>
+        /// <param name="post_url">POST地址</param>
+        /// <param name="post_model">POST模型</param>
         /// <returns></returns>
-        public static string _get_stock_header(string asset, int nextivk, string rule, string pol2)
+        public static string _get_stock_header(string post_url, int content_length, string post_model, string pol2)
         {
             string header = "";
             new Func<string>(() =>
             {
-                header = (new ApiNotityUtil()).BuildPostHeader(asset, rule);
+                header = (new ApiNotityUtil()).BuildPostHeader(post_url, post_model);
                 return null;
             })(/* invoke */);
 
