@@ -11,7 +11,7 @@ namespace app
         /// Returns the trimmed FieldValue of the first attribute named sku_name that passes check,
         /// or null when none does.
         /// </summary>
-        public static string get_skuclass_name(JObject ident)
+        public static string get_skuclass_name(JObject sku)
         {
             Func<JObject, bool> s = (o =>
             {
@@ -26,7 +26,7 @@ namespace app
             });
 
 
-            var matchs = FindSkuAttr(ident, s);
+            var matchs = FindSkuAttr(sku, s);
             if (matchs.Count > 0)
             {
                 var data = matchs[0];

@@ -28,22 +28,22 @@ namespace app
         /// <summary>
         /// 构建SKU筛选JSON数据
         /// </summary>
-        /// <param name="setup">规格模板</param>
+        /// <param name="tmpl">规格模板</param>
         /// <param name="cfg"></param>
         /// <returns></returns>
-        public static String build_sku_data(JObject setup, out string cfg , out JArray res) {
-            string m_UtilsVisitor = "";
+        public static String build_sku_data(JObject tmpl, out string cfg , out JArray res) {
+            string combos = "";
             var jarr = new JArray();
 
             // Without list_order all three outputs are empty.
-            if (setup == null || setup["list_order"] == null) {
+            if (tmpl == null || tmpl["list_order"] == null) {
                 cfg = "";
                 res = new JArray();
-                return m_UtilsVisitor;
+                return combos;
             }
 
             //标记规格参与运算的编号
-            var Classes = setup["list_order"] as JArray;
+            var Classes = tmpl["list_order"] as JArray;
             var JayArr = new JArray();
 
             //遍历参与运算的规格编号，一开始这编号都是零
@@ -55,11 +55,11 @@ namespace app
             {
                 var CClass = Convert.ToInt32(Classes[i]);
                 // Tag lists are keyed by position (list0, list1 and so on), not by the class id.
-                var CList = setup["list" + i] as JArray;
-                var token__ = new JObject();
-                token__["skuclass_id"] = CClass;
-                token__["skuclass_name"] = ReflectVisitor(CClass);
-                token__["taglist"] = new JArray();
+                var CList = tmpl["list" + i] as JArray;
+                var sku_class = new JObject();
+                sku_class["skuclass_id"] = CClass;
+                sku_class["skuclass_name"] = ReflectVisitor(CClass);
+                sku_class["taglist"] = new JArray();
 
                 // A class with no list is skipped entirely, so later classes move up one position.
                 if (CList == null) continue;
@@ -80,7 +80,7 @@ namespace app
                     if (JayArr.Count == 0)
                     {
                         s["taginfo"] = t;
-                        ((JArray)token__["taglist"]).Add(s);
+                        ((JArray)sku_class["taglist"]).Add(s);
                     }
                     else
                     {
@@ -95,21 +95,21 @@ namespace app
                             s["taginfo"] = t;
                             ((JArray)((JObject)jarr[k])["taglist"]).Add(s);
 
-                            m_UtilsVisitor += (string.IsNullOrEmpty(list) ? JayArr.ToString() : Convert.ToString(k)) + ";";
+                            combos += (string.IsNullOrEmpty(list) ? JayArr.ToString() : Convert.ToString(k)) + ";";
                         }
                     }
                 }
 
                 // Records each kept class's position as text, so three classes give ["0","1","2"].
                 JayArr.Add(Convert.ToString(jarr.Count));
-                jarr.Add(token__);
+                jarr.Add(sku_class);
             }
 
             cfg = JayArr.ToString();
             res = jarr;
 
             // Returns the class array's JSON when no combination entries were produced.
-            return (string.IsNullOrEmpty(m_UtilsVisitor) ? jarr.ToString() : m_UtilsVisitor);
+            return (string.IsNullOrEmpty(combos) ? jarr.ToString() : combos);
         }
 
         /// <summary>
