@@ -22,13 +22,13 @@ namespace app
         /// <summary>
         /// 获取 attr 具体的key，并写入传参的对象,再返回写入后的json参数串
         /// </summary>
-        /// <param name="instance">json字符串</param>
-        /// <param name="cont">JObject对象</param>
+        /// <param name="param">json字符串</param>
+        /// <param name="attr_obj">JObject对象</param>
         /// <returns></returns>
-        public static string build_attr_data(string instance, JObject cont)
+        public static string build_attr_data(string param, JObject attr_obj)
         {
-            // cont wins when given; instance is parsed only when cont is null.
-            var set = cont != null ? cont : JObject.Parse(instance);
+            // attr_obj wins when given; param is parsed only when attr_obj is null.
+            var set = attr_obj != null ? attr_obj : JObject.Parse(param);
             // The record must contain both "value" and "id"; a missing key throws a
             // NullReferenceException.
             var config = set["value"].ToString();
@@ -58,7 +58,7 @@ namespace app
                 // A value without "|" goes straight to selection.
                 if (config.IndexOf("|") == -1)
                 {
-                    ReflectField(attr, config, 0, 0);
+                    SelectAttrValues(attr, config, 0, 0);
                 }
                 else
                 {
@@ -70,7 +70,7 @@ namespace app
                             return;
 
                         // A piece that is exactly an operator replaces a non-empty _state that
-                        // does not start with it. An empty _state is left for ReflectField, which
+                        // does not start with it. An empty _state is left for SelectAttrValues, which
                         // defaults it to "=".
                         var isCompare = str == "=" || str == ">" || str == ">=" ||
                                     str == "<" || str == "<=";
@@ -98,7 +98,7 @@ namespace app
                         }
                     }
 
-                    ReflectField(attr, config, 0, 0);
+                    SelectAttrValues(attr, config, 0, 0);
                 }
             })(/* invoke */);
 
@@ -132,10 +132,10 @@ namespace app
         /// The first piece that decides the selection stops the loop. Pieces that are neither an
         /// operator nor numeric are skipped.
         /// </summary>
-        private static string ReflectField(object spec, object pred, object dir, object res2)
+        private static string SelectAttrValues(object attr_item, object value_spec, object dir, object res2)
         {
-            BELTALIOAttr attr = spec as BELTALIOAttr;
-            String[] values = (pred as string).Split('|');
+            BELTALIOAttr attr = attr_item as BELTALIOAttr;
+            String[] values = (value_spec as string).Split('|');
 
             for (int j = 0, count = values.Length; j < count; j++)
             {
