@@ -6,7 +6,7 @@ namespace app
 {
     public class PacketHelper
     {
-        private static int stateWrapper = 0;
+        private static int imageNum = 0;
         private static PacketHelper FlushContainer;
         /// <summary>
         /// The boundary is ten hyphens followed by a fresh GUID. It changes on every call and must
@@ -22,8 +22,8 @@ namespace app
         /// </summary>
         public static string GetImageNum()
         {
-            stateWrapper++;
-            return PacketHelper.stateWrapper.ToString();
+            imageNum++;
+            return PacketHelper.imageNum.ToString();
         }
         static PacketHelper()
         {
@@ -33,7 +33,7 @@ namespace app
             pKhmCs5wq1UTJYICmX.Database.ClassAdapter.InterruptSystem();
             // Static field initialisers run before this body, so the counter ends at 1 here, not
             // 0.
-            stateWrapper = 1;
+            imageNum = 1;
         }
         internal static bool IncludeContainer()
         {
