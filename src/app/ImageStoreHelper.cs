@@ -13,7 +13,7 @@ namespace app
         /// Every store type, known or not, resolves to the same MallGoodsList folder; the trailing
         /// backslash lets a file name be appended directly.
         /// </summary>
-        public static string GetInfo(EImageStoreType type)
+        public static string GetImageDir(EImageStoreType type)
         {
             switch (type)
             {

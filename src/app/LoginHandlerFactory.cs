@@ -9,9 +9,9 @@ namespace app
         /// <summary>
         /// Returns null for a mall type that has no handler, so callers must check the result.
         /// </summary>
-        public static LoginHandlerBase GetLoginHandler(EMallType _moudle)
+        public static LoginHandlerBase GetLoginHandler(EMallType mallType)
         {
-            switch (_moudle)
+            switch (mallType)
             {
                 case EMallType.eECShop:
                     return new EcshopLoginHandler();
